@@ -1,0 +1,19 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace App.Controls;
+
+public sealed class CaptionControl : Control
+{
+	public CaptionControl()
+	{
+		SingletonHolder008.Invoke(this, ControlStyles.UserPaint, true);
+		SingletonHolder100.Invoke(this, new Size(120, 40));
+	}
+
+	protected override void OnPaint(PaintEventArgs e)
+	{
+		InstanceHolder0342.Invoke(this, e);
+		Holder0542.Execute(Holder0112.Execute(e), DefaultHolder052.Invoke(Holder0872.Invoke(250, 250, 250)), 0, 0, PairHolder025.Invoke(this), 1);
+	}
+}

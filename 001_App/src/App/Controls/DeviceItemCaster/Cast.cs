@@ -1,0 +1,12 @@
+namespace App.Controls
+{
+    internal sealed class DeviceItemCaster
+    {
+        internal static OrderSummaryPanel Cast(object a)
+        {
+            OrderSummaryPanel c;
+            c = (OrderSummaryPanel)a;
+            return c;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace App.Controls
+{
+    using System.Reflection;
+
+    internal sealed class MethodBaseCaster
+    {
+        internal static MethodBase Cast(object a)
+        {
+            MethodBase c;
+            c = (MethodBase)a;
+            return c;
+        }
+    }
+}

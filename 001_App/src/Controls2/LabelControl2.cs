@@ -1,0 +1,69 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Text;
+using System.Windows.Forms;
+namespace App.Controls {
+    public sealed class LabelControl2: Control {
+        private Graphics graphics;
+        public LabelControl2() {
+            SingletonHolder005.Invoke(this, new Font(StringResources.ReadString(6799), EmbeddedResource.ReadSingle(
+            24804)));
+            InstanceHolder101.Invoke(this, GdiFactory.ParseColor(StringResources.ReadString(6834)));
+DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
+            24808) != 0);
+        }
+        protected override void OnResize(EventArgs e) {
+            PairHolder050.Invoke(this, e);
+            SingletonHolder100.Invoke(this, new Size(
+                PairHolder025.Invoke(this), EmbeddedResource.ReadInt32(24768)));
+        }
+        protected override void OnPaint(PaintEventArgs e) {
+            graphics = Holder0112.Invoke(
+                e);
+            Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(
+                24772));
+            InstanceHolder0222.Invoke(graphics, (TextRenderingHint)EmbeddedResource.ReadInt32(
+                24776));
+            SingletonHolder083.Invoke(graphics, Holder048.Invoke(SingletonSlot28.Invoke(
+                this)));
+            Font font = SingletonHolder058.Invoke(StringResources.ReadString(
+                6799), EmbeddedResource.ReadSingle(
+                24780));
+            try {
+                var brush = DefaultHolder043.Invoke(GdiFactory.ParseColor(
+                    StringResources.ReadString(
+                        6834)));
+                try {
+                    InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(
+                        this), font, brush, InstanceHolder002.Invoke(new Point(EmbeddedResource.ReadInt32(24784), EmbeddedResource.ReadInt32(
+                        24788))));
+                } finally {
+                    if (brush != null) {
+                        Holder1132.Invoke(
+                            brush);
+                    }
+                }
+            } finally {
+                if (font != null) {
+                    Holder1132.Invoke(
+                        font);
+                }
+            }
+            var pen = DefaultHolder052.Invoke(GdiFactory.ParseColor(
+                StringResources.ReadString(
+                    321)));
+            try {
+                SingletonHolder140.Invoke(graphics, pen, new Point(EmbeddedResource.ReadInt32(24792), EmbeddedResource.ReadInt32(
+                24796)), new Point(PairHolder025.Invoke(this), EmbeddedResource.ReadInt32(
+                24800)));
+            } finally {
+                if (pen != null) {
+                    Holder1132.Invoke(
+                        pen);
+                }
+            }
+            InstanceHolder0342.Invoke(this, e);
+        }
+    }
+}

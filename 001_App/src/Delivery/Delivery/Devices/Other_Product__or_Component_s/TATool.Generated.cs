@@ -1,0 +1,103 @@
+namespace App.Controls
+{
+    public sealed class StatusDialog : global::System.Windows.Forms.Form
+    {
+        public delegate void ResultHandler(global::System.Windows.Forms.DialogResult result);
+
+        public event ResultHandler ResultSelected;
+
+        private global::System.ComponentModel.IContainer components;
+        private FlatButtonPainter okButton;
+        private global::System.Windows.Forms.Timer alertTimer;
+
+        public StatusDialog()
+        {
+            this.InitializeComponent();
+            Holder063.Invoke(this, (global::System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(32412));
+            global::System.Drawing.Rectangle area = ScreenBounds.Apply(Holder1292.Invoke());
+            int right = SingletonHolder128.Invoke(ref area);
+            global::System.Drawing.Size size = PairHolder034.Invoke(this);
+            int x = right - DefaultHolder138.Invoke(ref size) - EmbeddedResource.ReadInt32(32416);
+            area = ScreenBounds.Apply(Holder1292.Invoke());
+            int bottom = Holder1102.Invoke(ref area);
+            size = PairHolder034.Invoke(this);
+            SingletonHolder125.Invoke(this, new global::System.Drawing.Point(x, bottom - Holder103.Invoke(ref size) * EmbeddedResource.ReadInt32(32420)));
+        }
+
+        private void StatusDialog_Load(global::System.Object sender, global::System.EventArgs e)
+        {
+            this.alertTimer_Tick(null, Holder0742.SharedArgs);
+        }
+
+        private void okButton_Click(global::System.Object sender, global::System.EventArgs e)
+        {
+            InstanceHolder0763.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32296) != 0);
+            NativeHelpers.CloseAllMedia();
+            InstanceHolder0072.Invoke(this, (global::System.Windows.Forms.DialogResult)EmbeddedResource.ReadInt32(32300));
+        }
+
+        private void alertTimer_Tick(global::System.Object sender, global::System.EventArgs e)
+        {
+            if (InstanceHolder0872.Invoke(NativeHelpers.ReadIniValue(StringResources.ReadString(36107), StringResources.ReadString(36118), StringResources.ReadString(36135))))
+            {
+                NativeHelpers.PlayMediaFile(StringResources.ReadString(36144));
+            }
+            InstanceHolder0763.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32304) != 0);
+        }
+
+        private void StatusDialog_FormClosed(global::System.Object sender, global::System.Windows.Forms.FormClosedEventArgs e)
+        {
+            InstanceHolder0763.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32308) != 0);
+            NativeHelpers.CloseAllMedia();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (this.components != null)
+                {
+                    Holder1132.Apply(this.components);
+                }
+            }
+            InstanceHolder105.Invoke(this, disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = Holder080.Invoke();
+            this.alertTimer = DefaultHolder088.Invoke(this.components);
+            this.okButton = new FlatButtonPainter();
+            Holder065.Invoke(this);
+            SingletonHolder046.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32312));
+            InstanceHolder0592.Apply(this.alertTimer, new global::System.EventHandler(this.alertTimer_Tick));
+            Holder073.Apply(this.okButton, Holder0872.Invoke(EmbeddedResource.ReadInt32(32316), EmbeddedResource.ReadInt32(32320), EmbeddedResource.ReadInt32(32324)));
+            InstanceHolder0953.AddSetter(this.okButton, InstanceHolder0702.Invoke());
+            SingletonHolder088.Apply(this.okButton, (global::System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(32328));
+            SingletonHolder005.Apply(this.okButton, InstanceHolder1082.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(32332), (global::System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32336), (global::System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(32340), (global::System.Byte)EmbeddedResource.ReadInt32(32344)));
+            InstanceHolder101.Apply(this.okButton, Holder037.Invoke());
+            this.okButton.ButtonImage = ThumbnailHolder.Thumbnail;
+            LocationSetter.Apply(this.okButton, new global::System.Drawing.Point(EmbeddedResource.ReadInt32(32348), EmbeddedResource.ReadInt32(32352)));
+            PairHolder139.Apply(this.okButton, StringResources.ReadString(36183));
+            this.okButton.Flat = EmbeddedResource.ReadInt32(32356) != 0;
+            SingletonHolder100.Apply(this.okButton, new global::System.Drawing.Size(EmbeddedResource.ReadInt32(32360), EmbeddedResource.ReadInt32(32364)));
+            InstanceHolder077.Apply(this.okButton, EmbeddedResource.ReadInt32(32368));
+            InstanceHolder0962.Apply(this.okButton, StringResources.ReadString(9863));
+            PairHolder010.Write(this.okButton, StringResources.ReadString(36214));
+            SingletonSlot63.Apply(this.okButton, new global::System.EventHandler(this.okButton_Click));
+            InstanceHolder087.Invoke(this, new global::System.Drawing.SizeF(EmbeddedResource.ReadSingle(32372), EmbeddedResource.ReadSingle(32376)));
+            Holder0892.Invoke(this, (global::System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(32380));
+            ClientSizeSetter.Invoke(this, new global::System.Drawing.Size(EmbeddedResource.ReadInt32(32384), EmbeddedResource.ReadInt32(32388)));
+            SingletonHolder014.Apply(Holder083.Invoke(this), this.okButton);
+            BorderStyleSetter2.Invoke(this, (global::System.Windows.Forms.FormBorderStyle)EmbeddedResource.ReadInt32(32392));
+            PairHolder139.Invoke(this, StringResources.ReadString(36247));
+            MaximizeBoxSetter.Invoke(this, EmbeddedResource.ReadInt32(32396) != 0);
+            SingletonHolder048.Invoke(this, EmbeddedResource.ReadInt32(32400) != 0);
+            PairHolder010.Write(this, StringResources.ReadString(36272));
+            InstanceHolder030.Invoke(this, EmbeddedResource.ReadInt32(32404) != 0);
+            DefaultHolder029.Invoke(this, new global::System.Windows.Forms.FormClosedEventHandler(this.StatusDialog_FormClosed));
+            Holder046.Invoke(this, new global::System.EventHandler(this.StatusDialog_Load));
+            Holder043.Invoke(this, EmbeddedResource.ReadInt32(32408) != 0);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace App.Controls
+{
+    internal sealed class FlatButtonPainter : PainterBase
+    {
+        /// <summary>
+        /// 버튼 그리기 루틴
+        /// </summary>
+        public override void Paint()
+        {
+            SingletonHolder083.Invoke(CanvasGraphics, Holder048.Invoke(this));
+            Holder095.Invoke(CanvasGraphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(2244));
+
+            // 테두리, 배경
+            System.Drawing.Rectangle bounds = default;
+            InstanceHolder074.Create(ref bounds, EmbeddedResource.ReadInt32(2248), EmbeddedResource.ReadInt32(2252), PairHolder025.Create(this) - EmbeddedResource.ReadInt32(2256), Holder079.Create(this) - EmbeddedResource.ReadInt32(2260));
+
+            switch (CurrentState)
+            {
+                case PainterBase.PaintState.Normal:
+                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(Holder048.Invoke(this)), bounds);
+                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2264), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2268));
+                    break;
+                case PainterBase.PaintState.Hover:
+                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(HoverBackColor), bounds);
+                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2272), SingletonHolder045.Create(), EmbeddedResource.ReadInt32(2276));
+                    break;
+                case PainterBase.PaintState.Pressed:
+                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(Holder048.Invoke(this)), bounds);
+                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2280), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2284));
+                    break;
+            }
+            InstanceHolder0953.Invoke(this, InstanceHolder0702.Create());
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Net.Json;
+using System.IO.Ports;
+
+namespace App.Controls {
+public sealed partial class MainForm4: System.Windows.Forms.Form {
+
+        #region Event Handlers
+        private void OnReadPortClick (object sender, System.EventArgs e) {
+            try {
+                if (Holder105.AreEqual (Holder0942.Slice (InstanceHolder1232.GetText (pollIntervalLabel), EmbeddedResource.ReadInt32 (40276), EmbeddedResource.ReadInt32 (40280)), StringResources.ReadString (40850))) {
+                    InstanceHolder089.Close (serialPort);
+                    SingletonSlot51.SetPortName (serialPort, InstanceHolder1232.GetText (pollIntervalLabel));
+                    InstanceHolder0262.SetBaudRate (serialPort, DefaultHolder121.ParseInt (InstanceHolder1232.GetText (baudRateLabel)));
+                    DataBitsSetter.Set (serialPort, EmbeddedResource.ReadInt32 (40284));
+                    Holder118.SetParity (serialPort, (System.IO.Ports.Parity)EmbeddedResource.ReadInt32 (40288));
+                    Holder0332.SetHandshake (serialPort, (System.IO.Ports.Handshake)EmbeddedResource.ReadInt32 (40292));
+                    SingletonHolder055.SetStopBits (serialPort, (System.IO.Ports.StopBits)EmbeddedResource.ReadInt32 (40296));
+                    InstanceHolder046.SetEncoding (serialPort, InstanceHolder014.GetEncoding (StringResources.ReadString (40857)));
+                    InstanceHolder0682.Open (serialPort);
+                    int copy = EmbeddedResource.ReadInt32 (40300);
+                    while (copy < DefaultHolder121.ParseInt (InstanceHolder0192.Replace (InstanceHolder1232.GetText (messageLabel), StringResources.ReadString (40847), ""))) {
+                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46320));
+                        InstanceHolder0473.WriteLine (serialPort, "");
+                        InstanceHolder0473.WriteLine (serialPort, SingletonHolder133.Concat (StringResources.ReadString (46327), Config.TitleText) ?? "");
+                        InstanceHolder0473.WriteLine (serialPort, "");
+                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46334));
+                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46395));
+                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46421));
+                        int line = EmbeddedResource.ReadInt32 (40304);
+                        while (line < DefaultHolder121.ParseInt (InstanceHolder0192.Replace (InstanceHolder0192.Replace (InstanceHolder1232.GetText (dataBitsLabel), StringResources.ReadString (40810), StringResources.ReadString (1)), StringResources.ReadString (40807), ""))) {
+                            InstanceHolder0473.WriteLine (serialPort, "");
+                            line += EmbeddedResource.ReadInt32 (40308);
+                        }
+                        SingletonSlot56.Write (serialPort, StringResources.ReadString (40886));
+                        copy += EmbeddedResource.ReadInt32 (40312);
+                    }
+                    InstanceHolder089.Close (serialPort);
+                }
+                else {
+                    pendingText = StringResources.ReadString (46458);
+                    pendingText = InstanceHolder112.Format (pendingText, StringResources.ReadString (46327), Config.TitleText, StringResources.ReadString (40524));
+                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (40524));
+                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (46467));
+                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (46530));
+                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (46547));
+                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (40524));
+                    SingletonSlot35.SetPrinterName (PrintDocumentAccessor.GetPrinterSettings (printDocument), InstanceHolder1232.GetText (pollIntervalLabel));
+                    SingletonSlot13.SetCopies (PrintDocumentAccessor.GetPrinterSettings (printDocument), InstanceHolder0862.ToInt16 (EmbeddedResource.ReadInt32 (40316)));
+                    InstanceHolder097.Print (printDocument);
+                }
+            }
+            catch (System.Exception) {
+                System.Windows.Forms.DialogResult result = Holder1122.ShowDialog (new CountdownDialog(StringResources.ReadString (40891), StringResources.ReadString (40908), "", StringResources.ReadString (10221), NativeHelpers.GetMonitorIndex (ComponentAccess.GetLocation (this)), EmbeddedResource.ReadInt32 (40320)));
+            }
+        
+        }
+
+        private void OnPortSelectionChanged2 (object sender, System.EventArgs e) {
+            PairHolder010.Write (messageLabel, InstanceHolder1232.GetText (baudRateSelector));
+        }
+
+        private void OnPrintPageStart (object sender, System.Drawing.Printing.PrintPageEventArgs e) {                                      ;
+        }
+
+        private void OnDrawPrintPage (object sender, System.Drawing.Printing.PrintPageEventArgs e) {
+            if (SingletonHolder095.Length (pendingText) > EmbeddedResource.ReadInt32 (40324)) 
+                {
+                System.Drawing.Font font = SingletonHolder058.CreateFont (StringResources.ReadString (41488), EmbeddedResource.ReadSingle (40328));
+                Holder1092.DrawString (InstanceHolder1262.GetGraphics (e), pendingText, font, SingletonHolder120.GetBrush (), EmbeddedResource.ReadSingle (40332), EmbeddedResource.ReadSingle (40336));
+                SingletonHolder109.SetHasMorePages (e, EmbeddedResource.ReadInt32 (40340) != 0);
+                }
+        }
+        #endregion
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose (bool disposing) {
+            if (disposing) {
+                if (components != null) {
+                    Holder1132.Dispose (components);
+                }
+            }
+            
+        InstanceHolder105.BaseDispose (this, disposing);
+        }
+    }
+}

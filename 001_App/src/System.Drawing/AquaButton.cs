@@ -1,0 +1,275 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+namespace App.Controls {
+	internal sealed class GradientButton : Control {
+		private int state;
+		private GraphicsPath borderPath;
+		private LinearGradientBrush normalBrush;
+		private LinearGradientBrush pressedBrush;
+		private LinearGradientBrush pressedBorderBrush;
+		private Rectangle bounds;
+		private Pen normalPen;
+		private Pen pressedPen;
+		private Image image;
+		private Size imageSize;
+		private StringAlignment textAlign;
+		private ContentAlignment imageAlign;
+		public GradientButton() {
+			textAlign = (StringAlignment)EmbeddedResource.ReadInt32(11228);
+			imageAlign = (ContentAlignment)EmbeddedResource.ReadInt32(11232);
+			SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(11236), EmbeddedResource.ReadInt32(11240) != 0);
+			Holder073.Call(this, DefaultColorProvider.Invoke());
+			DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(11244) != 0);
+			SingletonHolder005.Call(this, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(11248)));
+			InstanceHolder101.Call(this, SingletonHolder045.Invoke());
+			SingletonHolder100.Invoke(this, new Size(EmbeddedResource.ReadInt32(11252), EmbeddedResource.ReadInt32(11256)));
+			textAlign = (StringAlignment)EmbeddedResource.ReadInt32(11260);
+			normalPen = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(11264), EmbeddedResource.ReadInt32(11268), EmbeddedResource.ReadInt32(11272)));
+		}
+		private static PointF GetContentLocation(StringFormat format, SizeF containerSize, SizeF contentSize) {
+			PointF location = default(PointF);
+			PointFDefaulter.SetDefault(ref location);
+			switch (Holder104.Call(format)) {
+				case StringAlignment.Center: {
+					Holder023.Invoke(ref location, InstanceHolder1032.Invoke((SizeFHeightAccessor.Invoke(ref containerSize) - SizeFHeightAccessor.Invoke(ref contentSize)) / EmbeddedResource.ReadSingle(10840)));
+					break; 
+				}
+
+				case StringAlignment.Near: {
+					Holder023.Invoke(ref location, EmbeddedResource.ReadSingle(10844));
+					break; 
+				}
+
+				case StringAlignment.Far: {
+					Holder023.Invoke(ref location, (SizeFHeightAccessor.Invoke(ref containerSize) - SizeFHeightAccessor.Invoke(ref contentSize)) - EmbeddedResource.ReadSingle(10848));
+					break; 
+				}
+			}
+			switch (StringFormatLineAlignmentGetter.Call(format)) {
+				case StringAlignment.Center: {
+					SingletonHolder077.Invoke(ref location, InstanceHolder1032.Invoke((SingletonHolder057.Invoke(ref containerSize) - SingletonHolder057.Invoke(ref contentSize)) / EmbeddedResource.ReadSingle(10852)));
+					break; 
+				}
+
+				case StringAlignment.Near: {
+					SingletonHolder077.Invoke(ref location, EmbeddedResource.ReadSingle(10856));
+					break; 
+				}
+
+				case StringAlignment.Far: {
+					SingletonHolder077.Invoke(ref location, (SingletonHolder057.Invoke(ref containerSize) - SingletonHolder057.Invoke(ref contentSize)) - EmbeddedResource.ReadSingle(10860));
+					break; 
+				}
+			}
+			return location;
+		}
+		private StringFormat CreateAlignedFormat(ContentAlignment alignment) {
+			StringFormat format = SingletonHolder03.Invoke();
+			int value = (int)alignment;
+			if (value <= EmbeddedResource.ReadInt32(10864)) {
+				switch (value - EmbeddedResource.ReadInt32(10868)) {
+					case 0: {
+						SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10932));
+						HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10936));
+						break; 
+					}
+
+					case 1: {
+						SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10924));
+						HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10928));
+						break; 
+					}
+
+					case 2: {
+						break; 
+					}
+
+					case 3: {
+						SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10940));
+						HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10944));
+						break; 
+					}
+
+					default: {
+						if (value == EmbeddedResource.ReadInt32(10872)) {
+							SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10908));
+							HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10912));
+						}
+						else if (value == EmbeddedResource.ReadInt32(10876)) {
+							SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10900));
+							HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10904));
+						}
+						break; 
+					}
+				}
+			}
+			else if (value <= EmbeddedResource.ReadInt32(10880)) {
+				if (value == EmbeddedResource.ReadInt32(10884)) {
+					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10916));
+					HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10920));
+				}
+				else if (value == EmbeddedResource.ReadInt32(10888)) {
+					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10956));
+					HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10960));
+				}
+			}
+			else if (value == EmbeddedResource.ReadInt32(10892)) {
+				SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10948));
+				HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10952));
+			}
+			else if (value == EmbeddedResource.ReadInt32(10896)) {
+				SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10964));
+				HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10968));
+			}
+			return format;
+		}
+		public Image Image {
+			get {
+				return image;
+			}
+			set {
+				if (value == null) {
+					imageSize = Size.Empty;
+				}
+				else {
+					imageSize = Holder057.Call(value);
+				}
+				image = value;
+				SingletonHolder144.Invoke(this);
+			}
+		}
+		public StringAlignment TextAlign {
+			get {
+				return textAlign;
+			}
+			set {
+				textAlign = value;
+				SingletonHolder144.Invoke(this);
+			}
+		}
+		protected Size ImageSize {
+			get {
+				return imageSize;
+			}
+		}
+		public ContentAlignment ImageAlign {
+			get {
+				return imageAlign;
+			}
+			set {
+				imageAlign = value;
+				SingletonHolder144.Invoke(this);
+			}
+		}
+		protected override void OnMouseUp(MouseEventArgs e) {
+			state = EmbeddedResource.ReadInt32(10972);
+			SingletonHolder144.Invoke(this);
+			InstanceHolder0542.Invoke(this, e);
+		}
+		protected override void OnMouseDown(MouseEventArgs e) {
+			state = EmbeddedResource.ReadInt32(10976);
+			SingletonHolder144.Invoke(this);
+			MouseDownDispatcher.Invoke(this, e);
+		}
+		protected override void OnMouseLeave(EventArgs e) {
+			state = EmbeddedResource.ReadInt32(10980);
+			SingletonHolder144.Invoke(this);
+			DefaultHolder057.Invoke(this, e);
+		}
+		protected override void OnTextChanged(EventArgs e) {
+			SingletonHolder144.Invoke(this);
+			SingletonHolder137.Invoke(this, e);
+		}
+		protected override void OnResize(EventArgs e) {
+			PairHolder050.Invoke(this, e);
+			if (PairHolder025.Invoke(this) > EmbeddedResource.ReadInt32(10984)) {
+				if (Holder079.Invoke(this) > EmbeddedResource.ReadInt32(10988)) {
+					borderPath = GraphicsPathFactory.Invoke();
+					bounds = new Rectangle(EmbeddedResource.ReadInt32(10992), EmbeddedResource.ReadInt32(10996), PairHolder025.Invoke(this), Holder079.Invoke(this));
+					normalBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11000), EmbeddedResource.ReadInt32(11004), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11008), EmbeddedResource.ReadInt32(11012), EmbeddedResource.ReadInt32(11016)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11020), EmbeddedResource.ReadInt32(11024), EmbeddedResource.ReadInt32(11028)), EmbeddedResource.ReadSingle(11032));
+					pressedBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
+					pressedBorderBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
+					pressedPen = DefaultHolder135.Invoke(pressedBorderBrush);
+				}
+			}
+			GraphicsPath path = borderPath;
+			PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11108), EmbeddedResource.ReadInt32(11112), EmbeddedResource.ReadInt32(11116), EmbeddedResource.ReadInt32(11120), EmbeddedResource.ReadSingle(11124), EmbeddedResource.ReadSingle(11128));
+			PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11132), EmbeddedResource.ReadInt32(11136), EmbeddedResource.ReadInt32(11140), EmbeddedResource.ReadInt32(11144), EmbeddedResource.ReadSingle(11148), EmbeddedResource.ReadSingle(11152));
+			PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11156), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11160), EmbeddedResource.ReadInt32(11164), EmbeddedResource.ReadInt32(11168), EmbeddedResource.ReadSingle(11172), EmbeddedResource.ReadSingle(11176));
+			PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11180), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11184), EmbeddedResource.ReadInt32(11188), EmbeddedResource.ReadInt32(11192), EmbeddedResource.ReadSingle(11196), EmbeddedResource.ReadSingle(11200));
+			InstanceHolder056.Call(path);
+			SingletonHolder144.Invoke(this);
+		}
+		protected override void OnPaint(PaintEventArgs e) {
+			Graphics graphics = Holder0112.Call(e);
+			Holder095.Call(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(11204));
+			PointF location = GetContentLocation(CreateAlignedFormat(ImageAlign), InstanceHolder119.Invoke(Holder0122.Invoke(this)), InstanceHolder119.Invoke(ImageSize));
+			int currentState = state;
+			if (currentState == 0) {
+				InstanceHolder069.Call(graphics, normalBrush, borderPath);
+				InstanceHolder020.Call(graphics, normalPen, borderPath);
+				if (Image == null) {
+					string text = InstanceHolder1232.Call(this);
+					Font font = PairHolder004.Call(this);
+					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
+					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					StringFormat format = SingletonHolder03.Invoke();
+					HorizontalAlignmentSetter.Call(format, textAlign);
+					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11212));
+					Holder0312.Call(graphics, text, font, brush, layout, format);
+				}
+				else {
+					Image picture = image;
+					float x = InstanceHolder054.Invoke(ref location);
+					float y = PointYReader.Invoke(ref location);
+					Size size = ImageSize;
+					float width = DefaultHolder138.Invoke(ref size);
+					size = ImageSize;
+					Holder0932.Call(graphics, picture, x, y, width, Holder103.Invoke(ref size));
+					string text = InstanceHolder1232.Call(this);
+					Font font = PairHolder004.Call(this);
+					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
+					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					StringFormat format = SingletonHolder03.Invoke();
+					HorizontalAlignmentSetter.Call(format, textAlign);
+					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11216));
+					Holder0312.Call(graphics, text, font, brush, layout, format);
+				}
+			}
+			else if (currentState == EmbeddedResource.ReadInt32(11208)) {
+				InstanceHolder069.Call(graphics, pressedBrush, borderPath);
+				InstanceHolder020.Call(graphics, pressedPen, borderPath);
+				if (Image == null) {
+					string text = InstanceHolder1232.Call(this);
+					Font font = PairHolder004.Call(this);
+					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
+					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					StringFormat format = SingletonHolder03.Invoke();
+					HorizontalAlignmentSetter.Call(format, textAlign);
+					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11220));
+					Holder0312.Call(graphics, text, font, brush, layout, format);
+				}
+				else {
+					Image picture = image;
+					float x = InstanceHolder054.Invoke(ref location);
+					float y = PointYReader.Invoke(ref location);
+					Size size = ImageSize;
+					float width = DefaultHolder138.Invoke(ref size);
+					size = ImageSize;
+					Holder0932.Call(graphics, picture, x, y, width, Holder103.Invoke(ref size));
+					string text = InstanceHolder1232.Call(this);
+					Font font = PairHolder004.Call(this);
+					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
+					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					StringFormat format = SingletonHolder03.Invoke();
+					HorizontalAlignmentSetter.Call(format, textAlign);
+					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11224));
+					Holder0312.Call(graphics, text, font, brush, layout, format);
+				}
+			}
+			InstanceHolder0342.Invoke(this, e);
+		}
+	}
+}

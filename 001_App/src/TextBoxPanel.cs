@@ -1,0 +1,154 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace App.Controls
+{
+    // CLASS AWAL : TextBoxPanel
+    internal sealed class TextBoxPanel : PainterBase
+    {
+        // FIELD AWAL
+        private TextBox textBox;
+        private bool readOnly;
+        private int maxLength;
+        private HorizontalAlignment textAlign;
+        // FIELD AKHIR
+
+        // PROPERTY AWAL
+        public bool GetReadOnly()
+        {
+            return this.readOnly;
+        }
+
+        public void SetReadOnly(bool value)
+        {
+            ReadOnlyApplier.Call(this.textBox, this.GetReadOnly());
+            this.readOnly = value;
+            SingletonHolder144.Invoke(this);
+        }
+
+        public int GetMaxLength()
+        {
+            return this.maxLength;
+        }
+
+        public void SetMaxLength(int value)
+        {
+            this.maxLength = value;
+            InstanceHolder052.Call(this.textBox, this.GetMaxLength());
+            SingletonHolder144.Invoke(this);
+        }
+
+        public HorizontalAlignment GetTextAlign()
+        {
+            return this.textAlign;
+        }
+
+        public void SetTextAlign(HorizontalAlignment value)
+        {
+            this.textAlign = value;
+            SingletonHolder144.Invoke(this);
+        }
+        // PROPERTY AKHIR
+
+        // METHOD AWAL
+        public TextBoxPanel()
+        {
+            this.textBox = new TextBox();
+            this.maxLength = EmbeddedResource.ReadInt32(920);
+            SingletonHolder014.Call(Holder083.Invoke(this), this.textBox);
+            SingletonHolder033.Call(this.textBox, EmbeddedResource.ReadInt32(924) != 0);
+            Holder073.Call(this.textBox, Holder0872.Invoke(EmbeddedResource.ReadInt32(928), EmbeddedResource.ReadInt32(932), EmbeddedResource.ReadInt32(936)));
+            InstanceHolder101.Call(this.textBox, SingletonSlot01.Call(this));
+            PairHolder010.Write(this.textBox, string.Empty);
+            Holder062.Call(this.textBox, (HorizontalAlignment)EmbeddedResource.ReadInt32(940));
+            InstanceHolder0623.Call(this.textBox, (BorderStyle)EmbeddedResource.ReadInt32(944));
+            LocationSetter.Call(this.textBox, new Point(EmbeddedResource.ReadInt32(948), EmbeddedResource.ReadInt32(952)));
+            SingletonHolder005.Call(this.textBox, new Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(956), (FontStyle)EmbeddedResource.ReadInt32(960)));
+            SingletonHolder100.Call(this.textBox, new Size(PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(964), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(968)));
+            ReadOnlyApplier.Call(this.textBox, this.GetReadOnly());
+            PairHolder010.Write(this, "");
+            DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(972) != 0);
+        }
+
+        protected override void OnPaintBackground(PaintEventArgs pevent)
+        {
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            SingletonHolder137.Invoke(this, e);
+            SingletonHolder144.Invoke(this);
+        }
+
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            Holder0102.Invoke(this, e);
+            Holder073.Call(this.textBox, Holder048.Call(this));
+            SingletonHolder144.Invoke(this);
+        }
+
+        protected override void OnForeColorChanged(EventArgs e)
+        {
+            BaseForeColorChangedInvoker.Invoke(this, e);
+            InstanceHolder101.Call(this.textBox, SingletonSlot01.Call(this));
+            SingletonHolder144.Invoke(this);
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            SingletonHolder086.Invoke(this, e);
+            SingletonHolder005.Call(this.textBox, PairHolder004.Call(this));
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            SingletonSlot22.Invoke(this, e);
+            bool flag = PairHolder001.Call(this.textBox);
+        }
+
+        public void LoadTextFromBox()
+        {
+            PairHolder010.Write(this, InstanceHolder1232.Call(this.textBox));
+        }
+
+        public void SaveTextToBox()
+        {
+            PairHolder010.Write(this.textBox, InstanceHolder1232.Call(this));
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            int num = Holder045.Invoke(ref m);
+            if (num == EmbeddedResource.ReadInt32(796))
+            {
+                SingletonHolder144.Invoke(this);
+                DefaultHolder068.Invoke(this, ref m);
+                this.DrawContent();
+                return;
+            }
+            DefaultHolder068.Invoke(this, ref m);
+        }
+
+        public override void DrawContent()
+        {
+            Holder073.Call(this, SingletonHolder045.Invoke());
+            SingletonHolder083.Call(this.BufferGraphics, Holder048.Call(SingletonSlot28.Invoke(this)));
+            Pen pen = Holder106.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(800), EmbeddedResource.ReadInt32(804), EmbeddedResource.ReadInt32(808)), EmbeddedResource.ReadSingle(812));
+            Pen pen2 = Holder106.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(816), EmbeddedResource.ReadInt32(820), EmbeddedResource.ReadInt32(824)), EmbeddedResource.ReadSingle(828));
+            InstanceHolder069.Call(this.BufferGraphics, DefaultHolder125.Invoke(), RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(832), EmbeddedResource.ReadInt32(836), PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(840), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(844)), EmbeddedResource.ReadInt32(848)));
+            InstanceHolder020.Call(this.BufferGraphics, pen2, RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(852), EmbeddedResource.ReadInt32(856), PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(860), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(864)), EmbeddedResource.ReadInt32(868)));
+            InstanceHolder020.Call(this.BufferGraphics, pen, RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(872), EmbeddedResource.ReadInt32(876), PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(880), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(884)), EmbeddedResource.ReadInt32(888)));
+            Holder0262.Invoke(this, Holder079.Call(this.textBox) + EmbeddedResource.ReadInt32(892));
+            Font font = SingletonHolder016.Invoke(StringResources.ReadString(227), EmbeddedResource.ReadSingle(896), (FontStyle)EmbeddedResource.ReadInt32(900));
+            TextBoxTopSetter.Call(this.textBox, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(904));
+            InstanceHolder101.Call(this.textBox, Holder0872.Invoke(EmbeddedResource.ReadInt32(908), EmbeddedResource.ReadInt32(912), EmbeddedResource.ReadInt32(916)));
+            SingletonHolder005.Call(this.textBox, font);
+            Holder062.Call(this.textBox, this.GetTextAlign());
+            ReadOnlyApplier.Call(this.textBox, this.GetReadOnly());
+            this.DrawFrame(Holder048.Call(SingletonSlot28.Invoke(this)), SingletonHolder136.Invoke(this));
+        }
+        // METHOD AKHIR
+    }
+    // CLASS AKHIR : TextBoxPanel
+}

@@ -1,0 +1,85 @@
+namespace App.Controls
+{
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    
+    
+    public sealed class MainForm7 : System.Windows.Forms.Form
+    {
+        
+        private System.ComponentModel.IContainer components;
+        
+        private System.Windows.Forms.Button button1;
+        
+        private ActionButton2 actionButton1;
+        
+        public MainForm7()
+        {
+            //
+            // Windows Form 디자이너 지원에 필요합니다.
+            //
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    Holder1132.Apply(components);
+                }
+            }
+            InstanceHolder105.Invoke(this, disposing);
+        }
+        
+        private void InitializeComponent()
+        {
+            this.button1 = InstanceHolder120.Invoke();
+            this.actionButton1 = new ActionButton2();
+            Holder065.Invoke(this);
+            // 
+            // button1
+            // 
+            LocationSetter.Apply(this.button1, new System.Drawing.Point(EmbeddedResource.ReadInt32(26160), EmbeddedResource.ReadInt32(26164)));
+            PairHolder139.Apply(this.button1, StringResources.ReadString(9324));
+            SingletonHolder100.Apply(this.button1, new System.Drawing.Size(EmbeddedResource.ReadInt32(26168), EmbeddedResource.ReadInt32(26172)));
+            InstanceHolder077.Apply(this.button1, EmbeddedResource.ReadInt32(26176));
+            PairHolder010.Write(this.button1, StringResources.ReadString(9324));
+            EnabledSetter.Apply(this.button1, EmbeddedResource.ReadInt32(26180) != 0);
+            // 
+            // actionButton1
+            // 
+            InstanceHolder0953.AddSetter(this.actionButton1, InstanceHolder0702.Invoke());
+            this.actionButton1.AutoCheck = EmbeddedResource.ReadInt32(26184) != 0;
+            SentinelSecond.Apply(this.actionButton1, EmbeddedResource.ReadInt32(26188) != 0);
+            SingletonHolder005.Apply(this.actionButton1, SingletonHolder058.Invoke(StringResources.ReadString(400), EmbeddedResource.ReadSingle(26192)));
+            this.actionButton1.HoverColor = SingletonHolder001.Invoke();
+            this.actionButton1.GroupName = StringResources.ReadString(351);
+            LocationSetter.Apply(this.actionButton1, new System.Drawing.Point(EmbeddedResource.ReadInt32(26196), EmbeddedResource.ReadInt32(26200)));
+            this.actionButton1.BorderWidth = EmbeddedResource.ReadInt32(26204);
+            this.actionButton1.ShowFocus = EmbeddedResource.ReadInt32(26208) != 0;
+            PairHolder139.Apply(this.actionButton1, StringResources.ReadString(9339));
+            this.actionButton1.Multiline = EmbeddedResource.ReadInt32(26212) != 0;
+            SingletonHolder100.Apply(this.actionButton1, new System.Drawing.Size(EmbeddedResource.ReadInt32(26216), EmbeddedResource.ReadInt32(26220)));
+            InstanceHolder077.Apply(this.actionButton1, EmbeddedResource.ReadInt32(26224));
+            PairHolder010.Write(this.actionButton1, StringResources.ReadString(9339));
+            this.actionButton1.TextAlignment = (System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(26228);
+            InstanceHolder0513.Apply(this.actionButton1, System.Drawing.Color.Empty);
+            this.actionButton1.WordWrap = EmbeddedResource.ReadInt32(26232) != 0;
+            this.actionButton1.Caption = StringResources.ReadString(9339);
+            // 
+            // end
+            // 
+            InstanceHolder087.Invoke(this, new System.Drawing.SizeF(EmbeddedResource.ReadSingle(26236), EmbeddedResource.ReadSingle(26240)));
+            Holder0892.Invoke(this, (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(26244));
+            ClientSizeSetter.Invoke(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(26248), EmbeddedResource.ReadInt32(26252)));
+            SingletonHolder014.Apply(Holder083.Invoke(this), this.actionButton1);
+            SingletonHolder014.Apply(Holder083.Invoke(this), this.button1);
+            PairHolder139.Invoke(this, StringResources.ReadString(9360));
+            PairHolder010.Write(this, StringResources.ReadString(9360));
+            Holder043.Invoke(this, EmbeddedResource.ReadInt32(26256) != 0);
+        }
+    }
+}

@@ -1,0 +1,99 @@
+namespace App.Controls
+{
+    public sealed class StyledPanel : PaintSurface
+    {
+        private StyledPanel.PanelStyle _style;
+        private System.Drawing.Graphics _graphics;
+        private System.Drawing.Color _fillColor;
+        private System.Drawing.Color _textColor;
+        private System.Drawing.Color _bandColor;
+
+        public enum PanelStyle : byte
+        {
+            Normal = 0,
+            Selected = 1,
+            Highlighted = 2,
+            Disabled = 3
+        }
+        public StyledPanel()
+        {
+        }
+
+        public StyledPanel.PanelStyle Style
+        {
+            get
+            {
+                return _style;
+            }
+            set
+            {
+                _style = value;
+            }
+        }
+
+        protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
+        {
+            _graphics = Holder0112.Invoke(e);
+
+            Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25476));
+
+            InstanceHolder0222.Invoke(_graphics, (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(25480));
+
+            switch (Holder041.Call(this))
+            {
+                case StyledPanel.PanelStyle.Normal:
+                    _fillColor = GdiFactory.ParseColor(StringResources.ReadString(9114));
+                    _textColor = GdiFactory.ParseColor(StringResources.ReadString(9129));
+                    _bandColor = GdiFactory.ParseColor(StringResources.ReadString(9144));
+                    break;
+
+                case StyledPanel.PanelStyle.Selected:
+                    _fillColor = GdiFactory.ParseColor(StringResources.ReadString(9159));
+                    _textColor = GdiFactory.ParseColor(StringResources.ReadString(9174));
+                    _bandColor = GdiFactory.ParseColor(StringResources.ReadString(9189));
+                    break;
+
+                case StyledPanel.PanelStyle.Highlighted:
+                    _fillColor = GdiFactory.ParseColor(StringResources.ReadString(9204));
+                    _textColor = GdiFactory.ParseColor(StringResources.ReadString(9219));
+                    _bandColor = GdiFactory.ParseColor(StringResources.ReadString(9234));
+                    break;
+
+                case StyledPanel.PanelStyle.Disabled:
+                    _fillColor = GdiFactory.ParseColor(StringResources.ReadString(9249));
+                    _textColor = GdiFactory.ParseColor(StringResources.ReadString(9264));
+                    _bandColor = GdiFactory.ParseColor(StringResources.ReadString(9279));
+                    break;
+            }
+
+            using (System.Drawing.Font font = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(25484)))
+            {
+                using (System.Drawing.SolidBrush fillBrush = DefaultHolder043.Call(_fillColor))
+                {
+                    using (System.Drawing.SolidBrush textBrush = DefaultHolder043.Call(_textColor))
+                    {
+                        using (System.Drawing.SolidBrush bandBrush = DefaultHolder043.Call(_bandColor))
+                        {
+                            RectangleFiller.Invoke(_graphics, fillBrush, GdiFactory.AdjustRectangle(Holder0122.Call(this), EmbeddedResource.ReadInt32(25488) != 0));
+
+                            Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25492));
+                            RectangleFiller.Invoke(_graphics, bandBrush, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25496), EmbeddedResource.ReadInt32(25500), EmbeddedResource.ReadInt32(25504), Holder079.Call(this) - EmbeddedResource.ReadInt32(25508)));
+
+                            //Draw Text
+                            Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25512));
+                            InstanceHolder019.Invoke(_graphics, InstanceHolder1232.Invoke(this), font, textBrush, InstanceHolder002.Call(new System.Drawing.Point(EmbeddedResource.ReadInt32(25516), EmbeddedResource.ReadInt32(25520))));
+                        }
+                    }
+                }
+            }
+
+            InstanceHolder0342.Call(this, e);
+        }
+
+        protected override void OnResize(System.EventArgs e)
+        {
+            PairHolder050.Call(this, e);
+            SingletonHolder100.Call(this, new System.Drawing.Size(PairHolder025.Call(this), EmbeddedResource.ReadInt32(25524)));
+        }
+    }
+}

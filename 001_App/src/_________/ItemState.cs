@@ -1,0 +1,125 @@
+using System.Drawing;
+using System.Collections;
+
+namespace App.Controls
+{
+	internal sealed class ItemState
+	{
+		private System.Collections.ArrayList items;
+
+		public System.Drawing.Point Offset;
+
+		private MainForm context;
+
+		private System.Drawing.Rectangle bounds;
+
+		private System.Drawing.Point location;
+
+		private string text = StringResources.ReadString(
+			4);
+
+		public ItemState()
+		{
+		}
+
+		private static ItemState instance = new ItemState();
+
+		public static ItemState Instance
+		{
+			get
+			{
+				return instance;
+			}
+		}
+
+		public MainForm GetContext()
+		{
+			return context;
+		}
+
+		public void SetContext(MainForm a)
+		{
+			context = a;
+		}
+
+		public System.Collections.ArrayList GetItems()
+		{
+			if (items == null)
+			{
+				items = SingletonHolder078.Apply();
+			}
+
+			return items;
+		}
+
+		public void ClearItems()
+		{
+			if (items != null)
+			{
+				Holder132.Invoke(
+					items);
+			}
+			else
+			{
+				items = SingletonHolder078.Apply();
+			}
+		}
+
+		public string GetText()
+		{
+			return text;
+		}
+
+		public void SetText(string a)
+		{
+			text = a;
+		}
+
+		public System.Drawing.Rectangle Bounds
+		{
+			get
+			{
+				return bounds;
+			}
+
+			set
+			{
+				bounds = value;
+			}
+		}
+
+		public System.Drawing.Point Location
+		{
+			get
+			{
+				return location;
+			}
+
+			set
+			{
+				location = value;
+			}
+		}
+
+		public void AddItem(string a)
+		{
+			if (items == null)
+			{
+				items = SingletonHolder078.Apply();
+			}
+
+			int index = SingletonSlot38.Invoke(items, a);
+		}
+
+		public string GetItemText(int a)
+		{
+			if (items == null)
+			{
+				return "";
+			}
+
+			return JsonValueReader.Unbox(
+				InstanceHolder130.Invoke(items, a));
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using System.Windows.Forms;
+
+namespace App.Controls
+{    public sealed partial class MainForm : Form    {
+        public string TruncateToWidth(string text, int width)
+        {
+            int cutLength = EmbeddedResource.ReadInt32(34936);
+            int usedWidth = EmbeddedResource.ReadInt32(34940);
+            text = Holder1382.Pad(text, EmbeddedResource.ReadInt32(34944), (char)EmbeddedResource.ReadInt32(34948));
+            if (text == null || (Holder105.AreEqual("", text) || Holder105.AreEqual(StringResources.ReadString(40398), text)))
+            {
+                text = "";
+            }
+            for (int length = SingletonHolder095.Length(text), position = EmbeddedResource.ReadInt32(34952); position <= length; position += EmbeddedResource.ReadInt32(34984))
+            {
+                if (Holder125.CharCodeAt(text, position - EmbeddedResource.ReadInt32(34956)) > (EmbeddedResource.ReadInt32(34960)))
+                {
+                    if (width >= usedWidth + EmbeddedResource.ReadInt32(34964))
+                    {
+                        usedWidth += EmbeddedResource.ReadInt32(34968);
+                        cutLength += EmbeddedResource.ReadInt32(34972);
+                    }
+                }
+                else if (width > usedWidth)
+                {
+                    usedWidth += EmbeddedResource.ReadInt32(34976);
+                    cutLength += EmbeddedResource.ReadInt32(34980);
+                }
+            }
+            return Holder0942.Slice(text, EmbeddedResource.ReadInt32(34988), cutLength);
+        }
+        public static string SkipLeadingChars(string text, int count)
+        {
+            text = InstanceHolder1033.Pad(text, EmbeddedResource.ReadInt32(34992), (char)EmbeddedResource.ReadInt32(34996));
+            if (count <= (SingletonHolder095.Length(text)))
+            {
+                return Holder133.Remove(text, (SingletonHolder095.Length(text) - count));
+            }
+            return text;
+        }
+
+        private void DispatchMessage(object sender, int code, object item)
+        {
+            OrderSummaryPanel panel = DeviceItemCaster.Cast(item);
+            if (Holder105.Matches(panel.Command, StringResources.ReadString(12567)))
+            {
+                SendReport(panel);
+                return;
+            }
+            if (Holder105.Matches(panel.Command, StringResources.ReadString(12556)))
+            {
+                SubmitReport(panel);
+            }
+        }
+    }
+}
