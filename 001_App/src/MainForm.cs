@@ -113,7 +113,7 @@ namespace App.Controls
 						}
 						else
 						{
-							this.primarySink.SaveItem(deli_no, pid, pname, addr, deli_info, d, t, div, div_info, sign_pid, com_code, address2, spin_gps, sign_pic, del_yn, gpsx, spin_gid, spin_name, "");
+							this.ShowNewOrder(this.primarySink.SaveItem(deli_no, pid, pname, addr, deli_info, d, t, div, div_info, sign_pid, com_code, address2, spin_gps, sign_pic, del_yn, gpsx, spin_gid, spin_name, ""));
 						}
 						i += EmbeddedResource.ReadInt32(34608);
 					}

@@ -22,6 +22,14 @@ namespace App.Controls
         private Label detailLabel;
         private Label valueLabel;
 
+        public object InputValue
+        {
+            get
+            {
+                return Tag;
+            }
+        }
+
         public PromptForm()
         {
             InitializeComponent();

@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Interop.hhdspmcLib;
+using ActivityLog = App.Controls.FileCleaner;
 namespace App.Controls
 {
     public sealed partial class MainForm

@@ -21,8 +21,8 @@ namespace App.Controls
 				header[EmbeddedResource.ReadInt32(35020)] = StringResources.ReadString(40407);
 				text = InstanceHolder0272.Concat(header);
 				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
-				string text2 = WrapText(panel.Title, EmbeddedResource.ReadInt32(35024), EmbeddedResource.ReadInt32(35028));
-				string text3 = InstanceHolder0192.Replace(panel.Title, text2, "");
+				string text2 = WrapText(panel.Address, EmbeddedResource.ReadInt32(35024), EmbeddedResource.ReadInt32(35028));
+				string text3 = InstanceHolder0192.Replace(panel.Address, text2.Trim(), "");
 				text = InstanceHolder112.Format(text, StringResources.ReadString(40509), text2, StringResources.ReadString(40524));
 				if (SingletonHolder095.Length(text3) > EmbeddedResource.ReadInt32(35032))
 				{
@@ -88,7 +88,7 @@ namespace App.Controls
 						{
 							text8 = SingletonHolder133.Concat(StringResources.ReadString(40632), text8);
 							text10 = WrapText(text8, EmbeddedResource.ReadInt32(35136), EmbeddedResource.ReadInt32(35140));
-							text11 = InstanceHolder0192.Replace(text8, text10, "");
+							text11 = InstanceHolder0192.Replace(text8, text10.Trim(), "");
 							text = Appender.Format(text, text10, StringResources.ReadString(40524));
 							if (SingletonHolder095.Length(text11) > EmbeddedResource.ReadInt32(35144))
 							{

@@ -143,5 +143,134 @@ namespace App.Controls
 				DialogResult dialogResult = Holder1122.ShowDialog(new CountdownDialog(StringResources.ReadString(40891), StringResources.ReadString(40908), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.GetLocation(this)), EmbeddedResource.ReadInt32(40272)));
 			}
 		}
+
+		// ApplySettings runs on the first Activated only: later activations (after a dialog) keep what the user chose
+		private bool settingsShown;
+
+		// the four value fields: the clicked one gets the accent border
+		private void HighlightSelectedField(object sender, EventArgs e)
+		{
+			CellStyle[] fields = new CellStyle[] { pollIntervalBox, retryBox, timeoutBox, sampleCountBox };
+			foreach (CellStyle field in fields)
+			{
+				field.BorderColor = field == sender ? System.Drawing.Color.OrangeRed : System.Drawing.Color.Silver;
+			}
+		}
+
+		// the port list: serial ports (a port named COMn opens ./COMn on Mono, so those count too), then the printers;
+		// the device list: the serial ports, checked as they were (the first time: as saved)
+		private void OnRefreshClicked(object sender, EventArgs e)
+		{
+			System.Collections.Generic.List<string> ports = new System.Collections.Generic.List<string>();
+			foreach (string name in SerialPort.GetPortNames())
+			{
+				if (!ports.Contains(name))
+				{
+					ports.Add(name);
+				}
+			}
+			foreach (string path in System.IO.Directory.GetFileSystemEntries(System.IO.Directory.GetCurrentDirectory(), "COM*"))
+			{
+				string name = System.IO.Path.GetFileName(path);
+				if (System.Text.RegularExpressions.Regex.IsMatch(name, "^COM[0-9]+$") && !ports.Contains(name))
+				{
+					ports.Add(name);
+				}
+			}
+
+			string port = deviceSelector.Text;
+			deviceSelector.Items.Clear();
+			foreach (string name in ports)
+			{
+				deviceSelector.Items.Add(name);
+			}
+			try
+			{
+				foreach (string printer in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+				{
+					deviceSelector.Items.Add(printer);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			SelectValue(deviceSelector, port);
+
+			string marked = ",";
+			if (deviceList.Count == 0)
+			{
+				marked += NativeHelpers.ReadIniValue("Printer", "Devices", "") + ",";
+			}
+			for (int i = 0; i < deviceList.Count; i++)
+			{
+				if (deviceList.GetPage(i).Checked)
+				{
+					marked += deviceList.GetPage(i).Text + ",";
+				}
+			}
+			deviceList.ClearPages();
+			foreach (string name in ports)
+			{
+				deviceList.AddPage(name, "시리얼 포트", marked.Contains("," + name + ","));
+				deviceList.GetPage(deviceList.Count - 1).Text = name;
+			}
+			foreach (string name in marked.Split(','))
+			{
+				if (name != "" && !ports.Contains(name))
+				{
+					deviceList.AddPage(name, "연결 안 됨", true);
+					deviceList.GetPage(deviceList.Count - 1).Text = name;
+				}
+			}
+		}
+
+		// the close button ("X")
+		private void OnPreviewResized(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		// shows the saved values (the [Printer] keys that SaveSettings writes and the receipt printing reads)
+		private void ApplySettings(object sender, EventArgs e)
+		{
+			if (settingsShown)
+			{
+				return;
+			}
+			settingsShown = true;
+
+			OnRefreshClicked(sender, e);
+			baudRateComboBox.Items.Clear();
+			baudRateComboBox.Items.AddRange(new object[] { "2400", "4800", "9600", "19200", "38400", "57600", "115200" });
+			dataBitsComboBox.Items.Clear();
+			dataBitsComboBox.Items.Add("없음");
+			for (int i = 1; i <= 10; i++)
+			{
+				dataBitsComboBox.Items.Add(i + "줄");
+			}
+			baudRateSelector.Items.Clear();
+			for (int i = 1; i <= 5; i++)
+			{
+				baudRateSelector.Items.Add(i + "장");
+			}
+
+			SelectValue(deviceSelector, NativeHelpers.ReadIniValue("Printer", "Port", "COM1"));
+			SelectValue(baudRateComboBox, NativeHelpers.ReadIniValue("Printer", "Baud", "9600"));
+			SelectValue(dataBitsComboBox, NativeHelpers.ReadIniValue("Printer", "Blank", "4줄"));
+			SelectValue(baudRateSelector, NativeHelpers.ReadIniValue("Printer", "Copies", "1장"));
+		}
+
+		private static void SelectValue(ComboBox box, string value)
+		{
+			if (value == "")
+			{
+				return;
+			}
+			if (!box.Items.Contains(value))
+			{
+				box.Items.Add(value);
+			}
+			box.SelectedItem = value;
+		}
 	}
 }

@@ -32,6 +32,56 @@ namespace App.Controls
 			}
 		}
 
+		public static ItemState Current
+		{
+			get
+			{
+				return instance;
+			}
+		}
+
+		public static ItemState Default
+		{
+			get
+			{
+				return instance;
+			}
+		}
+
+		public static ItemState MainForm
+		{
+			get
+			{
+				return instance;
+			}
+		}
+
+		public System.Drawing.Size Size
+		{
+			get
+			{
+				return bounds.Size;
+			}
+
+			set
+			{
+				bounds.Size = value;
+			}
+		}
+
+		public System.Drawing.Point WindowLocation
+		{
+			get
+			{
+				return location;
+			}
+
+			set
+			{
+				location = value;
+			}
+		}
+
 		public MainForm GetContext()
 		{
 			return context;

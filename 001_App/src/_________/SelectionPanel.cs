@@ -100,6 +100,58 @@ namespace App.Controls
 			}
 		}
 
+		public string Caption
+		{
+			get
+			{
+				return TitleText;
+			}
+
+			set
+			{
+				TitleText = value;
+			}
+		}
+
+		public string Detail
+		{
+			get
+			{
+				return DetailText;
+			}
+
+			set
+			{
+				DetailText = value;
+			}
+		}
+
+		public bool Marked
+		{
+			get
+			{
+				return Highlighted;
+			}
+
+			set
+			{
+				Highlighted = value;
+			}
+		}
+
+		public bool Checked
+		{
+			get
+			{
+				return Highlighted;
+			}
+
+			set
+			{
+				Highlighted = value;
+			}
+		}
+
 		private void HandleLoad(object a, System.EventArgs b)
 		{
 		}

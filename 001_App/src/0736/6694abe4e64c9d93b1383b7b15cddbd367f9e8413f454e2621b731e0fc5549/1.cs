@@ -126,7 +126,7 @@ namespace App.Controls
                     //합계
                     출력내용 = 출력내용 + StringResources.ReadString(40422);
                     출력내용 = 출력내용 + StringResources.ReadString(40635) + SkipLeadingChars(string.Format(StringResources.ReadString(22488), (object)Convert.ToInt32(합계값)), EmbeddedResource.ReadInt32(35472)) + StringResources.ReadString(40524);
-                    출력내용 = 출력내용 + StringResources.ReadString(40650) + SkipLeadingChars(주문.Text.Replace(StringResources.ReadString(40665), ""), EmbeddedResource.ReadInt32(35476)) + StringResources.ReadString(40524);
+                    출력내용 = 출력내용 + StringResources.ReadString(40650) + SkipLeadingChars(주문.AccessibleDescription.Replace(StringResources.ReadString(40665), ""), EmbeddedResource.ReadInt32(35476)) + StringResources.ReadString(40524);
                     출력내용 = 출력내용 + StringResources.ReadString(40422);
                     출력내용 = 출력내용 + StringResources.ReadString(40988);
                     출력내용 = 출력내용 + StringResources.ReadString(40422);
@@ -178,7 +178,7 @@ namespace App.Controls
                 번호줄[EmbeddedResource.ReadInt32(35544)] = StringResources.ReadString(40724);
                 번호줄[EmbeddedResource.ReadInt32(35548)] = 주문.OrderNumber;
                 번호줄[EmbeddedResource.ReadInt32(35552)] = StringResources.ReadString(1391);
-                번호줄[EmbeddedResource.ReadInt32(35556)] = 주문.Name;
+                번호줄[EmbeddedResource.ReadInt32(35556)] = 주문.Text;
                 번호줄[EmbeddedResource.ReadInt32(35560)] = StringResources.ReadString(41078);
                 번호줄[EmbeddedResource.ReadInt32(35564)] = 꼬리문구;
                 번호줄[EmbeddedResource.ReadInt32(35568)] = StringResources.ReadString(40524);

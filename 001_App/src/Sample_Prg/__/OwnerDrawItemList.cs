@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace App.Controls
 {
-    public sealed class OwnerDrawItemList : ListControlBase
+    public sealed class OwnerDrawItemList : ItemListControlBase
     {
         private Graphics graphics;
         public OwnerDrawItemList()

@@ -27,6 +27,8 @@ namespace App.Controls
 
         private Timer _hoverTimer;
 
+        private string _detail = "";
+
         public ToggleControl()
         {
             DoubleBuffered = false;
@@ -107,6 +109,91 @@ namespace App.Controls
             }
         }
 
+        public string Caption
+        {
+            get
+            {
+                return Title;
+            }
+            set
+            {
+                Title = value;
+            }
+        }
+
+        public string Detail
+        {
+            get
+            {
+                return _detail;
+            }
+            set
+            {
+                _detail = value;
+            }
+        }
+
+        public string strName
+        {
+            get
+            {
+                return Title;
+            }
+            set
+            {
+                Title = value;
+            }
+        }
+
+        public string strTime
+        {
+            get
+            {
+                return Detail;
+            }
+            set
+            {
+                Detail = value;
+            }
+        }
+
+        public string strValue
+        {
+            get
+            {
+                return Value;
+            }
+            set
+            {
+                Value = value;
+            }
+        }
+
+        public bool blnSelected
+        {
+            get
+            {
+                return Selected;
+            }
+            set
+            {
+                Selected = value;
+            }
+        }
+
+        // ItemFlowControl clears it on the previously selected item when another one is chosen
+        public bool blnChecked
+        {
+            get
+            {
+                return Selected;
+            }
+            set
+            {
+                Selected = value;
+            }
+        }
+
         private void ToggleControl_Load(object a, EventArgs b)
         {
         }
@@ -156,6 +243,12 @@ namespace App.Controls
             {
                 _toggleState = ToggleState.On;
             }
+        }
+
+        private void PrepareGraphics(Graphics a)
+        {
+            a.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            a.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
         }
 
         private void DrawContent(Graphics a)

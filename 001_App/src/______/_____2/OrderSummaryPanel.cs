@@ -434,6 +434,472 @@ namespace App.Controls
             }
         }
 
+        public string Source
+        {
+            get
+            {
+                return this.TotalText;
+            }
+            set
+            {
+                this.TotalText = value;
+            }
+        }
+
+        public string Branch
+        {
+            get
+            {
+                return this.ShopName;
+            }
+            set
+            {
+                this.ShopName = value;
+            }
+        }
+
+        public string Date
+        {
+            get
+            {
+                return this.Title;
+            }
+            set
+            {
+                this.Title = value;
+            }
+        }
+
+        public string Number
+        {
+            get
+            {
+                return this.SubTitle;
+            }
+            set
+            {
+                this.SubTitle = value;
+            }
+        }
+
+        public string Reference
+        {
+            get
+            {
+                return this.DateText;
+            }
+            set
+            {
+                this.DateText = value;
+            }
+        }
+
+        public string Detail1
+        {
+            get
+            {
+                return this.PaymentText;
+            }
+            set
+            {
+                this.PaymentText = value;
+            }
+        }
+
+        public string Detail2
+        {
+            get
+            {
+                return this.Detail;
+            }
+            set
+            {
+                this.Detail = value;
+            }
+        }
+
+        public string Detail3
+        {
+            get
+            {
+                return this.CustomerName;
+            }
+            set
+            {
+                this.CustomerName = value;
+            }
+        }
+
+        public string Detail4
+        {
+            get
+            {
+                return this.ItemCount;
+            }
+            set
+            {
+                this.ItemCount = value;
+            }
+        }
+
+        public string Detail5
+        {
+            get
+            {
+                return this.Address;
+            }
+            set
+            {
+                this.Address = value;
+            }
+        }
+
+        public string Detail6
+        {
+            get
+            {
+                return this.HeaderText;
+            }
+            set
+            {
+                this.HeaderText = value;
+            }
+        }
+
+        public string Detail7
+        {
+            get
+            {
+                return this.DeliveryText;
+            }
+            set
+            {
+                this.DeliveryText = value;
+            }
+        }
+
+        public string Detail8
+        {
+            get
+            {
+                return this.Memo;
+            }
+            set
+            {
+                this.Memo = value;
+            }
+        }
+
+        public string Detail9
+        {
+            get
+            {
+                return this.ButtonMode;
+            }
+            set
+            {
+                this.ButtonMode = value;
+            }
+        }
+
+        public bool Unselected
+        {
+            get
+            {
+                return !this.selected;
+            }
+            set
+            {
+                this.Selected = !value;
+            }
+        }
+
+        public string Command
+        {
+            get
+            {
+                return this.TotalText;
+            }
+        }
+
+        public string Platform
+        {
+            get
+            {
+                return this.TotalText;
+            }
+        }
+
+        public string OrderType
+        {
+            get
+            {
+                return this.TotalText;
+            }
+        }
+
+        public string OrderKind
+        {
+            get
+            {
+                return this.status;
+            }
+        }
+
+        public string OrderJson
+        {
+            get
+            {
+                return this.memo;
+            }
+        }
+
+        public string ItemsJson
+        {
+            get
+            {
+                return this.memo;
+            }
+        }
+
+        public string OrderNumber
+        {
+            get
+            {
+                return this.Text;
+            }
+        }
+
+        public string OrderTitle
+        {
+            get
+            {
+                return this.TotalText;
+            }
+        }
+
+        public string HeaderLeft
+        {
+            get
+            {
+                return this.ShopName;
+            }
+        }
+
+        public string HeaderRight
+        {
+            get
+            {
+                return this.TotalText;
+            }
+        }
+
+        public string Contact
+        {
+            get
+            {
+                return this.CustomerName;
+            }
+        }
+
+        public string FirstDetail
+        {
+            get
+            {
+                return this.CustomerName;
+            }
+        }
+
+        public string ContactPhone
+        {
+            get
+            {
+                return this.CustomerName;
+            }
+        }
+
+        public string Request
+        {
+            get
+            {
+                return this.DeliveryText;
+            }
+        }
+
+        public string SecondDetail
+        {
+            get
+            {
+                return this.DeliveryText;
+            }
+        }
+
+        public string RequestMemo
+        {
+            get
+            {
+                return this.DeliveryText;
+            }
+        }
+
+        public string DeliveryAddress
+        {
+            get
+            {
+                return this.Address;
+            }
+        }
+
+        public string TotalAmount
+        {
+            get
+            {
+                return this.ItemCount;
+            }
+        }
+
+        public string Remark
+        {
+            get
+            {
+                return this.ItemCount;
+            }
+        }
+
+        public string Payment
+        {
+            get
+            {
+                return this.detailText;
+            }
+        }
+
+        public string FooterFirst
+        {
+            get
+            {
+                return this.detailText;
+            }
+        }
+
+        public string PaymentType
+        {
+            get
+            {
+                return this.detailText;
+            }
+        }
+
+        public string FooterSecond
+        {
+            get
+            {
+                return this.subTitleText;
+            }
+        }
+
+        public string DeliveryNote
+        {
+            get
+            {
+                return this.subTitleText;
+            }
+        }
+
+        public string OrderDate
+        {
+            get
+            {
+                return this.DateText;
+            }
+        }
+
+        public string FooterThird
+        {
+            get
+            {
+                return this.DateText;
+            }
+        }
+
+        public string OrderTime
+        {
+            get
+            {
+                return this.PaymentText;
+            }
+        }
+
+        public string FooterFourth
+        {
+            get
+            {
+                return this.PaymentText;
+            }
+        }
+
+        public string OrderedAt
+        {
+            get
+            {
+                return this.DateText + " " + this.PaymentText;
+            }
+        }
+
+        public string FooterFifth
+        {
+            get
+            {
+                return this.titleText;
+            }
+        }
+
+        public string ShopPhone
+        {
+            get
+            {
+                return this.HeaderText;
+            }
+        }
+
+        public string PrintTime
+        {
+            get
+            {
+                return DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            }
+        }
+
+        private void DrawBackground(Graphics graphics)
+        {
+            Rectangle bounds = new Rectangle(0, 0, this.Width - 1, this.Height - 1);
+            Color backColor = Color.White;
+            if (this.pressState == PressState.Pressed)
+            {
+                backColor = Color.FromArgb(232, 236, 242);
+            }
+            else if (this.selected)
+            {
+                backColor = Color.FromArgb(255, 246, 226);
+            }
+            else if (this.hoverState == HoverState.Active)
+            {
+                backColor = Color.FromArgb(245, 247, 250);
+            }
+            using (SolidBrush brush = new SolidBrush(backColor))
+            {
+                graphics.FillRectangle(brush, bounds);
+            }
+            if (this.image != null)
+            {
+                graphics.DrawImage(this.image, bounds);
+            }
+            using (Pen pen = new Pen(this.selected ? Color.FromArgb(255, 140, 0) : Color.FromArgb(200, 200, 200), this.selected ? 2f : 1f))
+            {
+                graphics.DrawRectangle(pen, bounds);
+            }
+        }
+
         public void HandleClick(object sender, MouseEventArgs e)
         {
             if (!this.Selected)

@@ -92,6 +92,14 @@ namespace App.Controls
 			}
 		}
 
+		public int Count
+		{
+			get
+			{
+				return PageCount;
+			}
+		}
+
 		private void ArrangePages()
 		{
 			if (SingletonHolder054.Invoke(Holder083.Invoke(FlowPanel)) > EmbeddedResource.ReadInt32(32436))

@@ -1,0 +1,14 @@
+namespace App.Controls
+{
+    using global::System;
+
+    internal sealed class DefaultHolder122
+    {
+        internal static double Invoke(double a)
+        {
+            double c;
+            c = Math.Sin(a);
+            return c;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace App.Controls
+{
+    internal sealed class Holder042
+    {
+        internal static bool AreEqual(string a, string b)
+        {
+            bool c;
+            c = a == b;
+            return c;
+        }
+
+        internal static bool Call(string a, string b)
+        {
+            bool c;
+            c = a == b;
+            return c;
+        }
+
+        internal static bool Contains(string a, string b)
+        {
+            bool c;
+            c = a == b;
+            return c;
+        }
+
+        internal static bool Invoke(string a, string b)
+        {
+            bool c;
+            c = a == b;
+            return c;
+        }
+    }
+}

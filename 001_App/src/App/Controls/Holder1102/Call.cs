@@ -1,0 +1,35 @@
+namespace App.Controls
+{
+    using global::System.Drawing;
+
+    internal sealed class Holder1102
+    {
+        internal static int Call(ref Rectangle a)
+        {
+            int c;
+            c = a.Height;
+            return c;
+        }
+
+        internal static int Get(ref Rectangle a)
+        {
+            int c;
+            c = a.Height;
+            return c;
+        }
+
+        internal static int Invoke(ref Rectangle a)
+        {
+            int c;
+            c = a.Height;
+            return c;
+        }
+
+        internal static int c04e16e0f50954e4fe1f53b413f4fd7b7(ref Rectangle a)
+        {
+            int c;
+            c = a.Height;
+            return c;
+        }
+    }
+}

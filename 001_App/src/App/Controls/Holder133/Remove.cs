@@ -1,0 +1,12 @@
+namespace App.Controls
+{
+    internal sealed class Holder133
+    {
+        internal static string Remove(string a, int b)
+        {
+            string c;
+            c = a.Remove(b);
+            return c;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace App.Controls
+{
+    using global::System.Drawing;
+
+    internal sealed class SingletonHolder120
+    {
+        internal static Brush GetBrush()
+        {
+            Brush c;
+            c = Brushes.Black;
+            return c;
+        }
+
+        internal static Brush Invoke()
+        {
+            Brush c;
+            c = Brushes.Black;
+            return c;
+        }
+
+        internal static Brush c04e16e0f50954e4fe1f53b413f4fd7b7()
+        {
+            Brush c;
+            c = Brushes.Black;
+            return c;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace App.Controls
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Reflection;
+    using global::System.Reflection.Emit;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Windows.Forms;
+
+    internal sealed class SingletonSlot08
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void Invoke(Control a, EventArgs b)
+        {
+            Type c;
+            c = new StackFrame(1, false).GetMethod().DeclaringType;
+            CallBase(c, a, b);
+        }
+
+        private static void CallBase(Type a, Control b, EventArgs c)
+        {
+            MethodInfo d;
+            d = a.BaseType.GetMethod("OnHandleCreated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(EventArgs) }, null);
+            DynamicMethod e;
+            e = new DynamicMethod("OnHandleCreated", null, new Type[] { typeof(Control), typeof(EventArgs) }, typeof(SingletonSlot08).Module, true);
+            ILGenerator f;
+            f = e.GetILGenerator();
+            f.Emit(OpCodes.Ldarg_0);
+            f.Emit(OpCodes.Ldarg_1);
+            f.Emit(OpCodes.Call, d);
+            f.Emit(OpCodes.Ret);
+            Action<Control, EventArgs> g;
+            g = (Action<Control, EventArgs>)e.CreateDelegate(typeof(Action<Control, EventArgs>));
+            g(b, c);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace App.Controls
+{
+    internal sealed class StringArrayCaster
+    {
+        internal static string[] CastTo(object a)
+        {
+            string[] c;
+            c = (string[])a;
+            return c;
+        }
+    }
+}

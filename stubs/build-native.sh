@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Builds the C stand-ins for the Windows DLLs (kernel32 INI, winmm MCI, user32, gdi32) into stubs/lib/,
+# the folder that the start command and the tests put on LD_LIBRARY_PATH (App.config maps the DLL names).
+set -euo pipefail
+cd "$(dirname "$0")"
+mkdir -p lib
+for name in kernel32 winmm user32 gdi32; do
+    [ -f "$name/$name.c" ] && gcc -shared -fPIC -O2 -Wall -o "lib/lib${name}stub.so" "$name/$name.c"
+done
+[ -f ptyshim/ptyshim.c ] && gcc -shared -fPIC -O2 -Wall -o lib/libptyshim.so ptyshim/ptyshim.c -ldl
+exit 0
