@@ -8,17 +8,17 @@ namespace App.Controls
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components;
-        private CaptionLabel confirmButton;
-        private CaptionLabel closeButton;
+        private CellStyle confirmButton;
+        private CellStyle closeButton;
         private System.Windows.Forms.Panel contentPanel;
-        private CaptionLabel captionLabel1;
-        private CaptionLabel captionLabel2;
-        private CaptionLabel captionLabel3;
+        private CellStyle captionLabel1;
+        private CellStyle captionLabel2;
+        private CellStyle captionLabel3;
         private System.Windows.Forms.Panel headerPanel1;
         private System.Windows.Forms.Label headerLabel1;
-        private CaptionLabel captionLabel4;
-        private CaptionLabel captionLabel5;
-        private CaptionLabel captionLabel6;
+        private CellStyle captionLabel4;
+        private CellStyle captionLabel5;
+        private CellStyle captionLabel6;
         private System.Windows.Forms.Panel headerPanel2;
         private System.Windows.Forms.Label headerLabel2;
         private System.Windows.Forms.Panel headerPanel3;
@@ -166,14 +166,14 @@ namespace App.Controls
         private void InitializeComponent()
         {
             this.contentPanel = Holder092.Create();
-            this.captionLabel1 = new CaptionLabel();
-            this.captionLabel2 = new CaptionLabel();
-            this.captionLabel3 = new CaptionLabel();
+            this.captionLabel1 = new CellStyle();
+            this.captionLabel2 = new CellStyle();
+            this.captionLabel3 = new CellStyle();
             this.headerPanel1 = Holder092.Create();
             this.headerLabel1 = Holder110.Create();
-            this.captionLabel4 = new CaptionLabel();
-            this.captionLabel5 = new CaptionLabel();
-            this.captionLabel6 = new CaptionLabel();
+            this.captionLabel4 = new CellStyle();
+            this.captionLabel5 = new CellStyle();
+            this.captionLabel6 = new CellStyle();
             this.headerPanel2 = Holder092.Create();
             this.headerLabel2 = Holder110.Create();
             this.headerPanel3 = Holder092.Create();
@@ -196,8 +196,8 @@ namespace App.Controls
             this.fieldLabel4 = Holder110.Create();
             this.fieldLabel5 = Holder110.Create();
             this.fieldLabel6 = Holder110.Create();
-            this.confirmButton = new CaptionLabel();
-            this.closeButton = new CaptionLabel();
+            this.confirmButton = new CellStyle();
+            this.closeButton = new CellStyle();
             Holder065.Suspend(this.contentPanel);
             Holder065.Suspend(this.headerPanel1);
             Holder065.Suspend(this.headerPanel2);

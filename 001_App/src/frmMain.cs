@@ -22,13 +22,13 @@ namespace App.Controls
         private System.Windows.Forms.PictureBox picLogo;
         private System.Windows.Forms.Label lblTitle;
         private CheckOption chkAutoLogin;
-        private LinkText lnkHomepage;
+        private StyledLinkLabel lnkHomepage;
         private FlatButtonPainter btnLogin;
         private System.Windows.Forms.Label lblPasswordHint;
         private System.Windows.Forms.Label lblUserIdHint;
         protected System.Windows.Forms.Timer refreshTimer;
         private CheckOption chkSaveId;
-        private LinkText lnkRemoteSupport;
+        private StyledLinkLabel lnkRemoteSupport;
 
         public MainForm6()
         {
@@ -498,12 +498,12 @@ namespace App.Controls
             this.lblUserIdHint = new System.Windows.Forms.Label();
             this.chkSaveId = new CheckOption();
             this.btnLogin = new FlatButtonPainter();
-            this.lnkHomepage = new LinkText();
+            this.lnkHomepage = new StyledLinkLabel();
             this.chkAutoLogin = new CheckOption();
             this.txtPassword = new ActionButton2();
             this.txtUserId = new ActionButton2();
             this.btnClose = new ActionButton();
-            this.lnkRemoteSupport = new LinkText();
+            this.lnkRemoteSupport = new StyledLinkLabel();
             ((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
             this.SuspendLayout();
             // 
@@ -526,7 +526,7 @@ namespace App.Controls
             // picLogo
             // 
             this.picLogo.BackColor = System.Drawing.Color.White;
-            this.picLogo.Image = Properties.Resources.Logo;
+            this.picLogo.Image = ImageResources.deliveryhub;
             this.picLogo.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(38984), EmbeddedResource.ReadInt32(38988));
             this.picLogo.Name = StringResources.ReadString(45200);
             this.picLogo.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(38992), EmbeddedResource.ReadInt32(38996));

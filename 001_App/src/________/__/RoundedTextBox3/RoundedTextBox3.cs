@@ -62,11 +62,16 @@ namespace App.Controls
 			}
 			set
 			{
-				this.InnerTextBox.UseSystemPasswordChar = this.UseSystemPasswordChar;
 				this.useSystemPasswordChar = value;
+				this.InnerTextBox.UseSystemPasswordChar = this.UseSystemPasswordChar;
 				this.Invalidate();
 			}
 		}
+
+		// the designers' names for MaxLength, Multiline and UseSystemPasswordChar (same slots)
+		public int BorderWidth { get { return this.MaxLength; } set { this.MaxLength = value; } }
+		public bool AcceptsTab { get { return this.Multiline; } set { this.Multiline = value; } }
+		public bool WordWrap { get { return this.UseSystemPasswordChar; } set { this.UseSystemPasswordChar = value; } }
 
 		public bool ReadOnly
 		{

@@ -1,0 +1,12 @@
+namespace App.Controls
+{
+    internal sealed class InstanceHolder1033
+    {
+        internal static string Pad(string a, int b, char c)
+        {
+            string d;
+            d = a.PadRight(b, c);
+            return d;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace App.Controls
+{
+    using global::System.Drawing;
+
+    internal sealed class SingletonHolder03
+    {
+        internal static StringFormat Invoke()
+        {
+            StringFormat c;
+            c = new StringFormat();
+            return c;
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace DeliveryHub.Tests
+{
+    // The server stand-in (stubs/server/server.py) on http://localhost/, fresh from its seed for each test class.
+    public sealed class ServerFixture : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        readonly Process process;
+
+        public ServerFixture()
+        {
+            process = Process.Start(new ProcessStartInfo("python3", $"\"{Root}/stubs/server/server.py\" --port 80 --seed \"{Root}/stubs/server/seed.json\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            process.ErrorDataReceived += (s, e) => { };
+            process.BeginErrorReadLine();
+            process.StandardOutput.ReadLine();
+        }
+
+        public string State()
+        {
+            using (var client = new WebClient())
+                return client.DownloadString("http://localhost/_state");
+        }
+
+        public void PutOrder(string json)
+        {
+            using (var client = new WebClient())
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/json";
+                client.UploadString("http://localhost/_orders", json);
+            }
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.WaitForExit();
+        }
+
+        static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "DeliveryHub.csproj")))
+                dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+    }
+
+    static class Ui
+    {
+        public static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        // Runs action; the first form of type T that opens meanwhile (a modal dialog) is handed to inspect, then closed.
+        public static T WhenShown<T>(Action action, Action<T> inspect = null) where T : Form
+        {
+            T seen = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                seen = form;
+                inspect?.Invoke(form);
+                form.Close();
+            };
+            timer.Start();
+            action();
+            Pump(() => seen != null, 5000);
+            timer.Stop();
+            return seen;
+        }
+
+        public static bool Pump(Func<bool> done, int milliseconds)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return done();
+        }
+    }
+}
