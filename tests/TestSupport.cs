@@ -43,6 +43,12 @@ namespace DeliveryHub.Tests
             }
         }
 
+        public void SetVersion(string version)
+        {
+            using (var client = new WebClient())
+                client.UploadString("http://localhost/_version", version);
+        }
+
         public void Dispose()
         {
             process.Kill();
@@ -71,13 +77,13 @@ namespace DeliveryHub.Tests
         }
 
         // Runs action; the first form of type T that opens meanwhile (a modal dialog) is handed to inspect, then closed.
-        public static T WhenShown<T>(Action action, Action<T> inspect = null) where T : Form
+        public static T WhenShown<T>(Action action, Action<T> inspect = null, Func<T, bool> which = null) where T : Form
         {
             T seen = null;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null)
                     return;
                 timer.Stop();

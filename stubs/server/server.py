@@ -49,6 +49,7 @@ Test hooks:
                        status changes, client versions seen)
   POST /_orders        a JSON order object with order_no: adds it, or replaces the given fields of the order with that
                        order_no; answers {"result": true, "order": <the order as the client sees it>}
+  POST /_version       the body is the version the server answers from now on
 """
 import argparse
 import json
@@ -332,6 +333,11 @@ def put_order(p, req):
     return {"result": True, "order": order_view(existing)}
 
 
+def put_version(p, req):
+    state["version"] = req.body.decode("utf-8").strip()
+    return {"result": True, "ver": state["version"]}
+
+
 ROUTES = {
     ("POST", "/member"): member,
     ("POST", "/userinfo"): userinfo,
@@ -343,6 +349,7 @@ ROUTES = {
     ("GET", "/remote.exe"): remote_exe,
     ("GET", "/_state"): get_state,
     ("POST", "/_orders"): put_order,
+    ("POST", "/_version"): put_version,
 }
 
 

@@ -1,0 +1,135 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using App.Controls;
+using Xunit;
+
+namespace DeliveryHub.Tests
+{
+    // The login window (MainForm6) against the server stand-in.
+    public class LoginTests : IClassFixture<ServerFixture>, IDisposable
+    {
+        readonly ServerFixture server;
+        readonly string ini = Application.StartupPath + "/config.ini";
+
+        public LoginTests(ServerFixture server)
+        {
+            this.server = server;
+            BlockCipher.SetKey(StringResources.ReadString(48615));
+            File.Delete(ini);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            File.Delete(ini);
+        }
+
+        static MainForm6 Open(string id, string password)
+        {
+            var form = new MainForm6();
+            form.Show();
+            Application.DoEvents();
+            Ui.Get<Control>(form, "txtUserId").Text = id;
+            Ui.Get<Control>(form, "txtPassword").Text = password;
+            return form;
+        }
+
+        static bool MainWindowOpen()
+        {
+            return Application.OpenForms.OfType<MainForm>().Any(f => f.Visible);
+        }
+
+        [Fact]
+        public void RightPasswordLoadsTheShopAndOpensTheMainWindow()
+        {
+            MainForm6 form = Open("shop01", "pass1234");
+            Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty);
+            Assert.True(MainWindowOpen());
+            Assert.False(form.Visible);
+            Assert.Equal("shop01", Config.BodyText);
+            Assert.Equal("pass1234", Config.LinkText);
+            Assert.Equal(2, Config.Items.Cast<string[]>().First().Length);
+        }
+
+        [Fact]
+        public void WrongPasswordShowsTheServersMessage()
+        {
+            MainForm6 form = Open("shop01", "wrong");
+            string message = null;
+            Ui.WhenShown<CountdownDialog>(() => Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty),
+                dialog => message = Ui.Get<Label>(dialog, "messageLabel").Text);
+            Assert.Equal("비밀번호가 일치하지 않습니다.", message);
+            Assert.False(MainWindowOpen());
+        }
+
+        [Fact]
+        public void AnEmptyFieldSendsNoRequest()
+        {
+            string before = server.State();
+            MainForm6 form = Open("shop01", "");
+            Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty);
+            Assert.Equal(before, server.State());
+            Assert.True(Ui.Get<Label>(form, "lblPasswordHint").Visible);
+        }
+
+        [Fact]
+        public void SavedLoginIsEncryptedAndSignsInByItselfAtTheNextStart()
+        {
+            MainForm6 form = Open("shop01", "pass1234");
+            Ui.Get<CheckOption>(form, "chkSaveId").Checked = true;
+            Ui.Get<CheckOption>(form, "chkAutoLogin").Checked = true;
+            Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty);
+            string saved = File.ReadAllText(ini);
+            Assert.Contains("AutoLogin=True", saved);
+            string password = saved.Split('\n').First(l => l.StartsWith("PW=")).Substring(3).Trim();
+            Assert.Equal("pass1234", Encoding.Default.GetString(BlockCipher.Decrypt(Convert.FromBase64String(password), BlockCipher.GetKey())));
+            foreach (MainForm main in Application.OpenForms.OfType<MainForm>().ToList())
+                main.Dispose();
+
+            var next = new MainForm6();
+            next.Show();
+            Assert.Equal("shop01", Ui.Get<Control>(next, "txtUserId").Text);
+            Assert.True(Ui.Pump(MainWindowOpen, 10000));
+        }
+
+        [Fact]
+        public void ANewerServerVersionStartsTheUpdater()
+        {
+            server.SetVersion("9.9.9.9");
+            try
+            {
+                Form box = Ui.WhenShown<Form>(() => Open("", ""), null, f => f.GetType().Name.Contains("MessageBox"));
+                Assert.NotNull(box);
+            }
+            finally
+            {
+                server.SetVersion("1.0.0.0");
+            }
+        }
+
+        [Fact]
+        public void RemoteSupportFetchesTheProgramFromTheServer()
+        {
+            string local = Application.StartupPath + "/remote.exe";
+            File.Delete(local);
+            MainForm6 form = Open("", "");
+            Ui.WhenShown<Form>(() => Ui.Call(form, "lnkRemoteSupport_LinkClicked", form, null), null, f => f.GetType().Name.Contains("MessageBox"));
+            Assert.Equal(File.ReadAllText(ServerFixture.Root + "/stubs/server/remote.exe"), File.ReadAllText(local));
+        }
+
+        [Fact]
+        public void CloseAsksFirst()
+        {
+            MainForm6 form = Open("", "");
+            string question = null;
+            Ui.WhenShown<CountdownDialog>(() => Ui.Call(form, "btnClose_Click", form, EventArgs.Empty),
+                dialog => question = Ui.Get<Label>(dialog, "messageLabel").Text);
+            Assert.Equal("프로그램을 종료하시겠습니까?", question);
+            Assert.True(form.Visible);
+        }
+    }
+}
