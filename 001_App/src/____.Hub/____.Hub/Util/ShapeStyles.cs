@@ -33,7 +33,7 @@ namespace App.Controls
 
         public static System.Drawing.Color ParseColor(string _colorString)
         {
-            return System.Drawing.Color.FromArgb((int)System.UInt32.Parse(StringResources.ReadString(520) + _colorString.Remove(EmbeddedResource.ReadInt32(7680)), System.Globalization.NumberStyles.HexNumber));
+            return System.Drawing.Color.FromArgb((int)System.UInt32.Parse(StringResources.ReadString(520) + _colorString.Remove(0, EmbeddedResource.ReadInt32(7680)), System.Globalization.NumberStyles.HexNumber));
         }
 
         public static System.Drawing.Drawing2D.GraphicsPath CreateRoundedPath(Rectangle rect, int radius)
