@@ -51,7 +51,8 @@ namespace DeliveryHub.Tests
 
         public void Dispose()
         {
-            process.Kill();
+            if (!process.HasExited)
+                process.Kill();
             process.WaitForExit();
         }
 
