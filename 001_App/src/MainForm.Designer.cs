@@ -12,6 +12,9 @@ namespace App.Controls
         private Label titleLabel;
         private LinkLabel scanLink;
         private Button helpButton;
+        private Button passwordButton;
+        private Button printerButton;
+        private Button soundButton;
         private TableLayoutPanel orderTable;
         private Label newOrderLabel;
         private Label workingLabel;
@@ -74,6 +77,30 @@ namespace App.Controls
             if (e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 Application.Exit();
+            }
+        }
+
+        private void OnChangePassword(object sender, EventArgs e)
+        {
+            using (MainForm3 form = new MainForm3())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void OnPrinterSettings(object sender, EventArgs e)
+        {
+            using (MainForm4 form = new MainForm4())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void OnSoundSettings(object sender, EventArgs e)
+        {
+            using (MainForm5 form = new MainForm5())
+            {
+                form.ShowDialog(this);
             }
         }
 
@@ -204,6 +231,9 @@ namespace App.Controls
             this.titleLabel = new Label();
             this.scanLink = new LinkLabel();
             this.helpButton = new Button();
+            this.passwordButton = new Button();
+            this.printerButton = new Button();
+            this.soundButton = new Button();
             this.orderTable = new TableLayoutPanel();
             this.newOrderLabel = new Label();
             this.workingLabel = new Label();
@@ -225,6 +255,9 @@ namespace App.Controls
             // headerPanel
             //
             this.headerPanel.BackColor = Color.FromArgb(42, 52, 66);
+            this.headerPanel.Controls.Add(this.soundButton);
+            this.headerPanel.Controls.Add(this.printerButton);
+            this.headerPanel.Controls.Add(this.passwordButton);
             this.headerPanel.Controls.Add(this.helpButton);
             this.headerPanel.Controls.Add(this.scanLink);
             this.headerPanel.Controls.Add(this.titleLabel);
@@ -272,6 +305,48 @@ namespace App.Controls
             this.helpButton.Text = "도움말";
             this.helpButton.UseVisualStyleBackColor = false;
             this.helpButton.Click += new EventHandler(this.OnShowHelp);
+            //
+            // passwordButton
+            //
+            this.passwordButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.passwordButton.FlatStyle = FlatStyle.Flat;
+            this.passwordButton.Font = new Font("나눔고딕", 9F);
+            this.passwordButton.ForeColor = Color.White;
+            this.passwordButton.Location = new Point(640, 10);
+            this.passwordButton.Name = "passwordButton";
+            this.passwordButton.Size = new Size(104, 28);
+            this.passwordButton.TabIndex = 3;
+            this.passwordButton.Text = "비밀번호 변경";
+            this.passwordButton.UseVisualStyleBackColor = false;
+            this.passwordButton.Click += new EventHandler(this.OnChangePassword);
+            //
+            // printerButton
+            //
+            this.printerButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.printerButton.FlatStyle = FlatStyle.Flat;
+            this.printerButton.Font = new Font("나눔고딕", 9F);
+            this.printerButton.ForeColor = Color.White;
+            this.printerButton.Location = new Point(750, 10);
+            this.printerButton.Name = "printerButton";
+            this.printerButton.Size = new Size(104, 28);
+            this.printerButton.TabIndex = 4;
+            this.printerButton.Text = "프린터 설정";
+            this.printerButton.UseVisualStyleBackColor = false;
+            this.printerButton.Click += new EventHandler(this.OnPrinterSettings);
+            //
+            // soundButton
+            //
+            this.soundButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.soundButton.FlatStyle = FlatStyle.Flat;
+            this.soundButton.Font = new Font("나눔고딕", 9F);
+            this.soundButton.ForeColor = Color.White;
+            this.soundButton.Location = new Point(860, 10);
+            this.soundButton.Name = "soundButton";
+            this.soundButton.Size = new Size(104, 28);
+            this.soundButton.TabIndex = 5;
+            this.soundButton.Text = "알림음 설정";
+            this.soundButton.UseVisualStyleBackColor = false;
+            this.soundButton.Click += new EventHandler(this.OnSoundSettings);
             //
             // orderTable
             //
