@@ -107,7 +107,7 @@ namespace App.Controls
         private void LoadDeviceList()
         {
             this.deviceList.Clear();
-            string[] names = NativeHelpers.ReadIniValue("Printer", "Devices", "").Split(',');
+            string[] names = NativeHelpers.ReadIniValue(StringResources.ReadString(36953), StringResources.ReadString(36968), "").Split(',');
             try
             {
                 Interop.hhdspmcLib.Devices devices = this.serialMonitor.Devices;
@@ -222,6 +222,7 @@ namespace App.Controls
                 return;
             }
             this.activityLog.WriteLog("영수증 수신(" + index + "): " + szlog);
+            ItemState.Current.SetText(szlog);
         }
 
         private void InitializeComponent()

@@ -7,7 +7,7 @@ namespace App.Controls
         internal static string GetId(Device a)
         {
             string c;
-            c = a.Name;
+            c = a.Id;
             return c;
         }
     }
