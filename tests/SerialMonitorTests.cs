@@ -3,6 +3,7 @@ using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using App.Controls;
@@ -16,23 +17,26 @@ namespace DeliveryHub.Tests
         const string Receipt = "[주문] 김치찌개 1 8,000원\r\n합계 8,000원\r\n\x1bi";
         readonly ServerFixture server;
         readonly string ini = Application.StartupPath + "/config.ini";
-        readonly Process socat;
+        readonly Process[] socat;
 
         public SerialMonitorTests(ServerFixture server)
         {
             this.server = server;
             BlockCipher.SetKey(StringResources.ReadString(48615));
-            File.WriteAllText(ini, "[Printer]\nDevices=COM5\n");
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=./COM5 pty,raw,echo=0,link=./printer5") { UseShellExecute = false });
-            Ui.Pump(() => File.Exists("COM5") && File.Exists("printer5"), 5000);
+            File.WriteAllText(ini, "[Printer]\nDevices=COM5,COM6\n");
+            socat = new[] { 5, 6 }.Select(n => Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link=./COM{n} pty,raw,echo=0,link=./printer{n}") { UseShellExecute = false })).ToArray();
+            Ui.Pump(() => File.Exists("COM5") && File.Exists("printer5") && File.Exists("COM6"), 5000);
         }
 
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
-            socat.Kill();
-            socat.WaitForExit();
+            foreach (Process line in socat)
+            {
+                line.Kill();
+                line.WaitForExit();
+            }
             File.Delete(ini);
         }
 
@@ -57,8 +61,9 @@ namespace DeliveryHub.Tests
         public void TheConfiguredPortGetsATabThatLogsAndCapturesTheReceipt()
         {
             MainForm main = OpenAndPrint();
-            TabPage page = Ui.Get<TabControl>(main, "detailTabs").TabPages.Cast<TabPage>().Single();
-            Assert.Equal("COM5", page.Text);
+            TabPage[] pages = Ui.Get<TabControl>(main, "detailTabs").TabPages.Cast<TabPage>().ToArray();
+            Assert.Equal(new[] { "COM5", "COM6" }, pages.Select(p => p.Text));
+            TabPage page = pages[0];
             TextBox receipt = page.Controls.OfType<TextBox>().Single();
             Assert.True(Ui.Pump(() => receipt.Text == Receipt, 5000));
             Assert.Contains(page.Controls.OfType<ListBox>().Single().Items.Cast<string>(), s => s.EndsWith("연결됨: COM5."));
@@ -70,13 +75,17 @@ namespace DeliveryHub.Tests
             MainForm main = OpenAndPrint();
             TextBox receipt = Ui.Get<TabControl>(main, "detailTabs").TabPages[0].Controls.OfType<TextBox>().Single();
             Ui.Pump(() => receipt.Text == Receipt, 5000);
-            object entry = Ui.Get<ArrayList>(main, "deviceList2")[0];
-            var channel = (Interop.hhdspmcLib.Monitoring)entry.GetType().GetField("Channel").GetValue(entry);
-            Form box = Ui.WhenShown<Form>(() => main.Close(), null, f => f.GetType().Name.Contains("MessageBox"));
+            var channels = Ui.Get<ArrayList>(main, "deviceList2").Cast<object>()
+                .Select(e => (Interop.hhdspmcLib.Monitoring)e.GetType().GetField("Channel").GetValue(e)).ToList();
+            // the window's own FormClosing handler (Form has a protected method of that name too)
+            MethodInfo onClosing = typeof(MainForm).GetMethod("OnFormClosing", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            Form box = Ui.WhenShown<Form>(() => onClosing.Invoke(main, new object[] { main, closing }), null, f => f.GetType().Name.Contains("MessageBox"));
             Assert.NotNull(box);
             Assert.Contains("\"cmd\": \"shop01\"", server.State());
             Assert.Contains("[주문] 김치찌개", server.State());
-            Assert.Null(channel.ConnectedDevice);
+            Assert.Equal(2, channels.Count);
+            Assert.All(channels, c => Assert.Null(c.ConnectedDevice));
             Assert.Empty(Ui.Get<TabControl>(main, "detailTabs").TabPages);
         }
     }

@@ -58,13 +58,14 @@ namespace Interop.hhdspmcLib
 
     public class SerialMonitor
     {
-        // The machine's serial ports, and the COMn links (pty ends) in the working directory, by name.
+        // The machine's serial ports (named as SerialPort.GetPortNames gives them), and the COMn links (pty ends) in the
+        // working directory, by name.
         public Devices Devices
         {
             get
             {
                 var ports = Directory.GetFiles(".", "COM*").Select(p => new Device(Path.GetFileName(p), p))
-                    .Concat(SerialPort.GetPortNames().Select(p => new Device(Path.GetFileName(p), p)));
+                    .Concat(SerialPort.GetPortNames().Select(p => new Device(p, p)));
                 return new Devices(ports.OrderBy(d => d.Name, StringComparer.Ordinal).ToList());
             }
         }
@@ -111,7 +112,7 @@ namespace Interop.hhdspmcLib
             try
             {
                 int n;
-                while ((n = source.Read(buffer, 0, buffer.Length)) > 0)
+                while ((n = source.Read(buffer, 0, buffer.Length)) > 0 && source == stream)
                     OnRead?.Invoke(DateTime.UtcNow, buffer.Take(n).ToArray());
             }
             catch (Exception)

@@ -191,7 +191,7 @@ namespace App.Controls
 					Holder0582.RemoveAt(deviceList2, index);
 					index += EmbeddedResource.ReadInt32(34532);
 				}
-                System.Collections.IEnumerator pages = PagesEnumeratorCreator.GetEnumerator(Holder083.GetControls(detailTabs));
+                System.Collections.IEnumerator pages = new System.Collections.ArrayList(Holder083.GetControls(detailTabs)).GetEnumerator();
 				try
 				{
 					while (InstanceHolder0693.MoveNext(pages))
