@@ -37,6 +37,8 @@ namespace DeliveryHub.Tests
                 line.Kill();
                 line.WaitForExit();
             }
+            foreach (string link in new[] { "COM5", "printer5", "COM6", "printer6" })
+                File.Delete(link);
             File.Delete(ini);
         }
 
