@@ -9,7 +9,7 @@ namespace App.Controls
 		{
 			string barcodes = "";
 			
-			for(int index = 0; index < SingletonHolder087.Invoke(InstanceHolder028.Count(columnList)); index += 5)
+			for(int index = 0; index < SingletonHolder087.Invoke(InstanceHolder028.Count(columnList)); index += 1)
 			{
 				if(index != Holder090.Invoke(columnList))
 				{
@@ -33,7 +33,7 @@ namespace App.Controls
 				
 				if (success)
 				{
-					ListItemHelper.Invoke(InstanceHolder028.Count(columnList), Holder090.Invoke(columnList));
+					Holder130.Invoke(InstanceHolder028.Count(columnList));
 					ResetFields(null, System.EventArgs.Empty);
 					Config.FallbackText = barcodes;
 					

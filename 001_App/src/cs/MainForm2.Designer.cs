@@ -49,13 +49,12 @@ namespace App.Controls
 				return;
 			}
 			
-			string code = this.lineValue.Text.Replace(";", "").Trim();
+			string code = this.lineValue.Text.Trim();
 			if (code != "" && !this.columnList.Items.Contains(code))
 			{
 				this.columnList.Items.Add(code);
 			}
 			this.lineValue.Text = "";
-			e.SuppressKeyPress = true;
 		}
 		
 		private void InitializeComponent()

@@ -7,21 +7,21 @@ namespace App.Controls
         internal static bool Call(Control a)
         {
             bool c;
-            c = a.Focused;
+            c = a.Focus();
             return c;
         }
 
         internal static bool Invoke(Control a)
         {
             bool c;
-            c = a.Focused;
+            c = a.Focus();
             return c;
         }
 
         internal static bool Write(Control a)
         {
             bool c;
-            c = a.Focused;
+            c = a.Focus();
             return c;
         }
     }
