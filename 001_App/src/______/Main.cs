@@ -31,7 +31,7 @@ namespace App.Controls
 
         private void OnShowHelp(object sender, EventArgs e)
         {
-            MessageBox.Show(this, StringResources.ReadString(39465), StringResources.ReadString(41505));
+            MessageBox.Show(this, StringResources.ReadString(41505), StringResources.ReadString(39465));
         }
 
         private void ShowNotification(string szTitle, string szMessage)
@@ -104,7 +104,7 @@ namespace App.Controls
 
                     if (code == StringResources.ReadString(41833))
                     {
-                        MessageBox.Show(this, StringResources.ReadString(10027), StringResources.ReadString(41836));
+                        MessageBox.Show(this, StringResources.ReadString(41836), StringResources.ReadString(10027));
                     }
                     else
                     {
@@ -164,8 +164,8 @@ namespace App.Controls
                 else
                 {
                     activityLog.WriteLog(StringResources.ReadString(41970) + success + StringResources.ReadString(42003) + message);
-                    MessageBox.Show(this, StringResources.ReadString(42024),
-                        message + StringResources.ReadString(42049) + success + StringResources.ReadString(1394));
+                    MessageBox.Show(this,
+                        message + StringResources.ReadString(42049) + success + StringResources.ReadString(1394), StringResources.ReadString(42024));
                 }
             }
             catch (Exception)

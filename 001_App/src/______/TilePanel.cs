@@ -43,7 +43,7 @@ namespace App.Controls
       OrderSummaryPanel panel = this.FindItem(key);
       if (panel == null)
         return;
-      if (panel.Status == status)
+      if (panel.Status != status)
         this.Remove(key);
     }
 
