@@ -173,7 +173,7 @@ namespace App.Controls
         /// <param name="angle">The angle of the point</param>
         private void GetPolarLocation(PointF center, int radius, double angle)
         {
-            double newAngle = (180 * angle) / Math.PI;
+            double newAngle = (Math.PI * angle) / 180;
             origin = center;
             offsetX = offsetY = radius;
             offsetX = Math.Cos(newAngle) * offsetX;

@@ -8,7 +8,7 @@ namespace App.Controls
         System.Drawing.Color highlightColor;
         public OwnerDrawListControl()
         {
-            innerListBox = new System.Windows.Forms.ListBox();
+            InnerListBox = new System.Windows.Forms.ListBox();
             string[] defaultItems = global::App.Controls.StringArrayFactory.CreateArray(global::App.Controls.EmbeddedResource.ReadInt32(4864));
             defaultItems[global::App.Controls.EmbeddedResource.ReadInt32(4868)] = "";
             items = defaultItems;
@@ -502,13 +502,6 @@ namespace App.Controls
                     ) + global::App.Controls.EmbeddedResource.ReadInt32(4820)
                 );
             }
-            global::App.Controls.GraphicsDisposer.Invoke
-            (
-                global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                )
-            );
         }
         protected override void OnCreateControl()
         {

@@ -21,6 +21,7 @@ public sealed class RoundedArrowPanel : Control
 		fillColor = Holder0872.Invoke(92, 92, 92);
 		showArrow = true;
 		SingletonHolder008.Invoke(this, ControlStyles.UserPaint, true);
+		SingletonHolder008.Invoke(this, ControlStyles.SupportsTransparentBackColor, true);
 		DoubleBufferSetter.Execute(this, true);
 		SingletonHolder100.Invoke(this, new Size(120, 40));
 		Holder073.Execute(this, DefaultColorProvider.Invoke());

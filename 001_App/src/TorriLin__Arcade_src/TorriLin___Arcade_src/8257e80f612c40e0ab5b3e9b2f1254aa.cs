@@ -14,7 +14,7 @@ namespace App.Controls
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Graphics graphics = e.Graphics;
-			this.Font = new Font(StringResources.ReadString(227), EmbeddedResource.ReadSingle(22508));
+			Font font = new Font(StringResources.ReadString(227), EmbeddedResource.ReadSingle(22508)); if (!font.Equals(this.Font)) this.Font = font;
 			this.BackColor = Color.FromArgb(227, 232, 243);
 			graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 			graphics.FillEllipse(new SolidBrush(Color.FromArgb(227, 232, 243)), new Rectangle(0, 0, base.Width, base.Height));

@@ -60,7 +60,7 @@ namespace App.Controls
                 focusRectangle = new Rectangle(left, top, width, e.Bounds.Height);
 
 
-                int state = (int)nodeState;
+                int state = (int)e.State;
                 if (state == EmbeddedResource.ReadInt32(7280))
                 {
                     // Fill the node background
@@ -70,7 +70,6 @@ namespace App.Controls
                     e.Graphics.DrawString(e.Node.Text, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7316)), SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7320), focusRectangle.Y + EmbeddedResource.ReadInt32(7324), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
-                    Invalidate();
                 }
                 else if (state == EmbeddedResource.ReadInt32(7284))
                 {
@@ -81,7 +80,6 @@ namespace App.Controls
                     e.Graphics.DrawString(e.Node.Text, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7304)), SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7308), focusRectangle.Y + EmbeddedResource.ReadInt32(7312), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
-                    Invalidate();
                 }
                 else if (state == EmbeddedResource.ReadInt32(7288))
                 {
@@ -92,7 +90,6 @@ namespace App.Controls
                     e.Graphics.DrawString(e.Node.Text, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7292)), Holder0882.c04e16e0f50954e4fe1f53b413f4fd7b7(),
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7296), focusRectangle.Y + EmbeddedResource.ReadInt32(7300), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
-                    Invalidate();
                 }
             }
             catch (Exception)

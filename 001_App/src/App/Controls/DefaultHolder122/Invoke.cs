@@ -7,7 +7,7 @@ namespace App.Controls
         internal static double Invoke(double a)
         {
             double c;
-            c = Math.Sin(a);
+            c = Math.Cos(a);
             return c;
         }
     }

@@ -7,7 +7,7 @@ namespace App.Controls
         internal static int Snapshot(ListBox.ObjectCollection a, object b)
         {
             int c;
-            c = a.IndexOf(b);
+            c = a.Add(b);
             return c;
         }
     }
