@@ -22,7 +22,7 @@ namespace App.Controls
 			playlist = list;
 			nowPlaying = -1;
 
-			paused = 0 != -1;
+			paused = false;
 			loop = 0 != -1;
 			shuffle = 0 != -1;
 
@@ -139,7 +139,7 @@ namespace App.Controls
 			if (paused)
 			{
 				//resume
-				Stop();
+				Play();
 				paused = false;
 			}
 			else
@@ -154,7 +154,7 @@ namespace App.Controls
 			}
 		}
 
-		public void Play()
+		public void Stop()
 		{
 			command = "stop MediaFile";
 			errorCode = mciSendString(command, null, 0, IntPtr.Zero);
@@ -163,7 +163,7 @@ namespace App.Controls
 			Close();
 		}
 
-		public void Stop()
+		public void Play()
 		{
 			command = "resume MediaFile";
 			errorCode = mciSendString(command, null, 0, IntPtr.Zero);
@@ -190,7 +190,7 @@ namespace App.Controls
 			}
 		}
 
-		public bool IsPlaying()
+		public bool IsPaused()
 		{
 			command = "status MediaFile mode";
 			errorCode = mciSendString(command, returnData, 128, IntPtr.Zero);
@@ -211,7 +211,7 @@ namespace App.Controls
 			}
 		}
 
-		public bool IsPaused()
+		public bool IsPlaying()
 		{
 			command = "status MediaFile mode";
 			errorCode = mciSendString(command, returnData, 128, IntPtr.Zero);
@@ -255,7 +255,7 @@ namespace App.Controls
 
 		public int GetLength()
 		{
-			command = "status MediaFile position";
+			command = "status MediaFile length";
 			errorCode = mciSendString(command, returnData, returnData.Capacity, IntPtr.Zero);
 			return Convert.ToInt32(returnData.ToString());
 		}
@@ -280,7 +280,7 @@ namespace App.Controls
 		{
 			if (IsOpen())
 			{
-				command = "status MediaFile length";
+				command = "status MediaFile position";
 				errorCode = mciSendString(command, returnData, returnData.Capacity, IntPtr.Zero);
 				return Convert.ToInt32(returnData.ToString());
 			}

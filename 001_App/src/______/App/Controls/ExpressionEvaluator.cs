@@ -42,7 +42,7 @@ namespace App.Controls
 					parts[0] = a.Substring(0, num);
 					parts[1] = (flag ? "-" : "");
 					parts[2] = d;
-					parts[3] = a.Remove(num2 + 1);
+					parts[3] = a.Substring(num2 + 1);
 					a = string.Concat(parts);
 				}
 				result = this.EvaluateTerms(a);
@@ -76,7 +76,7 @@ namespace App.Controls
 				}
 			}
 			arrayList.Add(text);
-			IEnumerator<string> enumerator = this.operators.GetEnumerator();
+			IEnumerator<string> enumerator = Enumerable.Reverse(this.operators).GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
@@ -87,10 +87,10 @@ namespace App.Controls
 						int num = arrayList.IndexOf(i);
 						decimal num2 = decimal.Parse(arrayList[num - 1].ToString());
 						decimal num3;
-						if (arrayList[num + 1].ToString() == "*")
+						if (arrayList[num + 1].ToString() == "-")
 						{
 							arrayList.RemoveAt(num + 1);
-							num3 = decimal.Parse(arrayList[num + 1].ToString()) - decimal.MinusOne;
+							num3 = decimal.Parse(arrayList[num + 1].ToString()) * decimal.MinusOne;
 						}
 						else
 						{
