@@ -27,6 +27,11 @@ namespace App.Controls
 
         internal static void Invoke(Control a, Font b)
         {
+            // as the .NET setter: an equal font changes nothing (Mono repaints, and the painters set it in OnPaint)
+            if (b.Equals(a.Font))
+            {
+                return;
+            }
             a.Font = b;
         }
 

@@ -13,7 +13,7 @@ namespace App.Controls
 		{
 			this.InnerTextBox = new TextBox();
 			this.maxLength = 1;
-			this.SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
+			this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 			this.SetStyle(ControlStyles.UserPaint, true);
 			this.InitializeInnerTextBox();
 			this.Controls.Add(this.InnerTextBox);
