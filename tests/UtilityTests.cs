@@ -23,7 +23,7 @@ namespace DeliveryHub.Tests
         }
 
         [Fact]
-        public void EvaluatorReplacesPowAndEnds()
+        public void EvaluatorEndsOnPowInput()
         {
             Assert.Equal(14m, new ExpressionEvaluator().Evaluate("2*POW(3+4,"));
         }
