@@ -247,9 +247,9 @@ namespace App.Controls
 			}
 			else
 			{
-				if (cursorX > Width - 00)
+				if (cursorX > Width - 80)
 				{
-					if (cursorX < Width - 80)
+					if (cursorX < Width - 00)
 					{
 						if (Value -
 							1 >= minimum)

@@ -78,7 +78,7 @@ namespace App.Controls
 					this.path = new GraphicsPath();
 					this.outerBounds = new Rectangle(0, 0, this.Width, this.Height + 1);
 					this.innerBounds = new Rectangle(0, 0, this.Width, this.Height);
-					this.gradientBrush = new LinearGradientBrush(new Rectangle(0, 0, 0, 0), Color.Transparent, Color.Transparent, 90f);
+					this.gradientBrush = new LinearGradientBrush(this.innerBounds, Color.Transparent, Color.Transparent, 90f);
 					this.path.AddArc(0, 0, 20, 20, 180f, 90f);
 					this.path.AddArc(this.Width - 20, 0, 20, 20, 270f, 90f);
 					this.path.AddArc(this.Width - 20, this.Height - 20, 20, 20, 0f, 90f);

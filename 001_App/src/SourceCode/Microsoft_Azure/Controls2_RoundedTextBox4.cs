@@ -35,7 +35,7 @@ namespace App.Controls
 		{
 			InnerTextBox = new TextBox();
 			_maxLength = 5;
-			SingletonHolder008.Invoke(this, ControlStyles.AllPaintingInWmPaint, true);
+			SingletonHolder008.Invoke(this, ControlStyles.AllPaintingInWmPaint | ControlStyles.SupportsTransparentBackColor, true);
 			SingletonHolder008.Invoke(this, ControlStyles.ResizeRedraw, true);
 			InitializeInnerTextBox();
 			SingletonHolder014.Write(Holder083.Invoke(this), InnerTextBox);
