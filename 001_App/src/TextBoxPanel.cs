@@ -22,7 +22,7 @@ namespace App.Controls
 
         public void SetReadOnly(bool value)
         {
-            ReadOnlyApplier.Call(this.textBox, this.GetReadOnly());
+            ReadOnlyApplier.Call(this.textBox, value);
             this.readOnly = value;
             SingletonHolder144.Invoke(this);
         }

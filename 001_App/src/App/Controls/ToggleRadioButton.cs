@@ -97,7 +97,7 @@ namespace App.Controls
 			graphics.DrawEllipse(new Pen(Color.FromArgb(50, 50, 50)), new Rectangle(new Point(32, 0), new Size(96, 32)));
 			if (isChecked)
 			{
-				SolidBrush brush2 = new SolidBrush(Color.FromArgb(95, 179, 255));
+				SolidBrush brush2 = new SolidBrush(Color.FromArgb(50, 50, 50));
 				graphics.FillEllipse(brush2, new Rectangle(new Point(32, 0), new Size(96, 32)));
 			}
 			StringFormat format = new StringFormat

@@ -84,7 +84,7 @@ namespace App.Controls
 			}
 			set
 			{
-				ReadOnlyApplier.Write(InnerTextBox, ReadOnly);
+				ReadOnlyApplier.Write(InnerTextBox, value);
 				_readOnly = value;
 				SingletonHolder144.Invoke(this);
 			}
@@ -243,7 +243,7 @@ namespace App.Controls
 		public void InitializeInnerTextBox()
 		{
 			TextBox textBox = InnerTextBox;
-			LocationSetter.Write(textBox, new Point(6, 35));
+			LocationSetter.Write(textBox, new Point(6, 5));
 			PairHolder010.Write(textBox, string.Empty);
 			InstanceHolder0623.Write(textBox, BorderStyle.None);
 			Holder062.Write(textBox, HorizontalAlignment.Left);

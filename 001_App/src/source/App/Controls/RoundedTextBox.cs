@@ -81,7 +81,7 @@ namespace App.Controls
 			}
 			set
 			{
-				InnerTextBox.ReadOnly = ReadOnly;
+				InnerTextBox.ReadOnly = value;
 				readOnly = value;
 				Invalidate();
 			}
