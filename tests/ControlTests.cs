@@ -248,11 +248,16 @@ namespace DeliveryHub.Tests
         }
 
         [Fact]
-        public void BorderedTextBoxTakesTypedText()
+        public void BorderedTextBoxTakesTypedTextInsideItsPaintedBorder()
         {
             BorderedTextBox box = Place(new BorderedTextBox { Width = 150 });
             Type(box, "address");
             Assert.Equal("address", box.Text);
+            Ui.Pump(() => false, 300);
+            var screen = new Bitmap(box.Width, box.Height);
+            using (Graphics graphics = Graphics.FromImage(screen))
+                graphics.CopyFromScreen(form.PointToScreen(box.Location), Point.Empty, box.Size);
+            Assert.Equal(box.BackColor.ToArgb(), screen.GetPixel(2, box.Height / 2).ToArgb());
         }
 
         [Fact]

@@ -4,7 +4,9 @@
    (a non-zero handle-like value, TRUE, 0 for a message nobody handles).
    One exception: Mono's Graphics.FromHdc reads an HDC as a libgdiplus graphics (GpGraphics *) and crashes on any
    other value, so GetWindowDC and GetDC hand back the graphics of a 1x1 off-screen bitmap made with libgdiplus,
-   the library Mono's System.Drawing has already loaded: what is drawn through it goes nowhere. */
+   the library Mono's System.Drawing has already loaded: what is drawn through it goes nowhere.
+   GetWindowDC draws on the window itself when there is an X display: Mono's handle is the control's client X window,
+   and its parent X window is the whole window with the frame (what Windows calls the window DC). */
 #include <dlfcn.h>
 #include <stdint.h>
 
@@ -76,10 +78,44 @@ int AnimateWindow(void *hwnd, int time, int flags)
     return 1;
 }
 
+typedef void *(*open_display_fn)(const char *name);
+typedef int (*synchronize_fn)(void *display, int onoff);
+typedef int (*query_tree_fn)(void *display, unsigned long window, unsigned long *root, unsigned long *parent,
+                             unsigned long **children, unsigned int *count);
+typedef int (*free_fn)(void *data);
+typedef int (*drawable_fn)(unsigned long drawable, void *display, void **graphics);
+
+/* a graphics on the frame (parent) X window of a client window, on a connection of our own that sends each
+   request at once; the off-screen one when there is no display */
+static void *window_dc(void *hwnd)
+{
+    static void *x11, *display;
+    drawable_fn from_drawable = (drawable_fn)gdiplus("GdipCreateFromXDrawable_linux");
+    unsigned long root = 0, parent = 0, *children = 0;
+    unsigned int count = 0;
+    void *graphics = 0;
+
+    if (!x11)
+        x11 = dlopen("libX11.so.6", RTLD_LAZY | RTLD_GLOBAL);
+    if (x11 && !display) {
+        display = ((open_display_fn)dlsym(x11, "XOpenDisplay"))(0);
+        if (display)
+            ((synchronize_fn)dlsym(x11, "XSynchronize"))(display, 1);
+    }
+    if (!display || !from_drawable || !hwnd)
+        return screen_dc();
+    if (!((query_tree_fn)dlsym(x11, "XQueryTree"))(display, (unsigned long)(uintptr_t)hwnd, &root, &parent, &children, &count))
+        return screen_dc();
+    if (children)
+        ((free_fn)dlsym(x11, "XFree"))(children);
+    if (!parent || from_drawable(parent, display, &graphics) != 0)
+        return screen_dc();
+    return graphics;
+}
+
 void *GetWindowDC(void *hwnd)
 {
-    (void)hwnd;
-    return screen_dc();
+    return window_dc(hwnd);
 }
 
 void *GetDC(void *hwnd)

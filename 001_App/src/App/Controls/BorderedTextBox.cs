@@ -42,9 +42,12 @@ namespace App.Controls
 			}
 			if (m.Msg == EmbeddedResource.ReadInt32(46180))
 			{
+				base.WndProc(ref m);
 				Graphics clientGraphics = Graphics.FromHdc(GetWindowDC(this.Handle));
 				try
 				{
+					clientGraphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, this.Width, this.Height);
+					ControlPaint.DrawBorder3D(clientGraphics, 0, 0, this.Width, this.Height);
 				}
 				finally
 				{
