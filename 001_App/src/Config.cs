@@ -13,7 +13,7 @@ namespace App.Controls
 		public static string FallbackText = "";
 		public static string BodyText = "";
 		public static string LinkText = "";
-		public static string ConfigPath = "";
+		public static string ConfigPath { get { return BodyText; } set { BodyText = value; } }
 		public static string DefaultLabel = "";
 		public static bool IsEnabled;
 		public static ArrayList Items;
