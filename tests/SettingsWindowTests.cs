@@ -141,6 +141,7 @@ namespace DeliveryHub.Tests
             Assert.True(enabled);
 
             File.Delete(mci);
+            server.PutOrder("{\"order_no\": \"A3001\", \"status\": 1, \"pay_code\": \"YG\", \"items\": [{\"menu_name\": \"치킨\", \"price\": 18000}]}");
             Ui.Call(main, "OnTimerTick", main, EventArgs.Empty);
             Assert.Contains("setaudio media volume to 250", File.ReadAllLines(mci));
         }
