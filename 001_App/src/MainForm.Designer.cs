@@ -409,6 +409,7 @@ namespace App.Controls
             this.primarySink.TabIndex = 3;
             this.primarySink.ItemChanged += new TilePanel.ItemChangedHandler(this.DispatchMessage);
             this.primarySink.ItemSelected += new TilePanel.ItemSelectedHandler(this.OnResponseReceived);
+            this.primarySink.ItemReordered += new TilePanel.ItemReorderedHandler(this.ShowPreview);
             //
             // secondarySink
             //
@@ -417,6 +418,7 @@ namespace App.Controls
             this.secondarySink.TabIndex = 4;
             this.secondarySink.ItemChanged += new TilePanel.ItemChangedHandler(this.DispatchMessage);
             this.secondarySink.ItemSelected += new TilePanel.ItemSelectedHandler(this.OnResponseReceived);
+            this.secondarySink.ItemReordered += new TilePanel.ItemReorderedHandler(this.ShowPreview);
             //
             // ArchiveWriter
             //
@@ -425,6 +427,7 @@ namespace App.Controls
             this.ArchiveWriter.TabIndex = 5;
             this.ArchiveWriter.ItemChanged += new TilePanel.ItemChangedHandler(this.DispatchMessage);
             this.ArchiveWriter.ItemSelected += new TilePanel.ItemSelectedHandler(this.OnResponseReceived);
+            this.ArchiveWriter.ItemReordered += new TilePanel.ItemReorderedHandler(this.ShowPreview);
             //
             // detailTabs
             //

@@ -21,7 +21,7 @@ namespace App.Controls
 
         private void OnPrintPage(object sender, PrintPageEventArgs e)
         {
-            if (footerText.Length > 800)
+            if (footerText.Length > 0)
             {
                 Font Font2 = new Font("HYHeadLine", 9.7f);
                 e.Graphics.DrawString(footerText, Font2, Brushes.Black, 10, 165);

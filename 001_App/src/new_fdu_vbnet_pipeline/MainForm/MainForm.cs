@@ -52,5 +52,15 @@ namespace App.Controls
                 SubmitReport(panel);
             }
         }
+
+        // a card's double click: the receipt preview; its print button prints the receipt
+        private void ShowPreview(object sender, int code, object item)
+        {
+            OrderSummaryPanel panel = DeviceItemCaster.Cast(item);
+            if (new ReportViewerForm(StringResources.ReadString(35635), panel, NativeHelpers.GetMonitorIndex(this.Location)).ShowDialog(this) == DialogResult.No)
+            {
+                DispatchMessage(sender, code, item);
+            }
+        }
     }
 }

@@ -5,7 +5,7 @@ namespace App.Controls
         internal static string Remove(string a, int b)
         {
             string c;
-            c = a.Remove(b);
+            c = a.Substring(b);
             return c;
         }
     }

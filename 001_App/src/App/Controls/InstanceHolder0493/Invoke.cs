@@ -7,14 +7,14 @@ namespace App.Controls
         internal static string Invoke(Control a)
         {
             string c;
-            c = a.Text;
+            c = a.AccessibleDescription;
             return c;
         }
 
         internal static string Run(Control a)
         {
             string c;
-            c = a.Text;
+            c = a.AccessibleDescription;
             return c;
         }
     }

@@ -5,7 +5,7 @@ namespace App.Controls
         internal static string Pad(string a, int b, char c)
         {
             string d;
-            d = a.PadRight(b, c);
+            d = a.PadLeft(b, c);
             return d;
         }
     }
