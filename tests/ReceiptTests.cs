@@ -147,6 +147,12 @@ namespace DeliveryHub.Tests
                 .First(card => card.Text == "A1001");
         }
 
+        // the window's Activated handler, which a window manager's activation runs (Xvfb has none)
+        static void Activate(Form form)
+        {
+            Ui.Call(form, "ApplySettings", form, EventArgs.Empty);
+        }
+
         [Fact]
         public void ACardsReceiptReachesTheSerialPrinterCopiesTimesWithBlankLinesAndTheCut()
         {
@@ -178,18 +184,19 @@ namespace DeliveryHub.Tests
             Card(out MainForm main);
             Ui.WhenShown<MainForm4>(() => Ui.Call(main, "OnPrinterSettings", main, EventArgs.Empty), form =>
             {
+                Activate(form);
                 Ui.Get<ComboBox>(form, "deviceSelector").SelectedItem = "COM1";
                 Ui.Get<ComboBox>(form, "baudRateComboBox").SelectedItem = "19200";
                 Ui.Get<ComboBox>(form, "dataBitsComboBox").SelectedItem = "1줄";
                 Ui.Get<ComboBox>(form, "baudRateSelector").SelectedItem = "2장";
                 Ui.Call(form, "SaveSettings", form, EventArgs.Empty);
             });
-            string[] saved = File.ReadAllLines(ini);
-            Assert.Subset(saved.ToHashSet(), new[] { "Port=COM1", "Baud=19200", "Blank=1줄", "Copies=2장" }.ToHashSet());
+            Assert.Equal(new[] { "COM1", "19200", "1줄", "2장" }, new[] { "Port", "Baud", "Blank", "Copies" }.Select(key => NativeHelpers.ReadIniValue("Printer", key, "")));
 
             string[] shown = null;
             Ui.WhenShown<MainForm4>(() => Ui.Call(main, "OnPrinterSettings", main, EventArgs.Empty), form =>
             {
+                Activate(form);
                 shown = new[] { "deviceSelector", "baudRateComboBox", "dataBitsComboBox", "baudRateSelector" }.Select(name => Ui.Get<ComboBox>(form, name).Text).ToArray();
                 Ui.Call(form, "OnReadPortClick", form, EventArgs.Empty);
                 Ui.Get<Control>(form, "channelReadout").Text = "010 1234 5678";

@@ -25,9 +25,14 @@ namespace App.Controls
             a.Font = b;
         }
 
+        // Mono's Control.Font setter repaints on every new Font object; .NET's only when the font differs
+        // (GradientButtonPainter.Paint sets its font on each paint, which under Mono repainted without end)
         internal static void Invoke(Control a, Font b)
         {
-            a.Font = b;
+            if (!b.Equals(a.Font))
+            {
+                a.Font = b;
+            }
         }
 
         internal static void Run(Control a, Font b)
