@@ -211,7 +211,6 @@ namespace DeliveryHub.Tests
         [Fact]
         public void APhoneNumberTooShortOrWithAWrongPrefixGetsItsMessage()
         {
-            NativeHelpers.WriteIniValue("Printer", "Port", "COM1");
             var form = new MainForm4();
             form.Show();
             Application.DoEvents();
