@@ -410,6 +410,7 @@ namespace App.Controls
             this.primarySink.TabIndex = 3;
             this.primarySink.ItemChanged += new TilePanel.ItemChangedHandler(this.DispatchMessage);
             this.primarySink.ItemSelected += new TilePanel.ItemSelectedHandler(this.OnResponseReceived);
+            this.primarySink.ItemReordered += new TilePanel.ItemReorderedHandler(this.ShowPreview);
             //
             // secondarySink
             //
@@ -418,6 +419,7 @@ namespace App.Controls
             this.secondarySink.TabIndex = 4;
             this.secondarySink.ItemChanged += new TilePanel.ItemChangedHandler(this.DispatchMessage);
             this.secondarySink.ItemSelected += new TilePanel.ItemSelectedHandler(this.OnResponseReceived);
+            this.secondarySink.ItemReordered += new TilePanel.ItemReorderedHandler(this.ShowPreview);
             //
             // ArchiveWriter
             //
@@ -426,6 +428,7 @@ namespace App.Controls
             this.ArchiveWriter.TabIndex = 5;
             this.ArchiveWriter.ItemChanged += new TilePanel.ItemChangedHandler(this.DispatchMessage);
             this.ArchiveWriter.ItemSelected += new TilePanel.ItemSelectedHandler(this.OnResponseReceived);
+            this.ArchiveWriter.ItemReordered += new TilePanel.ItemReorderedHandler(this.ShowPreview);
             //
             // detailTabs
             //
