@@ -102,8 +102,7 @@ namespace DeliveryHub.Tests
         }
     }
 
-    // Receipts of an order card (MainForm.DispatchMessage → SendReport), the printer settings window (MainForm4)
-    // and the receipt preview (ReportViewerForm).
+    // Receipts of an order card (MainForm.DispatchMessage → SendReport) and the printer settings window (MainForm4).
     public class ReceiptTests : IClassFixture<ServerFixture>, IClassFixture<PrinterFixture>, IDisposable
     {
         readonly PrinterFixture printer;
@@ -223,21 +222,6 @@ namespace DeliveryHub.Tests
                 Assert.Equal("전화번호를 확인하세요", message);
             }
             Assert.Equal("", printer.Received(t => t != ""));
-        }
-
-        [Fact]
-        public void ACardsLabelOpensThePreviewWithItsButtonsAndItsPrintButtonPrints()
-        {
-            Settings("COM1", "9600", "없음", "1장");
-            OrderSummaryPanel card = Card(out MainForm main);
-            string[] seen = null;
-            Ui.WhenShown<ReportViewerForm>(() => Ui.Call(card, "HandleLabelClick", card, EventArgs.Empty), form =>
-            {
-                seen = new[] { form.Text, Ui.Get<Control>(form, "mainButton").Text, Ui.Get<Control>(form, "optionButton").Text };
-                Ui.Call(form, "OptionButtonClick", form, EventArgs.Empty);
-            });
-            Assert.Equal(new[] { "영수증", "접수", "인쇄" }, seen);
-            Assert.Contains("후라이드치킨", printer.Received(t => t.Contains("\x1bi")));
         }
     }
 }

@@ -208,13 +208,13 @@ namespace App.Controls {
                 footer[EmbeddedResource.ReadInt32(30948)] = System.Net.WebUtility.HtmlEncode(order.PrintTime);
                 footer[EmbeddedResource.ReadInt32(30952)] = StringResources.ReadString(25016);
                 html = InstanceHolder0272.Invoke(footer);
-
-                InstanceHolder1313.Run(receiptBrowser, StringResources.ReadString(25113));
-                System.Windows.Forms.HtmlDocument document = InstanceHolder058.Run(Holder0592.Run(receiptBrowser), EmbeddedResource.ReadInt32(30956) != 0);
-                InstanceHolder1252.Run(Holder0592.Run(receiptBrowser), html);
             } catch (System.Exception ex) {
                 SingletonHolder017.Invoke(JsonValueReader.Unbox(ex));
             }
+
+            InstanceHolder1313.Run(receiptBrowser, StringResources.ReadString(25113));
+            System.Windows.Forms.HtmlDocument document = InstanceHolder058.Run(Holder0592.Run(receiptBrowser), EmbeddedResource.ReadInt32(30956) != 0);
+            InstanceHolder1252.Run(Holder0592.Run(receiptBrowser), html);
         }
 
         private void RenderAlternateReceipt() {
