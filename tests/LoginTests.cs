@@ -26,6 +26,7 @@ namespace DeliveryHub.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
             File.Delete(ini);
+            Ui.TakeQuit();
         }
 
         static MainForm6 Open(string id, string password)

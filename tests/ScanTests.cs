@@ -27,6 +27,7 @@ namespace DeliveryHub.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            Ui.TakeQuit();
             main.Dispose();
             File.Delete(ini);
         }

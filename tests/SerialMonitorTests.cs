@@ -32,6 +32,7 @@ namespace DeliveryHub.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            Ui.TakeQuit();
             foreach (Process line in socat)
             {
                 line.Kill();

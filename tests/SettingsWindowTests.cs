@@ -28,6 +28,7 @@ namespace DeliveryHub.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            Ui.TakeQuit();
             File.Delete(ini);
             File.Delete(mci);
         }

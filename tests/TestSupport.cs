@@ -99,6 +99,17 @@ namespace DeliveryHub.Tests
             return seen;
         }
 
+        // Mono keeps the quit that Application.Exit posts until a message loop takes it, so the next test's modal
+        // dialog would end at once: a dialog that closes when shown takes it here.
+        public static void TakeQuit()
+        {
+            using (var form = new Form())
+            {
+                form.Shown += (s, e) => form.Close();
+                form.ShowDialog();
+            }
+        }
+
         public static bool Pump(Func<bool> done, int milliseconds)
         {
             var watch = Stopwatch.StartNew();
