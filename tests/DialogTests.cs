@@ -13,8 +13,7 @@ namespace DeliveryHub.Tests
     {
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            Ui.CloseAll();
         }
 
         [Fact]

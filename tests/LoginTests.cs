@@ -23,20 +23,8 @@ namespace DeliveryHub.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            Ui.CloseAll();
             File.Delete(ini);
-            Ui.TakeQuit();
-        }
-
-        static MainForm6 Open(string id, string password)
-        {
-            var form = new MainForm6();
-            form.Show();
-            Application.DoEvents();
-            Ui.Get<Control>(form, "txtUserId").Text = id;
-            Ui.Get<Control>(form, "txtPassword").Text = password;
-            return form;
         }
 
         static bool MainWindowOpen()
@@ -47,7 +35,7 @@ namespace DeliveryHub.Tests
         [Fact]
         public void RightPasswordLoadsTheShopAndOpensTheMainWindow()
         {
-            MainForm6 form = Open("shop01", "pass1234");
+            MainForm6 form = Ui.OpenLogin("shop01", "pass1234");
             Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty);
             Assert.True(MainWindowOpen());
             Assert.False(form.Visible);
@@ -59,7 +47,7 @@ namespace DeliveryHub.Tests
         [Fact]
         public void WrongPasswordShowsTheServersMessage()
         {
-            MainForm6 form = Open("shop01", "wrong");
+            MainForm6 form = Ui.OpenLogin("shop01", "wrong");
             string message = null;
             Ui.WhenShown<CountdownDialog>(() => Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty),
                 dialog => message = Ui.Get<Label>(dialog, "messageLabel").Text);
@@ -71,7 +59,7 @@ namespace DeliveryHub.Tests
         public void AnEmptyFieldSendsNoRequest()
         {
             string before = server.State();
-            MainForm6 form = Open("shop01", "");
+            MainForm6 form = Ui.OpenLogin("shop01", "");
             Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty);
             Assert.Equal(before, server.State());
             Assert.True(Ui.Get<Label>(form, "lblPasswordHint").Visible);
@@ -80,7 +68,7 @@ namespace DeliveryHub.Tests
         [Fact]
         public void SavedLoginIsEncryptedAndSignsInByItselfAtTheNextStart()
         {
-            MainForm6 form = Open("shop01", "pass1234");
+            MainForm6 form = Ui.OpenLogin("shop01", "pass1234");
             Ui.Get<CheckOption>(form, "chkSaveId").Checked = true;
             Ui.Get<CheckOption>(form, "chkAutoLogin").Checked = true;
             Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty);
@@ -103,7 +91,7 @@ namespace DeliveryHub.Tests
             server.SetVersion("9.9.9.9");
             try
             {
-                Form box = Ui.WhenShown<Form>(() => Open("", ""), null, f => f.GetType().Name.Contains("MessageBox"));
+                Form box = Ui.WhenShown<Form>(() => Ui.OpenLogin("", ""), null, f => f.GetType().Name.Contains("MessageBox"));
                 Assert.NotNull(box);
             }
             finally
@@ -117,7 +105,7 @@ namespace DeliveryHub.Tests
         {
             string local = Application.StartupPath + "/remote.exe";
             File.Delete(local);
-            MainForm6 form = Open("", "");
+            MainForm6 form = Ui.OpenLogin("", "");
             Ui.WhenShown<Form>(() => Ui.Call(form, "lnkRemoteSupport_LinkClicked", form, null), null, f => f.GetType().Name.Contains("MessageBox"));
             Assert.Equal(File.ReadAllText(ServerFixture.Root + "/stubs/server/remote.exe"), File.ReadAllText(local));
         }
@@ -125,7 +113,7 @@ namespace DeliveryHub.Tests
         [Fact]
         public void CloseAsksFirst()
         {
-            MainForm6 form = Open("", "");
+            MainForm6 form = Ui.OpenLogin("", "");
             string question = null;
             Ui.WhenShown<CountdownDialog>(() => Ui.Call(form, "btnClose_Click", form, EventArgs.Empty),
                 dialog => question = Ui.Get<Label>(dialog, "messageLabel").Text);

@@ -24,21 +24,13 @@ namespace DeliveryHub.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            Ui.TakeQuit();
+            Ui.CloseAll();
             File.Delete(ini);
         }
 
         static MainForm SignIn()
         {
-            var login = new MainForm6();
-            login.Show();
-            Application.DoEvents();
-            Ui.Get<Control>(login, "txtUserId").Text = "shop01";
-            Ui.Get<Control>(login, "txtPassword").Text = "pass1234";
-            Ui.Call(login, "btnLogin_Click", login, EventArgs.Empty);
-            MainForm main = Application.OpenForms.OfType<MainForm>().First(f => f.Visible);
+            MainForm main = Ui.SignIn();
             Ui.Pump(() => Card(main, "primarySink", "A1001") != null || Card(main, "secondarySink", "A1001") != null, 5000);
             return main;
         }

@@ -117,9 +117,7 @@ namespace DeliveryHub.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            Ui.TakeQuit();
+            Ui.CloseAll();
             File.Delete(ini);
         }
 
@@ -134,13 +132,7 @@ namespace DeliveryHub.Tests
         // signs in, loads the orders into the cards and answers the card of order A1001
         static OrderSummaryPanel Card(out MainForm main)
         {
-            var login = new MainForm6();
-            login.Show();
-            Application.DoEvents();
-            Ui.Get<Control>(login, "txtUserId").Text = "shop01";
-            Ui.Get<Control>(login, "txtPassword").Text = "pass1234";
-            Ui.Call(login, "btnLogin_Click", login, EventArgs.Empty);
-            MainForm form = main = Application.OpenForms.OfType<MainForm>().First();
+            MainForm form = main = Ui.SignIn();
             Ui.Call(form, "LoadReport");
             return new[] { "primarySink", "secondarySink", "ArchiveWriter" }
                 .SelectMany(name => Ui.Get<TilePanel>(form, name).ItemPanel.Controls.OfType<OrderSummaryPanel>())

@@ -25,9 +25,7 @@ namespace DeliveryHub.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            Ui.TakeQuit();
+            Ui.CloseAll();
             main.Dispose();
             File.Delete(ini);
         }

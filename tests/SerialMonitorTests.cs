@@ -30,9 +30,7 @@ namespace DeliveryHub.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            Ui.TakeQuit();
+            Ui.CloseAll();
             foreach (Process line in socat)
             {
                 line.Kill();
@@ -46,12 +44,7 @@ namespace DeliveryHub.Tests
         // logs in; the main window opens the devices as it loads, and the line then carries a receipt
         static MainForm OpenAndPrint()
         {
-            var login = new MainForm6();
-            login.Show();
-            Ui.Get<Control>(login, "txtUserId").Text = "shop01";
-            Ui.Get<Control>(login, "txtPassword").Text = "pass1234";
-            Ui.Call(login, "btnLogin_Click", login, EventArgs.Empty);
-            MainForm main = Application.OpenForms.OfType<MainForm>().Single();
+            MainForm main = Ui.SignIn();
             using (var line = new FileStream("printer5", FileMode.Open, FileAccess.Write))
             {
                 byte[] data = Encoding.GetEncoding(949).GetBytes(Receipt);

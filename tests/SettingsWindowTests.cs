@@ -26,26 +26,9 @@ namespace DeliveryHub.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
-            Ui.TakeQuit();
+            Ui.CloseAll();
             File.Delete(ini);
             File.Delete(mci);
-        }
-
-        static MainForm LogIn(string typed, bool auto = false)
-        {
-            var login = new MainForm6();
-            login.Show();
-            Application.DoEvents();
-            Ui.Get<Control>(login, "txtUserId").Text = "shop01";
-            Ui.Get<Control>(login, "txtPassword").Text = typed;
-            Ui.Get<CheckOption>(login, "chkAutoLogin").Checked = auto;
-            Ui.Call(login, "btnLogin_Click", login, EventArgs.Empty);
-            MainForm main = Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible);
-            if (main != null)
-                login.Dispose();
-            return main;
         }
 
         // Runs action, answering every message box it opens with its first button; returns their messages.
@@ -79,7 +62,7 @@ namespace DeliveryHub.Tests
         [Fact]
         public void ChangePasswordChecksBothEntriesAndTheNextLoginTakesTheNewOne()
         {
-            MainForm main = LogIn("pass1234", true);
+            MainForm main = Ui.SignIn("pass1234", true);
             var said = new List<List<string>>();
             bool closed = false;
             Ui.WhenShown<MainForm3>(() => Ui.Call(main, "OnChangePassword", main, EventArgs.Empty), form =>
@@ -103,10 +86,10 @@ namespace DeliveryHub.Tests
                 window.Dispose();
 
             MainForm again = null;
-            Assert.Equal(new[] { "비밀번호가 일치하지 않습니다." }, Answer(() => again = LogIn("pass1234")));
+            Assert.Equal(new[] { "비밀번호가 일치하지 않습니다." }, Answer(() => again = Ui.SignIn("pass1234")));
             Assert.Null(again);
             password = "newpw99";
-            Assert.NotNull(LogIn(password));
+            Assert.NotNull(Ui.SignIn(password));
         }
 
         static MainForm5 OpenSound(MainForm main, Action<MainForm5> inspect)
@@ -117,7 +100,7 @@ namespace DeliveryHub.Tests
         [Fact]
         public void ChosenAlarmSoundIsPreviewedSavedShownAgainAndUsedByTheNewOrderAlert()
         {
-            MainForm main = LogIn(password);
+            MainForm main = Ui.SignIn(password);
             string[] preview = null;
             OpenSound(main, form =>
             {
@@ -159,7 +142,7 @@ namespace DeliveryHub.Tests
             Assert.Contains("Enabled=False", File.ReadAllText(ini));
             File.Delete(mci);
 
-            LogIn(password);
+            Ui.SignIn(password);
             Assert.True(Ui.Pump(() => Application.OpenForms.OfType<StatusDialog>().Any(), 5000));
             Assert.DoesNotContain("play media", File.Exists(mci) ? File.ReadAllLines(mci) : new string[0]);
         }

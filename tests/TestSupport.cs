@@ -99,15 +99,41 @@ namespace DeliveryHub.Tests
             return seen;
         }
 
-        // Mono keeps the quit that Application.Exit posts until a message loop takes it, so the next test's modal
-        // dialog would end at once: a dialog that closes when shown takes it here.
-        public static void TakeQuit()
+        // Disposes every open window. Mono keeps the quit that Application.Exit posts (closing the program's windows)
+        // until a message loop takes it, so the next test's modal dialog would end at once: a dialog that closes when
+        // shown takes it here.
+        public static void CloseAll()
         {
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                open.Dispose();
             using (var form = new Form())
             {
                 form.Shown += (s, e) => form.Close();
                 form.ShowDialog();
             }
+        }
+
+        // Shows the login window (MainForm6) with the id and password typed in.
+        public static App.Controls.MainForm6 OpenLogin(string id, string password)
+        {
+            var login = new App.Controls.MainForm6();
+            login.Show();
+            Application.DoEvents();
+            Get<Control>(login, "txtUserId").Text = id;
+            Get<Control>(login, "txtPassword").Text = password;
+            return login;
+        }
+
+        // Signs the shop in through the login window; answers the main window it opens, or null.
+        public static App.Controls.MainForm SignIn(string password = "pass1234", bool auto = false)
+        {
+            App.Controls.MainForm6 login = OpenLogin("shop01", password);
+            Get<App.Controls.CheckOption>(login, "chkAutoLogin").Checked = auto;
+            Call(login, "btnLogin_Click", login, EventArgs.Empty);
+            App.Controls.MainForm main = Application.OpenForms.OfType<App.Controls.MainForm>().FirstOrDefault(f => f.Visible);
+            if (main != null)
+                login.Dispose();
+            return main;
         }
 
         public static bool Pump(Func<bool> done, int milliseconds)
