@@ -58,8 +58,8 @@ namespace DeliveryHub.Tests
         [Fact]
         public void AnEmptyFieldSendsNoRequest()
         {
-            string before = server.State();
             MainForm6 form = Ui.OpenLogin("shop01", "");
+            string before = server.State();
             Ui.Call(form, "btnLogin_Click", form, EventArgs.Empty);
             Assert.Equal(before, server.State());
             Assert.True(Ui.Get<Label>(form, "lblPasswordHint").Visible);
@@ -82,7 +82,8 @@ namespace DeliveryHub.Tests
             var next = new MainForm6();
             next.Show();
             Assert.Equal("shop01", Ui.Get<Control>(next, "txtUserId").Text);
-            Assert.True(Ui.Pump(MainWindowOpen, 10000));
+            // the main window's first poll raises the new-order alert, a dialog
+            Ui.WhenShown<StatusDialog>(() => Assert.True(Ui.Pump(MainWindowOpen, 10000)));
         }
 
         [Fact]

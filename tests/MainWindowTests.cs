@@ -61,14 +61,29 @@ namespace DeliveryHub.Tests
 
             server.PutOrder("{\"order_no\": \"A1003\", \"status\": 4}");
             server.PutOrder("{\"order_no\": \"A2001\", \"status\": 1, \"pay_code\": \"YG\", \"items\": [{\"menu_name\": \"치킨\", \"price\": 18000}]}");
-            Ui.Call(main, "OnTimerTick", main, EventArgs.Empty);
+            // the alert is a dialog; its button "주문 확인" closes it and stops the alarm and its replay
+            string playing = null;
+            bool closed = false;
+            StatusDialog alert = Ui.WhenShown<StatusDialog>(() => Ui.Call(main, "OnTimerTick", main, EventArgs.Empty), dialog =>
+            {
+                playing = MediaMode();
+                Ui.Call(dialog, "okButton_Click", dialog, EventArgs.Empty);
+                closed = Ui.Get<StatusDialog>(main, "alertDialog") == null && !Ui.Get<Timer>(main, "statusTimer").Enabled;
+            });
 
             Assert.Null(Card(main, "secondarySink", "A1003"));
             Assert.NotNull(Card(main, "ArchiveWriter", "A1003"));
             Assert.NotNull(Card(main, "primarySink", "A2001"));
             Assert.Contains(Application.OpenForms.OfType<NotificationPopup>(), p => Ui.Get<Label>(p, "messageLabel").Text.EndsWith("A2001"));
-            Assert.Contains(Application.OpenForms.OfType<StatusDialog>(), d => d.Visible);
-            Assert.Equal("playing", MediaMode());
+            Assert.NotNull(alert);
+            Assert.Equal("playing", playing);
+            Assert.True(closed);
+            Assert.NotEqual("playing", MediaMode());
+
+            // the polls go on, and the next new order raises the alert again
+            server.PutOrder("{\"order_no\": \"A2002\", \"status\": 1, \"pay_code\": \"BM\", \"items\": [{\"menu_name\": \"피자\", \"price\": 18000}]}");
+            Assert.NotNull(Ui.WhenShown<StatusDialog>(() => Ui.Call(main, "OnTimerTick", main, EventArgs.Empty)));
+            Assert.NotNull(Card(main, "primarySink", "A2002"));
         }
 
         [Fact]

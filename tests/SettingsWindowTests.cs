@@ -126,7 +126,7 @@ namespace DeliveryHub.Tests
 
             File.Delete(mci);
             server.PutOrder("{\"order_no\": \"A3001\", \"status\": 1, \"pay_code\": \"YG\", \"items\": [{\"menu_name\": \"치킨\", \"price\": 18000}]}");
-            Ui.Call(main, "OnTimerTick", main, EventArgs.Empty);
+            Ui.WhenShown<StatusDialog>(() => Ui.Call(main, "OnTimerTick", main, EventArgs.Empty));
             Assert.Contains("setaudio media volume to 250", File.ReadAllLines(mci));
         }
 
@@ -143,7 +143,7 @@ namespace DeliveryHub.Tests
             File.Delete(mci);
 
             Ui.SignIn(password);
-            Assert.True(Ui.Pump(() => Application.OpenForms.OfType<StatusDialog>().Any(), 5000));
+            Assert.NotNull(Ui.Alert);
             Assert.DoesNotContain("play media", File.Exists(mci) ? File.ReadAllLines(mci) : new string[0]);
         }
     }

@@ -113,18 +113,22 @@ namespace DeliveryHub.Tests
             }
         }
 
-        // Shows the login window (MainForm6) with the id and password typed in.
+        // Shows the login window (MainForm6), lets its version check run, and types the id and password in.
         public static App.Controls.MainForm6 OpenLogin(string id, string password)
         {
             var login = new App.Controls.MainForm6();
             login.Show();
-            Application.DoEvents();
+            Pump(() => !Get<System.Windows.Forms.Timer>(login, "refreshTimer").Enabled, 5000);
             Get<Control>(login, "txtUserId").Text = id;
             Get<Control>(login, "txtPassword").Text = password;
             return login;
         }
 
-        // Signs the shop in through the login window; answers the main window it opens, or null.
+        // The new-order alert that the last SignIn confirmed, or null.
+        public static App.Controls.StatusDialog Alert;
+
+        // Signs the shop in through the login window; answers the main window it opens, or null. The new-order alert
+        // (a dialog) that the window's first poll raises is confirmed through its own button and kept in Alert.
         public static App.Controls.MainForm SignIn(string password = "pass1234", bool auto = false)
         {
             App.Controls.MainForm6 login = OpenLogin("shop01", password);
@@ -132,7 +136,11 @@ namespace DeliveryHub.Tests
             Call(login, "btnLogin_Click", login, EventArgs.Empty);
             App.Controls.MainForm main = Application.OpenForms.OfType<App.Controls.MainForm>().FirstOrDefault(f => f.Visible);
             if (main != null)
+            {
                 login.Dispose();
+                Alert = WhenShown<App.Controls.StatusDialog>(() => Pump(() => Get<System.Windows.Forms.Timer>(main, "pollTimer").Enabled, 5000),
+                    alert => Call(alert, "okButton_Click", alert, EventArgs.Empty));
+            }
             return main;
         }
 

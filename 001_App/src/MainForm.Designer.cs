@@ -141,7 +141,16 @@ namespace App.Controls
             {
                 this.alertDialog = new StatusDialog();
                 this.alertDialog.FormClosed += new FormClosedEventHandler(this.OnAlertClosed);
-                this.alertDialog.Show(this);
+            }
+        }
+
+        // The alert is a dialog (its button sets DialogResult). It shows once the poll that found the order is done,
+        // from the message loop, so that the poll timer goes on while it is open.
+        private void ShowAlert()
+        {
+            if (this.alertDialog != null && !this.alertDialog.Visible)
+            {
+                this.alertDialog.ShowDialog(this);
             }
         }
 

@@ -118,6 +118,7 @@ namespace App.Controls
 						i += EmbeddedResource.ReadInt32(34608);
 					}
 					this.blinkTimer.Enabled = EmbeddedResource.ReadInt32(34612) != 0;
+					this.BeginInvoke(new MethodInvoker(this.ShowAlert));
 				}
 				else
 					Console.WriteLine(String.Concat(StringResources.ReadString(38581), receiver));
