@@ -1,14 +1,16 @@
 #!/usr/bin/env bash
-# Starts DeliveryHub with the stand-ins it needs: builds the program and the C stand-ins, starts the server stand-in
+# Starts DeliveryHub with the stand-ins it needs: builds the program and the stand-ins, starts the server stand-in
 # on http://localhost/, then opens the login window (on $DISPLAY, or under xvfb-run when there is none).
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build DeliveryHub.csproj -nologo -v q
 bash stubs/build-native.sh
 export LD_LIBRARY_PATH="$PWD/stubs/lib${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
-python3 stubs/server/server.py --port 80 --seed stubs/server/seed.json &
+# the program starts once the server stand-in has printed "listening on"
+exec 3< <(exec python3 stubs/server/server.py --port 80 --seed stubs/server/seed.json)
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
+grep -m1 -q "listening on" <&3
 # a Windows printer "PDF" (CUPS with cups-pdf: pages land in ~/PDF)
 if ! lpstat -r 2>/dev/null | grep -q "is running"; then
     cupsd -f & cupsd=$!

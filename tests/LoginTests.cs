@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -107,8 +108,29 @@ namespace DeliveryHub.Tests
             string local = Application.StartupPath + "/remote.exe";
             File.Delete(local);
             MainForm6 form = Ui.OpenLogin("", "");
-            Ui.WhenShown<Form>(() => Ui.Call(form, "lnkRemoteSupport_LinkClicked", form, null), null, f => f.GetType().Name.Contains("MessageBox"));
-            Assert.Equal(File.ReadAllText(ServerFixture.Root + "/stubs/server/remote.exe"), File.ReadAllText(local));
+            Form failed = Ui.WhenShown<Form>(() => Ui.Call(form, "lnkRemoteSupport_LinkClicked", form, null), null, f => f.GetType().Name.Contains("MessageBox"));
+            Assert.Null(failed);
+            Assert.Equal(File.ReadAllBytes(ServerFixture.Root + "/stubs/server/remote.exe"), File.ReadAllBytes(local));
+            int started = 0;
+            Assert.True(Ui.Pump(() => (started = ProcessOf(local)) != 0, 5000));
+            Process.GetProcessById(started).Kill();
+        }
+
+        // the process whose command line names program, or 0
+        static int ProcessOf(string program)
+        {
+            foreach (string dir in Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)))
+            {
+                try
+                {
+                    if (File.ReadAllText(dir + "/cmdline").Contains(program))
+                        return int.Parse(Path.GetFileName(dir));
+                }
+                catch (IOException)
+                {
+                }
+            }
+            return 0;
         }
 
         [Fact]

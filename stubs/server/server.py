@@ -28,7 +28,7 @@ Routes (what the client sends -> what it reads back):
                        act=confirm&status=<status name>&value=<tag>
                                                               -> success, message, extra; moves the order
   GET  /report?time&resp&note&cmd&v&kind&src&state            -> code ("0" recorded, "1" no time), message
-  GET  /remote.exe                                            -> the file stubs/server/remote.exe
+  GET  /remote.exe                                            -> the file stubs/server/remote.exe (RemoteSupport.cs)
 
 Order status prompt (act=change): the client passes the answer's `title` to PromptForm as its option list, `detail` as
 the payment amount (an integer) and `prompt` as the detail text. `title` is "text|tag|text|tag|..." (at most 8 pairs):
