@@ -23,7 +23,7 @@ namespace DeliveryHub.Tests
         {
             this.server = server;
             BlockCipher.SetKey(StringResources.ReadString(48615));
-            File.WriteAllText(ini, "[Printer]\nDevices=COM5,COM6\n");
+            File.Delete(ini);
             socat = new[] { 5, 6 }.Select(n => Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link=./COM{n} pty,raw,echo=0,link=./printer{n}") { UseShellExecute = false })).ToArray();
             Ui.Pump(() => File.Exists("COM5") && File.Exists("printer5") && File.Exists("COM6"), 5000);
         }
@@ -41,9 +41,30 @@ namespace DeliveryHub.Tests
             File.Delete(ini);
         }
 
+        // the X map state of a control's window, as xwininfo tells it ("IsViewable" when it shows)
+        static string MapState(Control control)
+        {
+            var xwininfo = Process.Start(new ProcessStartInfo("xwininfo", "-id " + control.Handle) { UseShellExecute = false, RedirectStandardOutput = true });
+            string info = xwininfo.StandardOutput.ReadToEnd();
+            xwininfo.WaitForExit();
+            return info.Split('\n').Select(l => l.Trim()).First(l => l.StartsWith("Map State: ")).Substring(11);
+        }
+
+        // ticks the ports COM5 and COM6 among the rows of the printer settings window (MainForm4) and applies them;
         // logs in; the main window opens the devices as it loads, and the line then carries a receipt
         static MainForm OpenAndPrint()
         {
+            var settings = new MainForm4();
+            settings.Show();
+            Application.DoEvents();
+            Ui.Call(settings, "ApplySettings", settings, EventArgs.Empty);  // its Activated handler (Xvfb has no window manager)
+            PagerControl rows = Ui.Get<PagerControl>(settings, "deviceList");
+            foreach (SelectionPanel row in Enumerable.Range(0, rows.Count).Select(rows.GetPage).Where(r => r.Text == "COM5" || r.Text == "COM6"))
+            {
+                Assert.Equal("IsViewable", MapState(row));
+                Ui.Call(Ui.Get<ItemList>(row, "itemList"), "OnClick", EventArgs.Empty);
+            }
+            Ui.Call(settings, "SaveSettings", settings, EventArgs.Empty);
             MainForm main = Ui.SignIn();
             using (var line = new FileStream("printer5", FileMode.Open, FileAccess.Write))
             {
