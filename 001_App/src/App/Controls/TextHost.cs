@@ -1,0 +1,7 @@
+namespace App.Controls
+{
+    // Named only by TextHostTypeHandleProvider; no member of it is called.
+    internal sealed class TextHost
+    {
+    }
+}
