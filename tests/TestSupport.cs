@@ -100,15 +100,17 @@ namespace DeliveryHub.Tests
         }
 
         // Disposes every open window. Mono keeps the quit that Application.Exit posts (closing the program's windows)
-        // until a message loop takes it, so the next test's modal dialog would end at once: a dialog that closes when
-        // shown takes it here.
+        // until a message loop takes it, so the next test's modal dialog would end at once: a dialog whose loop runs
+        // before it closes itself (Shown is raised before the loop starts) takes it here.
         public static void CloseAll()
         {
             foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 open.Dispose();
             using (var form = new Form())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
-                form.Shown += (s, e) => form.Close();
+                timer.Tick += (s, e) => form.Close();
+                form.Shown += (s, e) => timer.Start();
                 form.ShowDialog();
             }
         }
