@@ -106,11 +106,13 @@ namespace DeliveryHub.Tests
     public class ReceiptTests : IClassFixture<ServerFixture>, IClassFixture<PrinterFixture>, IDisposable
     {
         readonly PrinterFixture printer;
+        readonly ServerFixture server;
         readonly string ini = Application.StartupPath + "/config.ini";
 
         public ReceiptTests(ServerFixture server, PrinterFixture printer)
         {
             this.printer = printer;
+            this.server = server;
             BlockCipher.SetKey(StringResources.ReadString(48615));
             File.Delete(ini);
         }
@@ -158,6 +160,13 @@ namespace DeliveryHub.Tests
             Assert.Contains("후라이드치킨                 1      21,000\n", copies[0]);
             Assert.Contains("쿠폰할인 :                          -1,000\n", copies[0]);
             Assert.EndsWith("----------------------------------------\n\n\n\n", copies[0]);
+
+            // an order without an address prints, too
+            server.PutOrder("{\"order_no\": \"A3001\", \"status\": 1, \"address\": \"\", \"items\": [{\"menu_name\": \"떡볶이\", \"price\": 9000, \"quantity\": 1, \"memo\": \"\", \"options\": []}]}");
+            Ui.WhenShown<StatusDialog>(() => Ui.Call(main, "LoadReport"), alert => Ui.Call(alert, "okButton_Click", alert, EventArgs.Empty));
+            OrderSummaryPanel other = Ui.Get<TilePanel>(main, "primarySink").ItemPanel.Controls.OfType<OrderSummaryPanel>().First(c => c.Text == "A3001");
+            Ui.Call(other, "HandlePictureClick", other, EventArgs.Empty);
+            Assert.Contains("떡볶이", printer.Received(t => t.Split('\x1b').Length == 3));
         }
 
         [Fact]

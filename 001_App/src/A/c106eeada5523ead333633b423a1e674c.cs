@@ -22,7 +22,7 @@ namespace App.Controls
 				text = InstanceHolder0272.Concat(header);
 				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
 				string text2 = WrapText(panel.Address, EmbeddedResource.ReadInt32(35024), EmbeddedResource.ReadInt32(35028));
-				string text3 = InstanceHolder0192.Replace(panel.Address, text2.Trim(), "");
+				string text3 = text2.Trim() == "" ? panel.Address : InstanceHolder0192.Replace(panel.Address, text2.Trim(), "");
 				text = InstanceHolder112.Format(text, StringResources.ReadString(40509), text2, StringResources.ReadString(40524));
 				if (SingletonHolder095.Length(text3) > EmbeddedResource.ReadInt32(35032))
 				{
@@ -57,7 +57,7 @@ namespace App.Controls
 						string text8 = JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection2, StringResources.ReadString(22167))));
 						string text9 = SkipLeadingChars(JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection2, StringResources.ReadString(22176)))), EmbeddedResource.ReadInt32(35056));
 						string text10 = WrapText(text6, EmbeddedResource.ReadInt32(35060), EmbeddedResource.ReadInt32(35064));
-						string text11 = SingletonHolder067.Invoke(InstanceHolder0192.Replace(text6, SingletonHolder067.Invoke(text10), ""));
+						string text11 = text10.Trim() == "" ? text6.Trim() : SingletonHolder067.Invoke(InstanceHolder0192.Replace(text6, SingletonHolder067.Invoke(text10), ""));
 						string[] itemLine = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(35068));
 						itemLine[EmbeddedResource.ReadInt32(35072)] = text;
 						itemLine[EmbeddedResource.ReadInt32(35076)] = WrapText(text6, EmbeddedResource.ReadInt32(35080), EmbeddedResource.ReadInt32(35084));
@@ -121,8 +121,9 @@ namespace App.Controls
 						}
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(41067), ex.ToString(), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(35500)).ShowDialog();
 				}
 				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
 				text = InstanceHolder112.Format(text, StringResources.ReadString(40675), SkipLeadingChars(panel.Remark, EmbeddedResource.ReadInt32(35180)), StringResources.ReadString(40524));

@@ -32,7 +32,7 @@ namespace App.Controls
 
                 //주소
                 string 주소첫줄 = WrapText(주문.Address, EmbeddedResource.ReadInt32(35360), EmbeddedResource.ReadInt32(35364));
-                string 주소나머지 = 주문.Address.Replace(주소첫줄.Trim(), "");
+                string 주소나머지 = 주소첫줄.Trim() == "" ? 주문.Address : 주문.Address.Replace(주소첫줄.Trim(), "");
                 출력내용 = 출력내용 + StringResources.ReadString(40509) + 주소첫줄 + StringResources.ReadString(40524);
                 if (주소나머지.Length > EmbeddedResource.ReadInt32(35368))
                 {
@@ -74,7 +74,7 @@ namespace App.Controls
                         string 옵션 = 품목[StringResources.ReadString(34549)].GetValue().ToString();
                         string 수량 = SkipLeadingChars(품목[StringResources.ReadString(22176)].GetValue().ToString(), EmbeddedResource.ReadInt32(35392));
                         string 품명첫줄 = WrapText(품명, EmbeddedResource.ReadInt32(35396), EmbeddedResource.ReadInt32(35400));
-                        string 품명나머지 = 품명.Replace(품명첫줄.Trim(), "").Trim();
+                        string 품명나머지 = 품명첫줄.Trim() == "" ? 품명.Trim() : 품명.Replace(품명첫줄.Trim(), "").Trim();
 
                         string[] 품목줄 = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(35404));
                         품목줄[EmbeddedResource.ReadInt32(35408)] = 출력내용;
