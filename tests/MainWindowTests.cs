@@ -80,10 +80,16 @@ namespace DeliveryHub.Tests
             Assert.True(closed);
             Assert.NotEqual("playing", MediaMode());
 
-            // the polls go on, and the next new order raises the alert again
-            server.PutOrder("{\"order_no\": \"A2002\", \"status\": 1, \"pay_code\": \"BM\", \"items\": [{\"menu_name\": \"피자\", \"price\": 18000}]}");
+            // the polls go on, and the next new order raises the alert again; its time comes without separators
+            server.PutOrder("{\"order_no\": \"A2002\", \"status\": 1, \"pay_code\": \"BM\", \"order_time\": \"" + DateTime.Now.ToString("yyyyMMdd") + "103000\", \"items\": [{\"menu_name\": \"피자\", \"price\": 18000}]}");
             Assert.NotNull(Ui.WhenShown<StatusDialog>(() => Ui.Call(main, "OnTimerTick", main, EventArgs.Empty)));
-            Assert.NotNull(Card(main, "primarySink", "A2002"));
+            Assert.Equal("10:30", Card(main, "primarySink", "A2002").OrderTime);
+
+            // a column holding more cards than it shows scrolls to them
+            FlowLayoutPanel done = Ui.Get<TilePanel>(main, "ArchiveWriter").ItemPanel;
+            main.Height = 450;
+            Application.DoEvents();
+            Assert.True(done.VerticalScroll.Visible);
         }
 
         [Fact]
@@ -116,6 +122,13 @@ namespace DeliveryHub.Tests
             Form box = Ui.WhenShown<Form>(() => Ui.Call(main, "OnResponseReceived", main, 0, card), null, f => f.GetType().Name.Contains("MessageBox"));
             Assert.Equal("주문 처리 실패", box.Text);
             Assert.StartsWith("알 수 없는 주문 상태입니다: 없는상태", Ui.Get<string>(box, "msgbox_text"));
+
+            // with the server out of reach the user is told so
+            server.Dispose();
+            string message = null;
+            Ui.WhenShown<CountdownDialog>(() => Ui.Call(main, "OnResponseReceived", main, 0, card), dialog => message = Ui.Get<Label>(dialog, "messageLabel").Text);
+            server.Start();
+            Assert.Equal("서버와 통신할 수 없습니다. 잠시 후 다시 시도해 주세요.", message);
         }
 
         [Fact]

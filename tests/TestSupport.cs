@@ -13,9 +13,15 @@ namespace DeliveryHub.Tests
     public sealed class ServerFixture : IDisposable
     {
         public static readonly string Root = FindRoot();
-        readonly Process process;
+        Process process;
 
         public ServerFixture()
+        {
+            Start();
+        }
+
+        // starts the server stand-in with the seed's state (again, after Dispose)
+        public void Start()
         {
             process = Process.Start(new ProcessStartInfo("python3", $"\"{Root}/stubs/server/server.py\" --port 80 --seed \"{Root}/stubs/server/seed.json\"")
             {

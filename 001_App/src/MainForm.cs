@@ -78,7 +78,7 @@ namespace App.Controls
 							occur_time = occur_time.Insert(EmbeddedResource.ReadInt32(34596), StringResources.ReadString(492));
 							occur_time = occur_time.Insert(EmbeddedResource.ReadInt32(34600), StringResources.ReadString(492));
 						}
-						DateTime dd = DateTime.Parse(cs2[StringResources.ReadString(38288)].GetValue().ToString());
+						DateTime dd = DateTime.Parse(occur_time);
 						string d = String.Format(StringResources.ReadString(38309), dd);
 						string t = String.Format(StringResources.ReadString(38338), dd);
 						double cs3 = (cs2[StringResources.ReadString(38357)] as JsonNumericValue).Value;

@@ -168,8 +168,12 @@ namespace App.Controls
                         message + StringResources.ReadString(42049) + success + StringResources.ReadString(1394), StringResources.ReadString(42024));
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Debug.WriteLine(StringResources.ReadString(41959) + ex);
+                new CountdownDialog(StringResources.ReadString(10027), StringResources.ReadString(10456), "",
+                    StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location),
+                    EmbeddedResource.ReadInt32(35820)).ShowDialog();
             }
         }
 

@@ -264,7 +264,7 @@ namespace App.Controls
     {
       this.ItemPanel = new FlowLayoutPanel();
       this.SuspendLayout();
-      this.ItemPanel.AutoScroll = false;
+      this.ItemPanel.AutoScroll = true;
       this.ItemPanel.Dock = DockStyle.Fill;
       this.ItemPanel.FlowDirection = FlowDirection.LeftToRight;
       this.ItemPanel.Location = new Point(0, 0);
