@@ -84,6 +84,15 @@ namespace DeliveryHub.Tests
             TextBox receipt = page.Controls.OfType<TextBox>().Single();
             Assert.True(Ui.Pump(() => receipt.Text == Receipt, 5000));
             Assert.Contains(page.Controls.OfType<ListBox>().Single().Items.Cast<string>(), s => s.EndsWith("연결됨: COM5."));
+
+            // a read that starts with the terminator and holds two receipts: each one is taken, the last one shows
+            const string second = "[주문] 떡볶이 1 9,000원\r\n\x1bi";
+            using (var line = new FileStream("printer5", FileMode.Open, FileAccess.Write))
+            {
+                byte[] data = Encoding.GetEncoding(949).GetBytes("\x1bi" + Receipt + second);
+                line.Write(data, 0, data.Length);
+            }
+            Assert.True(Ui.Pump(() => receipt.Text == second, 5000));
         }
 
         [Fact]
