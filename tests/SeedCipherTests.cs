@@ -24,7 +24,9 @@ namespace DeliveryHub.Tests
             byte[] text = Encoding.UTF8.GetBytes("비밀번호 pass1234");
             byte[] cipher = BlockCipher.Encrypt(text, key);
             Assert.Equal(0, cipher.Length % 16);
+            byte[] sent = (byte[])cipher.Clone();
             Assert.Equal(text, BlockCipher.Decrypt(cipher, key));
+            Assert.Equal(sent, cipher);
         }
     }
 }

@@ -299,7 +299,7 @@ namespace App.Controls {
 
 					if (position == length - padding) {
 						length -= padding;
-						DefaultHolder042.Call(output, EmbeddedResource.ReadInt32(46136), data, EmbeddedResource.ReadInt32(46140), length);
+						data = output;
 						output = ByteArrayFactory.CreateArray(length);
 						DefaultHolder042.Call(data, EmbeddedResource.ReadInt32(46144), output, EmbeddedResource.ReadInt32(46148), length);
 					}
