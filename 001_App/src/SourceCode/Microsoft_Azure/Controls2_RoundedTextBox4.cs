@@ -277,7 +277,7 @@ namespace App.Controls
 			{
 				ImageDrawer.Write(graphics, _image, EmbeddedResource.ReadInt32(12012), EmbeddedResource.ReadInt32(12016), EmbeddedResource.ReadInt32(12020), EmbeddedResource.ReadInt32(12024));
 			}
-			Holder0792.Write(Holder0112.Write(e), ImageCaster.CastTo(Holder020.Write(bitmap)), EmbeddedResource.ReadInt32(12028), EmbeddedResource.ReadInt32(12032));
+			Holder0792.Write(Holder0112.Write(e), bitmap, EmbeddedResource.ReadInt32(12028), EmbeddedResource.ReadInt32(12032));
 			GraphicsDisposer.Write(graphics);
 			Holder089.Write(bitmap);
 		}

@@ -12,7 +12,7 @@ namespace App.Controls
 		public RoundedTextBox3()
 		{
 			this.InnerTextBox = new TextBox();
-			this.maxLength = 1;
+			this.maxLength = 32767;
 			this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 			this.SetStyle(ControlStyles.UserPaint, true);
 			this.InitializeInnerTextBox();
@@ -68,10 +68,10 @@ namespace App.Controls
 			}
 		}
 
-		// the designers' names for MaxLength, Multiline and UseSystemPasswordChar (same slots)
-		public int BorderWidth { get { return this.MaxLength; } set { this.MaxLength = value; } }
-		public bool AcceptsTab { get { return this.Multiline; } set { this.Multiline = value; } }
-		public bool WordWrap { get { return this.UseSystemPasswordChar; } set { this.UseSystemPasswordChar = value; } }
+		// what the designers set: the border width kept, tab keys and word wrap passed on to the inner box
+		public int BorderWidth { get; set; }
+		public bool AcceptsTab { get { return this.InnerTextBox.AcceptsTab; } set { this.InnerTextBox.AcceptsTab = value; } }
+		public bool WordWrap { get { return this.InnerTextBox.WordWrap; } set { this.InnerTextBox.WordWrap = value; } }
 
 		public bool ReadOnly
 		{
@@ -229,7 +229,7 @@ namespace App.Controls
 			graphics.Clear(Color.FromArgb(242, 242, 242));
 			graphics.FillPath(this.fillBrush, this.shape);
 			graphics.DrawPath(this.borderPen, this.shape);
-			e.Graphics.DrawImage((Image)image.Clone(), 0, 0);
+			e.Graphics.DrawImage(image, 0, 0);
 			graphics.Dispose();
 			image.Dispose();
 		}

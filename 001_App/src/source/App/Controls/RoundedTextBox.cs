@@ -233,7 +233,7 @@ namespace App.Controls
 			g.Clear(DefaultColorProvider.GetColor());
 			g.FillPath(fillBrush, outlinePath);
 			g.DrawPath(borderPen, outlinePath);
-			e.Graphics.DrawImage((Image)image.Clone(), EmbeddedResource.ReadInt32(12252), EmbeddedResource.ReadInt32(12256));
+			e.Graphics.DrawImage(image, EmbeddedResource.ReadInt32(12252), EmbeddedResource.ReadInt32(12256));
 			g.Dispose();
 			image.Dispose();
 		}

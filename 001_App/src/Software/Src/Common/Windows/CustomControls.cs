@@ -42,7 +42,7 @@ namespace App.Controls
 			DoubleBuffered = EmbeddedResource.ReadInt32(12500) != 0;
 
 			// Event: Text changed
-			TextChanged += new EventHandler(HandleEditorTextChanged);
+			EditorBox.TextChanged += new EventHandler(HandleEditorTextChanged);
 		}
 		#endregion
 
@@ -135,10 +135,10 @@ namespace App.Controls
 		#endregion
 
 		#region TextBox event handler
-		/// <summary>Text changed: pass the text on to the internal TextBox</summary>
+		/// <summary>Text changed in the internal TextBox: raise the control's TextChanged</summary>
 		public void HandleEditorTextChanged(System.Object sender, System.EventArgs e)
 		{
-			EditorBox.Text = this.Text;
+			OnTextChanged(e);
 		}
 		#endregion
 
@@ -178,7 +178,7 @@ namespace App.Controls
 
 			gr.Dispose();
 
-			e.Graphics.DrawImage((Image)bmp.Clone(), EmbeddedResource.ReadInt32(12456), EmbeddedResource.ReadInt32(12460));
+			e.Graphics.DrawImage(bmp, EmbeddedResource.ReadInt32(12456), EmbeddedResource.ReadInt32(12460));
 
 			bmp.Dispose();
 		}

@@ -165,6 +165,8 @@ namespace App.Controls
             this.borderPen = new Pen(Color.FromArgb(EmbeddedResource.ReadInt32(22840), EmbeddedResource.ReadInt32(22844), EmbeddedResource.ReadInt32(22848)));
 
             this.Invalidate();
+
+            this.OnTextChanged(e);
         }
 
         private void HandleInnerLostFocus(object sender, EventArgs e)
@@ -237,7 +239,7 @@ namespace App.Controls
 
             g.Dispose();
 
-            e.Graphics.DrawImage((Image)map.Clone(), EmbeddedResource.ReadInt32(22992), EmbeddedResource.ReadInt32(22996));
+            e.Graphics.DrawImage(map, EmbeddedResource.ReadInt32(22992), EmbeddedResource.ReadInt32(22996));
 
             map.Dispose();
         }
