@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -169,6 +170,29 @@ namespace DeliveryHub.Tests
             Click(slider, 100, 20);
             Assert.Equal(0, slider.Value);
             Assert.True(Drawn(slider));
+
+            // a press on + held shorter than the repeat delay steps once; one held on the value flips edit mode once
+            Mouse(slider, "OnMouseMove", 150, 20);
+            Mouse(slider, "OnMouseDown", 150, 20);
+            Ui.Pump(() => false, 200);
+            Mouse(slider, "OnMouseUp", 150, 20);
+            Assert.Equal(1, slider.Value);
+            bool editing = Ui.Get<bool>(slider, "editing");
+            Mouse(slider, "OnMouseMove", 20, 20);
+            Mouse(slider, "OnMouseDown", 20, 20);
+            Ui.Pump(() => false, 800);
+            Mouse(slider, "OnMouseUp", 20, 20);
+            Assert.NotEqual(editing, Ui.Get<bool>(slider, "editing"));
+
+            // steps and backspace stay within the bounds
+            slider.Increment(500);
+            Assert.Equal(100, slider.Value);
+            slider.Decrement(500);
+            Assert.Equal(0, slider.Value);
+            slider.Minimum = 10;
+            slider.Value = 15;
+            Ui.Call(slider, "OnKeyUp", new KeyEventArgs(Keys.Back));
+            Assert.Equal(10, slider.Value);
         }
 
         [Fact]
@@ -211,17 +235,24 @@ namespace DeliveryHub.Tests
         public void RoundedTextBox2TakesTypedText()
         {
             RoundedTextBox2 box = Place(new RoundedTextBox2 { Width = 150 });
+            int changes = 0;
+            box.TextChanged += (s, e) => changes++;
             Type(box.InnerTextBox, "memo");
             Assert.Equal("memo", box.Text);
+            Assert.Equal(4, changes);
             Assert.True(Drawn(box));
         }
 
         [Fact]
         public void RoundedTextBox3TakesTypedTextAndPassesThePasswordCharOn()
         {
-            RoundedTextBox3 box = Place(new RoundedTextBox3 { Width = 150, MaxLength = 20 });
+            // the designer's border width, word wrap and tab keys leave the length, the password char and one line alone
+            RoundedTextBox3 box = Place(new RoundedTextBox3 { Width = 150, BorderWidth = 2, WordWrap = true, AcceptsTab = true });
+            Assert.Equal(box.InnerTextBox.MaxLength, box.MaxLength);
             Type(box.InnerTextBox, "pass1234");
             Assert.Equal("pass1234", box.Text);
+            Assert.False(box.InnerTextBox.UseSystemPasswordChar);
+            Assert.False(box.Multiline);
             box.UseSystemPasswordChar = true;
             Assert.True(box.InnerTextBox.UseSystemPasswordChar);
             Assert.True(Drawn(box));
@@ -242,8 +273,11 @@ namespace DeliveryHub.Tests
         public void RoundedRichTextBoxTakesTypedText()
         {
             RoundedRichTextBox box = Place(new RoundedRichTextBox { Width = 150 });
+            int changes = 0;
+            box.TextChanged += (s, e) => changes++;
             Type(box.EditorBox, "note");
             Assert.Equal("note", box.Text);
+            Assert.Equal(4, changes);
             Assert.True(Drawn(box));
         }
 
@@ -294,6 +328,15 @@ namespace DeliveryHub.Tests
             Mouse(button, "OnMouseUp", 50, 15);
             Assert.False(Same(normal, pressed));
             Assert.Equal(1, clicks);
+        }
+
+        [Fact]
+        public void GradientButton2KeepsItsOutlineWhenShrunkToNothing()
+        {
+            GradientButton2 button = Place(new GradientButton2 { Size = new Size(100, 30) });
+            int points = Ui.Get<GraphicsPath>(button, "shapePath").PointCount;
+            button.Height = 0;
+            Assert.Equal(points, Ui.Get<GraphicsPath>(button, "shapePath").PointCount);
         }
 
         [Theory]

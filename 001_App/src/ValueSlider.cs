@@ -162,6 +162,7 @@ namespace App.Controls
 				20,
 				20);
 
+			borderPath?.Dispose();
 			borderPath = new GraphicsPath();
 
 			borderPath.AddArc(
@@ -270,6 +271,7 @@ namespace App.Controls
 		{
 			base.OnMouseDown(e);
 			ApplyClick();
+			repeatTimer.Interval = 500;
 			repeatTimer.Start();
 		}
 
@@ -281,7 +283,10 @@ namespace App.Controls
 
 		private void RepeatTimer_Tick(Object sender, EventArgs e)
 		{
+			Boolean wasEditing = editing;
+			repeatTimer.Interval = 50;
 			ApplyClick();
+			editing = wasEditing;
 		}
 
 		protected override void OnKeyPress(KeyPressEventArgs e)
@@ -323,7 +328,7 @@ namespace App.Controls
 					text = "0";
 				}
 
-				currentValue = Int64.Parse(text);
+				currentValue = Math.Max(Int64.Parse(text), minimum);
 			}
 
 			Invalidate();
@@ -357,13 +362,13 @@ namespace App.Controls
 
 		public void Increment(Int32 amount)
 		{
-			currentValue += amount;
+			currentValue = Math.Min(currentValue + amount, maximum);
 			Invalidate();
 		}
 
 		public void Decrement(Int32 amount)
 		{
-			currentValue -= amount;
+			currentValue = Math.Max(currentValue - amount, minimum);
 			Invalidate();
 		}
 
@@ -377,9 +382,7 @@ namespace App.Controls
 
 			Graphics graphics = Graphics.FromImage(bitmap);
 
-			LinearGradientBrush brush;
-
-			brush = new LinearGradientBrush(
+			using LinearGradientBrush brush = new LinearGradientBrush(
 				ClientRectangle,
 				Color.FromArgb(
 					100,
@@ -390,6 +393,22 @@ namespace App.Controls
 					50,
 					50),
 				90);
+
+			using Font arrowFont = new Font(
+				"Gulim",
+				11);
+			using SolidBrush arrowBrush = new SolidBrush(
+				Color.FromArgb(
+					100,
+					100,
+					100));
+			using Pen linePen = new Pen(
+				Color.FromArgb(
+					100,
+					100,
+					100));
+			using SolidBrush textBrush = new SolidBrush(
+				ForeColor);
 
 			graphics.SmoothingMode = SmoothingMode.AntiAlias;
 			graphics.Clear(
@@ -407,14 +426,8 @@ namespace App.Controls
 				new String(
 					'\u00B7',
 					50),
-				new Font(
-					"Gulim",
-					11),
-				new SolidBrush(
-					Color.FromArgb(
-						100,
-						100,
-						100)),
+				arrowFont,
+				arrowBrush,
 				new Rectangle(
 					Width - 80,
 					0,
@@ -422,11 +435,7 @@ namespace App.Controls
 					20));
 
 			graphics.DrawLine(
-				new Pen(
-					Color.FromArgb(
-						100,
-						100,
-						100)),
+				linePen,
 				Width - 80,
 				4,
 				Width - 80,
@@ -436,14 +445,8 @@ namespace App.Controls
 				new String(
 					'\u00B8',
 					50),
-				new Font(
-					"Gulim",
-					11),
-				new SolidBrush(
-					Color.FromArgb(
-						100,
-						100,
-						100)),
+				arrowFont,
+				arrowBrush,
 				new Rectangle(
 					Width - 60,
 					0,
@@ -451,11 +454,7 @@ namespace App.Controls
 					20));
 
 			graphics.DrawLine(
-				new Pen(
-					Color.FromArgb(
-						100,
-						100,
-						100)),
+				linePen,
 				Width - 40,
 				4,
 				Width - 40,
@@ -468,8 +467,7 @@ namespace App.Controls
 						graphics.DrawString(
 							Value.ToString(),
 							Font,
-							new SolidBrush(
-								ForeColor),
+							textBrush,
 							new RectangleF(
 								0,
 								0,
@@ -491,8 +489,7 @@ namespace App.Controls
 						graphics.DrawString(
 							Value.ToString(),
 							Font,
-							new SolidBrush(
-								ForeColor),
+							textBrush,
 							new RectangleF(
 								0,
 								20,
