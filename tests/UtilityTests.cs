@@ -20,12 +20,14 @@ namespace DeliveryHub.Tests
         public void EvaluatorTakesAMinusAfterAnOperator()
         {
             Assert.Equal(-6m, new ExpressionEvaluator().Evaluate("2*-3"));
+            Assert.Equal(-1m, new ExpressionEvaluator().Evaluate("2+-3"));
         }
 
         [Fact]
-        public void EvaluatorEndsOnPowInput()
+        public void EvaluatorRaisesToAPowerAndMultipliesANumberBeforeIt()
         {
-            Assert.Equal(14m, new ExpressionEvaluator().Evaluate("2*POW(3+4,"));
+            Assert.Equal(98m, new ExpressionEvaluator().Evaluate("2*POW(3+4,2)"));
+            Assert.Equal(20m, new ExpressionEvaluator().Evaluate("POW(2,3)+3POW(2,2)"));
         }
 
         [Fact]
@@ -47,6 +49,7 @@ namespace DeliveryHub.Tests
             Assert.True(player.IsPlaying());
             player.TogglePause();
             Assert.True(player.IsPaused());
+            Assert.True(player.IsOpen());
             player.Seek(1500);
             player.Play();
             Assert.True(player.IsPlaying());

@@ -103,8 +103,14 @@ int mciSendString(const char *command, char *ret, int size, void *callback)
     }
     if (!(d = lookup(name)))
         return ERR_INVALID_DEVICE;
-    if (strcasecmp(verb, "play") == 0 || strcasecmp(verb, "resume") == 0)
+    if (strcasecmp(verb, "play") == 0 || strcasecmp(verb, "resume") == 0) {
         strcpy(d->mode, "playing");
+        while (*(rest = word(rest, arg, sizeof arg)) || *arg)
+            if (strcasecmp(arg, "from") == 0) {
+                rest = word(rest, value, sizeof value);
+                d->position = atol(value);
+            }
+    }
     else if (strcasecmp(verb, "pause") == 0)
         strcpy(d->mode, "paused");
     else if (strcasecmp(verb, "stop") == 0)

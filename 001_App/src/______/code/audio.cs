@@ -120,6 +120,7 @@ namespace App.Controls
 				if (errorCode == 0)
 				{
 					nowPlaying = index;
+					paused = false;
 					return true;
 				}
 				else
@@ -173,9 +174,9 @@ namespace App.Controls
 		{
 			command = "status MediaFile mode";
 			errorCode = mciSendString(command, returnData, 128, IntPtr.Zero);
-			if (returnData.Length == "stopped".Length)
+			if (returnData.Length > 0)
 			{
-				if (String.Compare(returnData.ToString(), "stopped", true) != 0)
+				if (errorCode == 0)
 				{
 					return true;
 				}

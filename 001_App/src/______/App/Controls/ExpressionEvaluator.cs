@@ -26,13 +26,14 @@ namespace App.Controls
 				{
 					int num = a.IndexOf("POW(", StringComparison.OrdinalIgnoreCase);
 					int num2 = a.IndexOf(",", num, StringComparison.OrdinalIgnoreCase);
-					decimal d = this.EvaluateTerms(a.Substring(num + "POW(".Length, num2 - num - "POW(".Length));
+					int num3 = a.IndexOf(")", num2, StringComparison.OrdinalIgnoreCase);
+					decimal d = (decimal)Math.Pow((double)this.EvaluateTerms(a.Substring(num + "POW(".Length, num2 - num - "POW(".Length)), (double)this.EvaluateTerms(a.Substring(num2 + 1, num3 - num2 - 1)));
 					bool flag = true;
 					if (num > 0)
 					{
 						if (a.Substring(num - 1, "POW(".Length) != "POW(")
 						{
-							if (!this.operators.Contains(a.Substring(num - 1, "POW(".Length)))
+							if (!this.operators.Contains(a.Substring(num - 1, 1)))
 							{
 								flag = false;
 							}
@@ -40,9 +41,9 @@ namespace App.Controls
 					}
 					object[] parts = new object[5];
 					parts[0] = a.Substring(0, num);
-					parts[1] = (flag ? "-" : "");
+					parts[1] = (flag ? "" : "*");
 					parts[2] = d;
-					parts[3] = a.Substring(num2 + 1);
+					parts[3] = a.Substring(num3 + 1);
 					a = string.Concat(parts);
 				}
 				result = this.EvaluateTerms(a);
@@ -61,7 +62,7 @@ namespace App.Controls
 			for (int i = 0; i < a.Length; i++)
 			{
 				string text2 = a.Substring(i, 1);
-				if (this.operators.IndexOf(text2) > -1)
+				if (this.operators.IndexOf(text2) > -1 && !(text2 == "-" && text == ""))
 				{
 					if (text != "")
 					{
