@@ -241,6 +241,7 @@ namespace DeliveryHub.Tests
                 Assert.True(Ui.Pump(() => Ui.Get<int>(spinner, "phaseIndex") != phase, 2000));
                 spinner.Dispose();
             }
+            Assert.False(Ui.Get<System.Windows.Forms.Timer>(spinners[0], "animationTimer").Enabled);
         }
 
         static double Distance(PointF a, PointF b)

@@ -57,6 +57,18 @@ namespace App.Controls
             CreateBalls();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                animationTimer.Dispose();
+                backgroundBrush.Dispose();
+                secondaryBrush.Dispose();
+                backBuffer?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         protected override void OnEnabledChanged(EventArgs e)
         {
             base.OnEnabledChanged(e);
@@ -123,7 +135,9 @@ namespace App.Controls
             {
                 var targetSize = new Size(Width + EmbeddedResource.ReadInt32(20464), Height + EmbeddedResource.ReadInt32(20468));
                 bufferContext.MaximumBuffer = targetSize;
-                backBuffer = bufferContext.Allocate(CreateGraphics(), ClientRectangle);
+                backBuffer?.Dispose();
+                using (Graphics target = CreateGraphics())
+                    backBuffer = bufferContext.Allocate(target, ClientRectangle);
                 backBuffer.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
             }
         }

@@ -113,7 +113,7 @@ namespace App.Controls
             e.Graphics.InterpolationMode = (InterpolationMode)EmbeddedResource.ReadInt32(15476);
             e.Graphics.CompositingQuality = (CompositingQuality)EmbeddedResource.ReadInt32(15480);
 
-            e.Graphics.DrawImage((Image)background.Clone(), EmbeddedResource.ReadInt32(15484), EmbeddedResource.ReadInt32(15488));
+            e.Graphics.DrawImage(background, EmbeddedResource.ReadInt32(15484), EmbeddedResource.ReadInt32(15488));
 
             graphics.Dispose();
 

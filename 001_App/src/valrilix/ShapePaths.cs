@@ -140,16 +140,16 @@ namespace App.Controls {
                     path.AddArc(new Rectangle((rect.Right - _size), (rect.Bottom - _size), _size, _size), (float)0, (float)90);
                     break;
                 case ShapePaths.CornerKind.TopLeftBottomRight:
-                    path.AddLine(rect.X, (rect.Y + EmbeddedResource.ReadInt32(16388)), rect.X, rect.Y);
-                    path.AddArc(new Rectangle((rect.Right - _size), rect.Y, _size, _size), (float)270, (float)90);
-                    path.AddLine((rect.X + rect.Width), (rect.Y + rect.Height - EmbeddedResource.ReadInt32(16400)), (rect.X + rect.Width), (rect.Y + rect.Height));
+                    path.AddArc(new Rectangle(rect.X, rect.Y, _size, _size), (float)180, (float)90);
+                    path.AddLine((rect.X + rect.Width - EmbeddedResource.ReadInt32(16388)), rect.Y, (rect.X + rect.Width), rect.Y);
+                    path.AddArc(new Rectangle((rect.Right - _size), (rect.Bottom - _size), _size, _size), (float)0, (float)90);
                     path.AddLine((rect.X + EmbeddedResource.ReadInt32(16404)), (rect.Y + rect.Height), rect.X, (rect.Y + rect.Height));
                     break;
                 case ShapePaths.CornerKind.TopRightBottomLeft:
                     path.AddLine(rect.X, (rect.Y + EmbeddedResource.ReadInt32(16408)), rect.X, rect.Y);
-                    path.AddLine((rect.X + rect.Width - EmbeddedResource.ReadInt32(16412)), rect.Y, (rect.X + rect.Width), rect.Y);
-                    path.AddArc(new Rectangle((rect.Right - _size), (rect.Bottom - _size), _size, _size), (float)0, (float)90);
-                    path.AddLine((rect.X + EmbeddedResource.ReadInt32(16424)), (rect.Y + rect.Height), rect.X, (rect.Y + rect.Height));
+                    path.AddArc(new Rectangle((rect.Right - _size), rect.Y, _size, _size), (float)270, (float)90);
+                    path.AddLine((rect.X + rect.Width), (rect.Y + rect.Height - EmbeddedResource.ReadInt32(16412)), (rect.X + rect.Width), (rect.Y + rect.Height));
+                    path.AddArc(new Rectangle(rect.X, (rect.Bottom - _size), _size, _size), (float)90, (float)90);
                     break;
             }
             path.CloseFigure();

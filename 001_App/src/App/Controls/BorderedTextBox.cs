@@ -43,7 +43,8 @@ namespace App.Controls
 			if (m.Msg == EmbeddedResource.ReadInt32(46180))
 			{
 				base.WndProc(ref m);
-				Graphics clientGraphics = Graphics.FromHdc(GetWindowDC(this.Handle));
+				IntPtr windowDc = GetWindowDC(this.Handle);
+				Graphics clientGraphics = Graphics.FromHdc(windowDc);
 				try
 				{
 					clientGraphics.FillRectangle(new SolidBrush(this.BackColor), 0, 0, this.Width, this.Height);
@@ -55,6 +56,7 @@ namespace App.Controls
 					{
 						clientGraphics.Dispose();
 					}
+					NativeMethods.ReleaseDC(this.Handle, windowDc);
 				}
 				return;
 			}

@@ -38,7 +38,7 @@ namespace App.Controls
             format.Alignment = (StringAlignment)EmbeddedResource.ReadInt32(13804);
             format.LineAlignment = (StringAlignment)EmbeddedResource.ReadInt32(13808);
             g2.DrawString(text, font, brush, layoutRectangle, format);
-            e.Graphics.DrawImage((Image)c.Clone(), EmbeddedResource.ReadInt32(13812), EmbeddedResource.ReadInt32(13816));
+            e.Graphics.DrawImage(c, EmbeddedResource.ReadInt32(13812), EmbeddedResource.ReadInt32(13816));
             g.Dispose();
             c.Dispose();
         }

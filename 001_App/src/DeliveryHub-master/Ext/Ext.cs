@@ -30,8 +30,9 @@ namespace App.Controls {
         }
         protected override void OnPaint(PaintEventArgs e) {
             InstanceHolder0342.Call(this, e);
-            System.Drawing.Region region = SingletonSlot50.Call(InstanceHolder0203.CallVirtual(e));
-            SingletonHolder066.CallVirtual(Holder0112.CallVirtual(e), DefaultHolder043.Call(Holder048.CallVirtual(this)), region);
+            using System.Drawing.Region region = SingletonSlot50.Call(InstanceHolder0203.CallVirtual(e));
+            using System.Drawing.SolidBrush background = DefaultHolder043.Call(Holder048.CallVirtual(this));
+            SingletonHolder066.CallVirtual(Holder0112.CallVirtual(e), background, region);
             if (SingletonHolder087.CallVirtual(InstanceHolder028.Call(this)) > EmbeddedResource.ReadInt32(23100)) {
                 int index = EmbeddedResource.ReadInt32(23104);
                 while (index <= SingletonHolder087.CallVirtual(InstanceHolder028.Call(this)) - EmbeddedResource.ReadInt32(23144)) {
@@ -70,39 +71,47 @@ namespace App.Controls {
                 if (index != SingletonHolder107.Call(this)) {
                     System.Drawing.Graphics textGraphics = graphics;
                     string text = InstanceHolder1232.CallVirtual(ItemAccessor.CallVirtual(InstanceHolder0112.Call(this), index));
-                    System.Drawing.Font font = SingletonHolder016.Call(InstanceHolder0012.CallVirtual(PairHolder004.CallVirtual(this)), InstanceHolder035.CallVirtual(PairHolder004.CallVirtual(this)) - EmbeddedResource.ReadSingle(23192), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(23196));
-                    System.Drawing.SolidBrush solidBrush = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23200), EmbeddedResource.ReadInt32(23204), EmbeddedResource.ReadInt32(23208)));
+                    using System.Drawing.Font font = SingletonHolder016.Call(InstanceHolder0012.CallVirtual(PairHolder004.CallVirtual(this)), InstanceHolder035.CallVirtual(PairHolder004.CallVirtual(this)) - EmbeddedResource.ReadSingle(23192), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(23196));
+                    using System.Drawing.SolidBrush solidBrush = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23200), EmbeddedResource.ReadInt32(23204), EmbeddedResource.ReadInt32(23208)));
                     rectangle = ItemLookup.Call(this, index);
                     System.Drawing.Point location = InstanceHolder102.Call(ref rectangle);
                     rectangle = ItemLookup.Call(this, index);
                     System.Drawing.Size size = Holder081.Call(ref rectangle);
                     System.Drawing.RectangleF layoutRectangle = InstanceHolder003.Call(new System.Drawing.Rectangle(location, size));
-                    System.Drawing.StringFormat stringFormat = SingletonSlot03.Call();
+                    using System.Drawing.StringFormat stringFormat = SingletonSlot03.Call();
                     SingletonHolder134.CallVirtual(stringFormat, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(23212));
                     HorizontalAlignmentSetter.CallVirtual(stringFormat, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(23216));
                     Holder0312.CallVirtual(textGraphics, text, font, solidBrush, layoutRectangle, stringFormat);
                 }
                 index += EmbeddedResource.ReadInt32(23220);
             }
-            InstanceHolder069.CallVirtual(graphics, DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23228), EmbeddedResource.ReadInt32(23232), EmbeddedResource.ReadInt32(23236))), global::RectangleFiller.CreatePath(EmbeddedResource.ReadInt32(23240), EmbeddedResource.ReadInt32(23244), PairHolder025.Call(this) - EmbeddedResource.ReadInt32(23248), Holder079.Call(this) - EmbeddedResource.ReadInt32(23252), EmbeddedResource.ReadInt32(23256)));
-            InstanceHolder020.CallVirtual(graphics, DefaultHolder052.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23260), EmbeddedResource.ReadInt32(23264), EmbeddedResource.ReadInt32(23268))), global::RectangleFiller.CreatePath(EmbeddedResource.ReadInt32(23272), EmbeddedResource.ReadInt32(23276), PairHolder025.Call(this) - EmbeddedResource.ReadInt32(23280), Holder079.Call(this) - EmbeddedResource.ReadInt32(23284), EmbeddedResource.ReadInt32(23288)));
+            using System.Drawing.SolidBrush fill = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23228), EmbeddedResource.ReadInt32(23232), EmbeddedResource.ReadInt32(23236)));
+            using System.Drawing.Drawing2D.GraphicsPath fillPath = global::RectangleFiller.CreatePath(EmbeddedResource.ReadInt32(23240), EmbeddedResource.ReadInt32(23244), PairHolder025.Call(this) - EmbeddedResource.ReadInt32(23248), Holder079.Call(this) - EmbeddedResource.ReadInt32(23252), EmbeddedResource.ReadInt32(23256));
+            InstanceHolder069.CallVirtual(graphics, fill, fillPath);
+            using System.Drawing.Pen frame = DefaultHolder052.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23260), EmbeddedResource.ReadInt32(23264), EmbeddedResource.ReadInt32(23268)));
+            using System.Drawing.Drawing2D.GraphicsPath framePath = global::RectangleFiller.CreatePath(EmbeddedResource.ReadInt32(23272), EmbeddedResource.ReadInt32(23276), PairHolder025.Call(this) - EmbeddedResource.ReadInt32(23280), Holder079.Call(this) - EmbeddedResource.ReadInt32(23284), EmbeddedResource.ReadInt32(23288));
+            InstanceHolder020.CallVirtual(graphics, frame, framePath);
             int tabIndex = EmbeddedResource.ReadInt32(23292);
             while (tabIndex <= Holder1282.Call(this) - EmbeddedResource.ReadInt32(23396)) {
                 rectangle = ItemLookup.Call(this, tabIndex);
                 if (tabIndex == SingletonHolder107.Call(this)) {
-                    InstanceHolder020.CallVirtual(graphics, DefaultHolder052.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23296), EmbeddedResource.ReadInt32(23300), EmbeddedResource.ReadInt32(23304))), global::RectangleFiller.CreatePathFromRectangle(new System.Drawing.Rectangle(new System.Drawing.Point(SingletonSlot59.Call(ref rectangle) - EmbeddedResource.ReadInt32(23308), Holder113.Call(ref rectangle) - EmbeddedResource.ReadInt32(23312)), new System.Drawing.Size(SingletonHolder128.Call(ref rectangle) + EmbeddedResource.ReadInt32(23316), Holder1102.Call(ref rectangle))), EmbeddedResource.ReadInt32(23320)));
-                    InstanceHolder069.CallVirtual(graphics, DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23324), EmbeddedResource.ReadInt32(23328), EmbeddedResource.ReadInt32(23332))), global::RectangleFiller.CreatePathFromRectangle(new System.Drawing.Rectangle(new System.Drawing.Point(SingletonSlot59.Call(ref rectangle) - EmbeddedResource.ReadInt32(23336), Holder113.Call(ref rectangle) - EmbeddedResource.ReadInt32(23340)), new System.Drawing.Size(SingletonHolder128.Call(ref rectangle) + EmbeddedResource.ReadInt32(23344), Holder1102.Call(ref rectangle))), EmbeddedResource.ReadInt32(23348)));
+                    using System.Drawing.Pen tabFrame = DefaultHolder052.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23296), EmbeddedResource.ReadInt32(23300), EmbeddedResource.ReadInt32(23304)));
+                    using System.Drawing.Drawing2D.GraphicsPath tabFramePath = global::RectangleFiller.CreatePathFromRectangle(new System.Drawing.Rectangle(new System.Drawing.Point(SingletonSlot59.Call(ref rectangle) - EmbeddedResource.ReadInt32(23308), Holder113.Call(ref rectangle) - EmbeddedResource.ReadInt32(23312)), new System.Drawing.Size(SingletonHolder128.Call(ref rectangle) + EmbeddedResource.ReadInt32(23316), Holder1102.Call(ref rectangle))), EmbeddedResource.ReadInt32(23320));
+                    InstanceHolder020.CallVirtual(graphics, tabFrame, tabFramePath);
+                    using System.Drawing.SolidBrush tabFill = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23324), EmbeddedResource.ReadInt32(23328), EmbeddedResource.ReadInt32(23332)));
+                    using System.Drawing.Drawing2D.GraphicsPath tabFillPath = global::RectangleFiller.CreatePathFromRectangle(new System.Drawing.Rectangle(new System.Drawing.Point(SingletonSlot59.Call(ref rectangle) - EmbeddedResource.ReadInt32(23336), Holder113.Call(ref rectangle) - EmbeddedResource.ReadInt32(23340)), new System.Drawing.Size(SingletonHolder128.Call(ref rectangle) + EmbeddedResource.ReadInt32(23344), Holder1102.Call(ref rectangle))), EmbeddedResource.ReadInt32(23348));
+                    InstanceHolder069.CallVirtual(graphics, tabFill, tabFillPath);
                     try {
                         System.Drawing.Graphics textGraphics = graphics;
                         string text = InstanceHolder1232.CallVirtual(ItemAccessor.CallVirtual(InstanceHolder0112.Call(this), tabIndex));
-                        System.Drawing.Font font = SingletonHolder016.Call(InstanceHolder0012.CallVirtual(PairHolder004.CallVirtual(this)), InstanceHolder035.CallVirtual(PairHolder004.CallVirtual(this)) - EmbeddedResource.ReadSingle(23352), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(23356));
-                        System.Drawing.SolidBrush solidBrush = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23360), EmbeddedResource.ReadInt32(23364), EmbeddedResource.ReadInt32(23368)));
+                        using System.Drawing.Font font = SingletonHolder016.Call(InstanceHolder0012.CallVirtual(PairHolder004.CallVirtual(this)), InstanceHolder035.CallVirtual(PairHolder004.CallVirtual(this)) - EmbeddedResource.ReadSingle(23352), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(23356));
+                        using System.Drawing.SolidBrush solidBrush = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23360), EmbeddedResource.ReadInt32(23364), EmbeddedResource.ReadInt32(23368)));
                         rectangle = ItemLookup.Call(this, tabIndex);
                         System.Drawing.Point location = InstanceHolder102.Call(ref rectangle);
                         rectangle = ItemLookup.Call(this, tabIndex);
                         System.Drawing.Size size = Holder081.Call(ref rectangle);
                         System.Drawing.RectangleF layoutRectangle = InstanceHolder003.Call(new System.Drawing.Rectangle(location, size));
-                        System.Drawing.StringFormat stringFormat = SingletonSlot03.Call();
+                        using System.Drawing.StringFormat stringFormat = SingletonSlot03.Call();
                         SingletonHolder134.CallVirtual(stringFormat, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(23372));
                         HorizontalAlignmentSetter.CallVirtual(stringFormat, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(23376));
                         Holder0312.CallVirtual(textGraphics, text, font, solidBrush, layoutRectangle, stringFormat);

@@ -1124,7 +1124,7 @@ namespace App.Controls
                 case HorizontalAlignment.Left:
                     Holder1092.Call(
                         graphics,
-                        InstanceHolder1232.Call(this),
+                        text,
                         font,
                         solidBrush,
                         offsetX,
@@ -1134,7 +1134,7 @@ namespace App.Controls
                 case HorizontalAlignment.Right:
                     Holder1092.Call(
                         graphics,
-                        InstanceHolder1232.Call(this),
+                        text,
                         font,
                         solidBrush,
                         PairHolder025.Invoke(this) - DefaultHolder138.Invoke(ref size) - offsetX,

@@ -9,6 +9,7 @@ namespace App.Controls
     public sealed class ItemFlowControl : UserControl
     {
         private ToggleControl fmcSelected;
+        private int lastItemNumber;
         private Container components;
         internal FlowLayoutPanel itemPanel;
 
@@ -30,7 +31,7 @@ namespace App.Controls
         public void AddItem(string strNameClient, string strTime, string strValue, bool doClick)
         {
             ToggleControl fmc = new ToggleControl();
-            fmc.Name = "" + Convert.ToString(this.itemPanel.Controls.Count + 1);
+            fmc.Name = "" + Convert.ToString(++this.lastItemNumber);
             fmc.Margin = new Padding(5);
             fmc.StateChanged += new ToggleControl.StateChangedHandler(onSelected);
             fmc.strName = strNameClient;
@@ -90,7 +91,7 @@ namespace App.Controls
         {
             if (this.itemPanel.Controls.Count > 4)
             {
-                int cnt = 2;
+                int cnt = 0;
                 while (cnt <= this.itemPanel.Controls.Count - 1)
                 {
                     Control fmc = this.itemPanel.Controls[cnt];

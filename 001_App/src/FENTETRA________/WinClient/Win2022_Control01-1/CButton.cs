@@ -77,14 +77,16 @@ namespace App.Controls
             if (this.Width > 0)
                 if (this.Height > 0)
                 {
+                    buttonPath?.Dispose();
+                    buttonShine?.Dispose();
                     buttonPath = new GraphicsPath();
                     itemTextRectangle = new Rectangle(0, -2, this.Width, this.Height + 4);
                     outerPathRectangle = new Rectangle(0, 0, this.Width, this.Height);
-                    buttonShine = new LinearGradientBrush(new Rectangle(0, 0, 120, 13), Color.FromArgb(200, 200, 200), Color.FromArgb(50, 50, 50), 90F);
+                    buttonShine = new LinearGradientBrush(new Rectangle(0, 0, this.Width, 13), Color.FromArgb(200, 200, 200), Color.FromArgb(50, 50, 50), 90F);
                     GraphicsPath oPath = buttonPath;
                     oPath.AddArc(0, 0, 10, 10, 180, 90);
-                    oPath.AddArc(110, 0, 10, 10, 270, 90);
-                    oPath.AddArc(110, 30, 10, 10, 0, 90);
+                    oPath.AddArc(this.Width - 10, 0, 10, 10, 270, 90);
+                    oPath.AddArc(this.Width - 10, 30, 10, 10, 0, 90);
                     oPath.AddArc(0, 30, 10, 10, 90, 90);
                     oPath.CloseAllFigures();
                     this.Height = 40;
@@ -101,7 +103,7 @@ namespace App.Controls
             oGraphics.Clear(Color.FromArgb((int)((byte)(64)), (int)((byte)(64)), (int)((byte)(64))));
             oGraphics.SmoothingMode = SmoothingMode.HighQuality;
             oGraphics.FillPath(buttonShine, buttonPath);
-            oGraphics.DrawPath(new Pen(Color.FromArgb(255, 255, 255)), buttonPath);
+            using (Pen border = new Pen(Color.FromArgb(255, 255, 255))) oGraphics.DrawPath(border, buttonPath);
             oGraphics.DrawString((string)(this.Text), this.Font, new SolidBrush(Color.FromArgb((int)((byte)(255)), (int)((byte)(255)), (int)((byte)(255)))), itemTextRectangle, new StringFormat() { Alignment = StringAlignment.Center });
             if (Checked)
             {

@@ -43,10 +43,10 @@ namespace App.Controls
             int diameter = radius << 1;
 
             path.AddArc(new Rectangle(rect.X, rect.Y, diameter, diameter), 180, 90);
-            path.AddArc(new Rectangle(rect.Right - diameter + rect.X, rect.Y, diameter, diameter), 270, 90);
-            path.AddArc(new Rectangle(rect.Right - diameter + rect.X, rect.Bottom - diameter + rect.Y, diameter, diameter), 0, 90);
-            path.AddArc(new Rectangle(rect.X, rect.Bottom - diameter + rect.Y, diameter, diameter), 90, 90);
-            path.AddLine(new Point(rect.X, rect.Bottom - diameter + rect.Y), new Point(rect.X, (radius) + rect.Y));
+            path.AddArc(new Rectangle(rect.Right - diameter, rect.Y, diameter, diameter), 270, 90);
+            path.AddArc(new Rectangle(rect.Right - diameter, rect.Bottom - diameter, diameter, diameter), 0, 90);
+            path.AddArc(new Rectangle(rect.X, rect.Bottom - diameter, diameter, diameter), 90, 90);
+            path.AddLine(new Point(rect.X, rect.Bottom - diameter), new Point(rect.X, (radius) + rect.Y));
             return path;
         }
         public static System.Drawing.Drawing2D.GraphicsPath CreateCornerRoundedPath(float x, float y, float width, float height, double radius = 0.3, bool topLeft = true, bool topRight = true, bool bottomRight = true, bool bottomLeft = true)
