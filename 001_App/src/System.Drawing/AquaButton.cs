@@ -192,14 +192,14 @@ namespace App.Controls {
 					pressedBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
 					pressedBorderBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
 					pressedPen = DefaultHolder135.Invoke(pressedBorderBrush);
+					GraphicsPath path = borderPath;
+					PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11108), EmbeddedResource.ReadInt32(11112), EmbeddedResource.ReadInt32(11116), EmbeddedResource.ReadInt32(11120), EmbeddedResource.ReadSingle(11124), EmbeddedResource.ReadSingle(11128));
+					PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11132), EmbeddedResource.ReadInt32(11136), EmbeddedResource.ReadInt32(11140), EmbeddedResource.ReadInt32(11144), EmbeddedResource.ReadSingle(11148), EmbeddedResource.ReadSingle(11152));
+					PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11156), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11160), EmbeddedResource.ReadInt32(11164), EmbeddedResource.ReadInt32(11168), EmbeddedResource.ReadSingle(11172), EmbeddedResource.ReadSingle(11176));
+					PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11180), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11184), EmbeddedResource.ReadInt32(11188), EmbeddedResource.ReadInt32(11192), EmbeddedResource.ReadSingle(11196), EmbeddedResource.ReadSingle(11200));
+					InstanceHolder056.Call(path);
 				}
 			}
-			GraphicsPath path = borderPath;
-			PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11108), EmbeddedResource.ReadInt32(11112), EmbeddedResource.ReadInt32(11116), EmbeddedResource.ReadInt32(11120), EmbeddedResource.ReadSingle(11124), EmbeddedResource.ReadSingle(11128));
-			PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11132), EmbeddedResource.ReadInt32(11136), EmbeddedResource.ReadInt32(11140), EmbeddedResource.ReadInt32(11144), EmbeddedResource.ReadSingle(11148), EmbeddedResource.ReadSingle(11152));
-			PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11156), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11160), EmbeddedResource.ReadInt32(11164), EmbeddedResource.ReadInt32(11168), EmbeddedResource.ReadSingle(11172), EmbeddedResource.ReadSingle(11176));
-			PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11180), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11184), EmbeddedResource.ReadInt32(11188), EmbeddedResource.ReadInt32(11192), EmbeddedResource.ReadSingle(11196), EmbeddedResource.ReadSingle(11200));
-			InstanceHolder056.Call(path);
 			SingletonHolder144.Invoke(this);
 		}
 		protected override void OnPaint(PaintEventArgs e) {

@@ -140,6 +140,7 @@ namespace App.Controls
 			}
 			catch (Exception)
 			{
+				InstanceHolder089.Close(serialPort);
 				DialogResult dialogResult = Holder1122.ShowDialog(new CountdownDialog(StringResources.ReadString(40891), StringResources.ReadString(40908), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.GetLocation(this)), EmbeddedResource.ReadInt32(40272)));
 			}
 		}

@@ -212,7 +212,7 @@ namespace App.Controls
 
         private void ToggleControl_MouseDown(object a, MouseEventArgs b)
         {
-            _hoverPhase = HoverPhase.Idle;
+            _hoverPhase = HoverPhase.Pressed;
             Update();
         }
 
