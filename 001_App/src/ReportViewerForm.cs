@@ -66,13 +66,14 @@ namespace App.Controls {
             font = SingletonHolder016.Invoke(StringResources.ReadString(9548), EmbeddedResource.ReadSingle(30660), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(30664));
             System.Drawing.Graphics graphics = Holder0112.Run(e);
             string caption = InstanceHolder1232.Run(this);
-            System.Drawing.SolidBrush brush = DefaultHolder043.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(30668), EmbeddedResource.ReadInt32(30672), EmbeddedResource.ReadInt32(30676)));
+            using System.Drawing.SolidBrush brush = DefaultHolder043.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(30668), EmbeddedResource.ReadInt32(30672), EmbeddedResource.ReadInt32(30676)));
             int textX = EmbeddedResource.ReadInt32(30680);
             int textY = EmbeddedResource.ReadInt32(30684);
             size = ClientSizeGetter.Invoke(this);
             int textWidth = DefaultHolder138.Invoke(ref size) - EmbeddedResource.ReadInt32(30688);
             size = ClientSizeGetter.Invoke(this);
             Holder0312.Run(graphics, caption, font, brush, InstanceHolder003.Invoke(new System.Drawing.Rectangle(textX, textY, textWidth, Holder103.Invoke(ref size) - EmbeddedResource.ReadInt32(30692))), ShapeStyles.StartFormat);
+            font.Dispose();
         }
 
         #region Event Handlers

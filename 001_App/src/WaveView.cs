@@ -119,6 +119,7 @@ namespace App.Controls
             {
                 Holder1012.Invoke(ref value, PairHolder025.Invoke(this) + EmbeddedResource.ReadInt32(15088), Holder079.Invoke(this) + EmbeddedResource.ReadInt32(15092));
                 SingletonSlot26.Write(bufferContext, value);
+                backBuffer?.Dispose();
                 backBuffer = InstanceHolder1322.Write(bufferContext, InstanceHolder070.Invoke(this), SingletonHolder136.Invoke(this));
                 Holder095.Write(BufferGraphicsReader.Write(backBuffer), (SmoothingMode)EmbeddedResource.ReadInt32(15096));
             }

@@ -24,7 +24,7 @@ namespace App.Controls
                         var normalBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9039)));
                         try
                         {
-                            InstanceHolder069.Invoke(gr, normalBrush, GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25148) != 0), EmbeddedResource.ReadInt32(25152), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25156)));
+                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25148) != 0), EmbeddedResource.ReadInt32(25152), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25156))) InstanceHolder069.Invoke(gr, normalBrush, outline);
                         }
                         finally
                         {
@@ -38,7 +38,7 @@ namespace App.Controls
                         var hoverBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1779)));
                         try
                         {
-                            InstanceHolder069.Invoke(gr, hoverBrush, GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25160) != 0), EmbeddedResource.ReadInt32(25164), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25168)));
+                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25160) != 0), EmbeddedResource.ReadInt32(25164), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25168))) InstanceHolder069.Invoke(gr, hoverBrush, outline);
                         }
                         finally
                         {
@@ -52,7 +52,7 @@ namespace App.Controls
                         var pressedBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9054)));
                         try
                         {
-                            InstanceHolder069.Invoke(gr, pressedBrush, GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25172) != 0), EmbeddedResource.ReadInt32(25176), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25180)));
+                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25172) != 0), EmbeddedResource.ReadInt32(25176), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25180))) InstanceHolder069.Invoke(gr, pressedBrush, outline);
                         }
                         finally
                         {
@@ -67,7 +67,7 @@ namespace App.Controls
                 var borderPen = DefaultHolder052.Call(GdiFactory.ParseColor(StringResources.ReadString(1809)));
                 try
                 {
-                    InstanceHolder020.Invoke(gr, borderPen, GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25184) != 0), EmbeddedResource.ReadInt32(25188), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25192)));
+                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25184) != 0), EmbeddedResource.ReadInt32(25188), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25192))) InstanceHolder020.Invoke(gr, borderPen, outline);
                 }
                 finally
                 {
@@ -106,7 +106,7 @@ namespace App.Controls
                 var fillBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9039)));
                 try
                 {
-                    InstanceHolder069.Invoke(gr, fillBrush, GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25208) != 0), EmbeddedResource.ReadInt32(25212), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25216)));
+                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25208) != 0), EmbeddedResource.ReadInt32(25212), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25216))) InstanceHolder069.Invoke(gr, fillBrush, outline);
                 }
                 finally
                 {
@@ -142,7 +142,7 @@ namespace App.Controls
                 var borderPen = DefaultHolder052.Call(GdiFactory.ParseColor(StringResources.ReadString(9069)));
                 try
                 {
-                    InstanceHolder020.Invoke(gr, borderPen, GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25232) != 0), EmbeddedResource.ReadInt32(25236), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25240)));
+                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25232) != 0), EmbeddedResource.ReadInt32(25236), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25240))) InstanceHolder020.Invoke(gr, borderPen, outline);
                 }
                 finally
                 {

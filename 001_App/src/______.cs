@@ -103,8 +103,10 @@ namespace App.Controls
 				RectangleSetter.Invoke(ref textArea, InstanceHolder102.Invoke(ref tabArea), new System.Drawing.Size(SingletonHolder128.Invoke(ref tabArea), Holder1102.Invoke(ref tabArea)));
 				if (tabIndex == SingletonHolder107.Invoke(this))
 				{
-					RectangleFiller.Execute(graphics, DefaultHolder043.Invoke(tabColor), textArea);
-					RectangleFiller.Execute(graphics, DefaultHolder043.Invoke(highlightColor), textArea);
+					using System.Drawing.SolidBrush tabBrush = DefaultHolder043.Invoke(tabColor);
+					using System.Drawing.SolidBrush highlightBrush = DefaultHolder043.Invoke(highlightColor);
+					RectangleFiller.Execute(graphics, tabBrush, textArea);
+					RectangleFiller.Execute(graphics, highlightBrush, textArea);
 					if (InstanceHolder008.Invoke(this) != null)
 					{
 						try {

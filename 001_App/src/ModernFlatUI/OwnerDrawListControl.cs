@@ -290,7 +290,7 @@ namespace App.Controls
                 (
                     e
                 );
-                System.Drawing.SolidBrush fillBrush = global::App.Controls.DefaultHolder043.Call
+                using System.Drawing.SolidBrush fillBrush = global::App.Controls.DefaultHolder043.Call
                 (
                     highlightColor
                 );

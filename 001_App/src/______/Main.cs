@@ -23,7 +23,7 @@ namespace App.Controls
         {
             if (footerText.Length > 0)
             {
-                Font Font2 = new Font("HYHeadLine", 9.7f);
+                using Font Font2 = new Font("HYHeadLine", 9.7f);
                 e.Graphics.DrawString(footerText, Font2, Brushes.Black, 10, 165);
                 e.HasMorePages = EmbeddedResource.ReadInt32(35720) != 0;
             }

@@ -238,6 +238,7 @@ namespace App.Controls
 
             graphics.Clear(Parent.BackColor);
             graphics.SmoothingMode = (SmoothingMode)EmbeddedResource.ReadInt32(15596);
+            _borderPath?.Dispose();
             _borderPath = RoundedRectanglePaths.CreateRoundedPath(EmbeddedResource.ReadInt32(15600), EmbeddedResource.ReadInt32(15604), Width - EmbeddedResource.ReadInt32(15608), EmbeddedResource.ReadInt32(15612), EmbeddedResource.ReadInt32(15616));
 
             try
@@ -251,6 +252,7 @@ namespace App.Controls
             _thumbRect = new Rectangle(_thumbX, EmbeddedResource.ReadInt32(15624), EmbeddedResource.ReadInt32(15628), EmbeddedResource.ReadInt32(15632));
             graphics.SetClip(_borderPath);
             _fillRect = new Rectangle(EmbeddedResource.ReadInt32(15636), EmbeddedResource.ReadInt32(15640), _thumbRect.X + _thumbRect.Width - EmbeddedResource.ReadInt32(15644), EmbeddedResource.ReadInt32(15648));
+            _fillBrush?.Dispose();
             _fillBrush = new LinearGradientBrush(_fillRect, _barColor, _barColor, EmbeddedResource.ReadSingle(15652));
             graphics.FillRectangle(_fillBrush, _fillRect);
 
@@ -260,7 +262,9 @@ namespace App.Controls
             graphics.ResetClip();
             graphics.SmoothingMode = (SmoothingMode)EmbeddedResource.ReadInt32(15656);
             graphics.DrawPath(new Pen(Color.FromArgb(EmbeddedResource.ReadInt32(15660), EmbeddedResource.ReadInt32(15664), EmbeddedResource.ReadInt32(15668))), _borderPath);
+            _thumbPath?.Dispose();
             _thumbPath = RoundedRectanglePaths.CreateRoundedPath(_thumbRect, EmbeddedResource.ReadInt32(15672));
+            _thumbBrush?.Dispose();
             _thumbBrush = new LinearGradientBrush(ClientRectangle, SingletonHolder030.c04e16e0f50954e4fe1f53b413f4fd7b7(), SingletonHolder030.c04e16e0f50954e4fe1f53b413f4fd7b7(), EmbeddedResource.ReadSingle(15676));
             graphics.FillPath(_thumbBrush, _thumbPath);
             graphics.DrawPath(new Pen(Color.FromArgb(EmbeddedResource.ReadInt32(15680), EmbeddedResource.ReadInt32(15684), EmbeddedResource.ReadInt32(15688))), _thumbPath);

@@ -61,6 +61,8 @@ namespace App.Controls
             {
                 if (Holder079.Invoke(this) != 0)
                 {
+                    this.BufferGraphics?.Dispose();
+                    this.buffer?.Dispose();
                     this.buffer = BitmapFactory.Invoke(PairHolder025.Invoke(this), Holder079.Invoke(this));
                     this.BufferGraphics = InstanceHolder099.Invoke(this.buffer);
                     SingletonHolder144.Invoke(this);

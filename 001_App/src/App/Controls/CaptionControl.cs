@@ -14,6 +14,7 @@ public sealed class CaptionControl : Control
 	protected override void OnPaint(PaintEventArgs e)
 	{
 		InstanceHolder0342.Invoke(this, e);
-		Holder0542.Execute(Holder0112.Execute(e), DefaultHolder052.Invoke(Holder0872.Invoke(250, 250, 250)), 0, 0, PairHolder025.Invoke(this), 1);
+		using Pen line = DefaultHolder052.Invoke(Holder0872.Invoke(250, 250, 250));
+		Holder0542.Execute(Holder0112.Execute(e), line, 0, 0, PairHolder025.Invoke(this), 1);
 	}
 }

@@ -228,6 +228,11 @@ namespace App.Controls
 			{
 				if (Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this) > EmbeddedResource.ReadInt32(10528))
 				{
+					shapePath?.Dispose();
+					normalBrush?.Dispose();
+					pressedBrush?.Dispose();
+					pressedBorderBrush?.Dispose();
+					pressedPen?.Dispose();
 					shapePath = GraphicsPathFactory.c04e16e0f50954e4fe1f53b413f4fd7b7();
 					textRectangle = new Rectangle(EmbeddedResource.ReadInt32(10532), EmbeddedResource.ReadInt32(10536), PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this));
 					normalBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10540), EmbeddedResource.ReadInt32(10544), PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10548), EmbeddedResource.ReadInt32(10552), EmbeddedResource.ReadInt32(10556)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10560), EmbeddedResource.ReadInt32(10564), EmbeddedResource.ReadInt32(10568)), EmbeddedResource.ReadSingle(10572));

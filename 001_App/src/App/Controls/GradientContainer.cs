@@ -22,6 +22,7 @@ internal sealed class GradientContainer : ContainerControl
 	protected override void OnResize(EventArgs e)
 	{
 		PairHolder050.Invoke(this, e);
+		outlinePath?.Dispose();
 		outlinePath = GraphicsPathFactory.Invoke();
 		GraphicsPath path = outlinePath;
 		PathArcAdder.Execute(path, 0, 0, EmbeddedResource.ReadInt32(13520), EmbeddedResource.ReadInt32(13524), EmbeddedResource.ReadSingle(13528), EmbeddedResource.ReadSingle(13532));

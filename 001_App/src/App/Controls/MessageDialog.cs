@@ -51,11 +51,11 @@ int frameWidth=DefaultHolder138.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size)-Embe
 size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
 InstanceHolder074.c04e16e0f50954e4fe1f53b413f4fd7b7(ref area,frameLeft,frameTop,frameWidth,Holder103.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size)-EmbeddedResource.ReadInt32(29384));
 InstanceHolder065.c4f653922da54f81d81994f96bfc6935b(Holder0112.c4f653922da54f81d81994f96bfc6935b(e),DefaultHolder135.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7()),area);
-System.Drawing.Font captionFont=SingletonHolder016.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(9548),EmbeddedResource.ReadSingle(29388),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29392));
+using System.Drawing.Font captionFont=SingletonHolder016.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(9548),EmbeddedResource.ReadSingle(29388),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29392));
 System.Drawing.Graphics graphics=Holder0112.c4f653922da54f81d81994f96bfc6935b(e);
 string text=InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
 System.Drawing.Font textFont=captionFont;
-System.Drawing.SolidBrush brush=DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29396),EmbeddedResource.ReadInt32(29400),EmbeddedResource.ReadInt32(29404)));
+using System.Drawing.SolidBrush brush=DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29396),EmbeddedResource.ReadInt32(29400),EmbeddedResource.ReadInt32(29404)));
 int textLeft=EmbeddedResource.ReadInt32(29408);
 int textTop=EmbeddedResource.ReadInt32(29412);
 size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);

@@ -31,10 +31,10 @@ namespace App.Controls
             g.DrawPath(new Pen(Color.FromArgb(EmbeddedResource.ReadInt32(13768), EmbeddedResource.ReadInt32(13772), EmbeddedResource.ReadInt32(13776))), RoundedRectanglePaths.CreateRoundedPath(rectangle3, EmbeddedResource.ReadInt32(13780)));
             Graphics g2 = g;
             string text = this.Text;
-            Font font = new Font(StringResources.ReadString(227), EmbeddedResource.ReadSingle(13784), (FontStyle)EmbeddedResource.ReadInt32(13788));
-            SolidBrush brush = new SolidBrush(Color.FromArgb(EmbeddedResource.ReadInt32(13792), EmbeddedResource.ReadInt32(13796), EmbeddedResource.ReadInt32(13800)));
+            using Font font = new Font(StringResources.ReadString(227), EmbeddedResource.ReadSingle(13784), (FontStyle)EmbeddedResource.ReadInt32(13788));
+            using SolidBrush brush = new SolidBrush(Color.FromArgb(EmbeddedResource.ReadInt32(13792), EmbeddedResource.ReadInt32(13796), EmbeddedResource.ReadInt32(13800)));
             RectangleF layoutRectangle = rectangle3;
-            StringFormat format = new StringFormat();
+            using StringFormat format = new StringFormat();
             format.Alignment = (StringAlignment)EmbeddedResource.ReadInt32(13804);
             format.LineAlignment = (StringAlignment)EmbeddedResource.ReadInt32(13808);
             g2.DrawString(text, font, brush, layoutRectangle, format);

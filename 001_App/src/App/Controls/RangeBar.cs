@@ -70,15 +70,17 @@ namespace App.Controls
 			string text = value.ToString();
 			graphics.Clear(BackColor);
 			graphics.SmoothingMode = SmoothingMode.AntiAlias;
-			LinearGradientBrush brush = new LinearGradientBrush(new Rectangle(new Point(0, 0), new Size(20, 20)), Color.FromArgb(95, 179, 255), Color.FromArgb(95, 179, 255), 0f);
+			using LinearGradientBrush brush = new LinearGradientBrush(new Rectangle(new Point(0, 0), new Size(20, 20)), Color.FromArgb(95, 179, 255), Color.FromArgb(95, 179, 255), 0f);
 			graphics.FillEllipse(brush, new Rectangle(new Point(0, 0), new Size(18, 18)));
-			graphics.DrawEllipse(new Pen(Color.FromArgb(128, 128, 128)), new Rectangle(new Point(0, 0), new Size(18, 18)));
-			StringFormat format = new StringFormat
+			using (Pen outline = new Pen(Color.FromArgb(128, 128, 128))) graphics.DrawEllipse(outline, new Rectangle(new Point(0, 0), new Size(18, 18)));
+			using StringFormat format = new StringFormat
 			{
 				Alignment = StringAlignment.Far,
 				LineAlignment = StringAlignment.Center
 			};
-			graphics.DrawString(text, new Font("Segoe UI", 8.25f, FontStyle.Regular), new SolidBrush(Color.FromArgb(200, 200, 200)), new Rectangle(0, 0, Width - 8, Height), format);
+			using Font font = new Font("Segoe UI", 8.25f, FontStyle.Regular);
+			using SolidBrush textBrush = new SolidBrush(Color.FromArgb(200, 200, 200));
+			graphics.DrawString(text, font, textBrush, new Rectangle(0, 0, Width - 8, Height), format);
 			e.Dispose();
 		}
 	}

@@ -67,7 +67,8 @@ namespace App.Controls
                     e.Graphics.FillRectangle(SingletonHolder018.c04e16e0f50954e4fe1f53b413f4fd7b7(), focusRectangle);
 
                     // Redraw the  text
-                    e.Graphics.DrawString(e.Node.Text, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7316)), SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
+                    using Font nodeFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7316));
+                    e.Graphics.DrawString(e.Node.Text, nodeFont, SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7320), focusRectangle.Y + EmbeddedResource.ReadInt32(7324), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
                 }
@@ -77,7 +78,8 @@ namespace App.Controls
                     e.Graphics.FillRectangle(SingletonHolder018.c04e16e0f50954e4fe1f53b413f4fd7b7(), focusRectangle);
 
                     // Redraw the  text
-                    e.Graphics.DrawString(e.Node.Text, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7304)), SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
+                    using Font nodeFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7304));
+                    e.Graphics.DrawString(e.Node.Text, nodeFont, SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7308), focusRectangle.Y + EmbeddedResource.ReadInt32(7312), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
                 }
@@ -87,7 +89,8 @@ namespace App.Controls
                     e.Graphics.FillRectangle(Holder117.c04e16e0f50954e4fe1f53b413f4fd7b7(), focusRectangle);
 
                     // Redraw the  text
-                    e.Graphics.DrawString(e.Node.Text, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7292)), Holder0882.c04e16e0f50954e4fe1f53b413f4fd7b7(),
+                    using Font nodeFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7292));
+                    e.Graphics.DrawString(e.Node.Text, nodeFont, Holder0882.c04e16e0f50954e4fe1f53b413f4fd7b7(),
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7296), focusRectangle.Y + EmbeddedResource.ReadInt32(7300), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
                 }
@@ -121,12 +124,12 @@ namespace App.Controls
 
 
             // Print the background rectangle.
-            gDC.FillRectangle(new SolidBrush(backgroundColor), bounds);
+            using (SolidBrush backgroundBrush = new SolidBrush(backgroundColor)) gDC.FillRectangle(backgroundBrush, bounds);
 
 
             // Draw on the buffer without blinking.
             string szMessage = Text;
-            Font myFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7348));   // Prepare font for drawing.
+            using Font myFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7348));   // Prepare font for drawing.
             Brush myBrush = SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7();
             Rectangle r = this.ClientRectangle;                  // Prepare the rectangle.
             int h1 = r.X + EmbeddedResource.ReadInt32(7352);

@@ -16,8 +16,8 @@ namespace App.Controls
 		protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
 		{
 		   base.OnPaint(e);
-		   e.Graphics.FillEllipse(new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(0xFF, 128, 128, 128)), new System.Drawing.Rectangle(0, 0, Size.Width - 1, Size.Height - 1));
-		   e.Graphics.FillEllipse(new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(Enabled ? 0 : 128, BackColor)), new System.Drawing.Rectangle(0, 0, Size.Width - 1, Size.Height - 1));
+		   using (var ring = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(0xFF, 128, 128, 128))) e.Graphics.FillEllipse(ring, new System.Drawing.Rectangle(0, 0, Size.Width - 1, Size.Height - 1));
+		   using (var shade = new System.Drawing.SolidBrush(System.Drawing.Color.FromArgb(Enabled ? 0 : 128, BackColor))) e.Graphics.FillEllipse(shade, new System.Drawing.Rectangle(0, 0, Size.Width - 1, Size.Height - 1));
 		}
 
 

@@ -62,10 +62,10 @@ namespace App.Controls
             e.Graphics.FillRectangle(Brushes.SteelBlue, rect);
 
             rect = new Rectangle(EmbeddedResource.ReadInt32(27452), EmbeddedResource.ReadInt32(27456), ClientSize.Width - EmbeddedResource.ReadInt32(27460), ClientSize.Height - EmbeddedResource.ReadInt32(27464));
-            e.Graphics.DrawRectangle(new Pen(Brushes.SteelBlue), rect);
+            using (Pen framePen = new Pen(Brushes.SteelBlue)) e.Graphics.DrawRectangle(framePen, rect);
 
-            Font titleFont = new Font(StringResources.ReadString(9548), EmbeddedResource.ReadSingle(27468), (FontStyle)EmbeddedResource.ReadInt32(27472));
-            SolidBrush titleBrush = new SolidBrush(Color.FromArgb(EmbeddedResource.ReadInt32(27476), EmbeddedResource.ReadInt32(27480), EmbeddedResource.ReadInt32(27484)));
+            using Font titleFont = new Font(StringResources.ReadString(9548), EmbeddedResource.ReadSingle(27468), (FontStyle)EmbeddedResource.ReadInt32(27472));
+            using SolidBrush titleBrush = new SolidBrush(Color.FromArgb(EmbeddedResource.ReadInt32(27476), EmbeddedResource.ReadInt32(27480), EmbeddedResource.ReadInt32(27484)));
             Rectangle titleRect = new Rectangle(EmbeddedResource.ReadInt32(27488), EmbeddedResource.ReadInt32(27492), ClientSize.Width - EmbeddedResource.ReadInt32(27496), ClientSize.Height - EmbeddedResource.ReadInt32(27500));
             e.Graphics.DrawString(Text, titleFont, titleBrush, titleRect, ShapeStyles.StartFormat);
         }
