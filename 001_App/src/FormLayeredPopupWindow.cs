@@ -18,7 +18,7 @@ namespace App.Controls
             {
                 e.Cancel = EmbeddedResource.ReadInt32(144) != 0;
                 base.OnClosing(e);
-                PairHolder028.Unload(FindForm());
+                FindForm().Close();
                 return;
             }
             base.OnClosing(e);

@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+using System.Drawing;
 namespace App.Controls
 {
     internal sealed class FlatButtonPainter : PainterBase
@@ -7,17 +9,17 @@ namespace App.Controls
         /// </summary>
         public override void Paint()
         {
-            SingletonHolder083.Invoke(CanvasGraphics, Holder048.Invoke(this));
+            CanvasGraphics.Clear(this.BackColor);
             Holder095.Invoke(CanvasGraphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(2244));
 
             // 테두리, 배경
             System.Drawing.Rectangle bounds = default;
-            InstanceHolder074.Create(ref bounds, EmbeddedResource.ReadInt32(2248), EmbeddedResource.ReadInt32(2252), PairHolder025.Create(this) - EmbeddedResource.ReadInt32(2256), Holder079.Create(this) - EmbeddedResource.ReadInt32(2260));
+            bounds = new Rectangle(EmbeddedResource.ReadInt32(2248), EmbeddedResource.ReadInt32(2252), this.Width - EmbeddedResource.ReadInt32(2256), this.Height - EmbeddedResource.ReadInt32(2260));
 
             switch (CurrentState)
             {
                 case PainterBase.PaintState.Normal:
-                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(Holder048.Invoke(this)), bounds);
+                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(this.BackColor), bounds);
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2264), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2268));
                     break;
                 case PainterBase.PaintState.Hover:
@@ -25,11 +27,11 @@ namespace App.Controls
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2272), SingletonHolder045.Create(), EmbeddedResource.ReadInt32(2276));
                     break;
                 case PainterBase.PaintState.Pressed:
-                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(Holder048.Invoke(this)), bounds);
+                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(this.BackColor), bounds);
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2280), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2284));
                     break;
             }
-            InstanceHolder0953.Invoke(this, InstanceHolder0702.Create());
+            this.Cursor = Cursors.Hand;
         }
     }
 }

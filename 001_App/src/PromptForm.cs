@@ -58,7 +58,7 @@ namespace App.Controls
             DoubleBuffered = EmbeddedResource.ReadInt32(27316) != 0;
             SetStyle((ControlStyles)EmbeddedResource.ReadInt32(27320), EmbeddedResource.ReadInt32(27324) != 0);
             Text = StringResources.ReadString(10027);
-            valueLabel.Text = string.Format(StringResources.ReadString(10036), (object)DefaultHolder121.Invoke(value));
+            valueLabel.Text = string.Format(StringResources.ReadString(10036), (object)int.Parse(value));
             detailLabel.Text = string.Format(StringResources.ReadString(10087), detail);
 
             char[] separators = new char[EmbeddedResource.ReadInt32(27328)];
@@ -125,14 +125,14 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(26556),
                 size.Width,
                 EmbeddedResource.ReadInt32(26560));
-            graphics.FillRectangle(SingletonHolder120.Invoke(), header);
+            graphics.FillRectangle(Brushes.Black, header);
 
             Rectangle frame = new Rectangle(
                 EmbeddedResource.ReadInt32(26564),
                 EmbeddedResource.ReadInt32(26568),
                 size.Width - EmbeddedResource.ReadInt32(26572),
                 size.Height - EmbeddedResource.ReadInt32(26576));
-            graphics.DrawRectangle(new Pen(SingletonHolder120.Invoke()), frame);
+            graphics.DrawRectangle(new Pen(Brushes.Black), frame);
 
             Font font = new Font(StringResources.ReadString(9548), EmbeddedResource.ReadSingle(26580), (FontStyle)EmbeddedResource.ReadInt32(26584));
             SolidBrush brush = new SolidBrush(Color.FromArgb(
@@ -204,7 +204,7 @@ namespace App.Controls
             SuspendLayout();
 
             resultButton.BackColor = DefaultHolder033.Invoke();
-            InstanceHolder0953.AddSetter(resultButton, InstanceHolder0702.Invoke());
+            resultButton.Cursor = Cursors.Hand;
             resultButton.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26628), (FontStyle)EmbeddedResource.ReadInt32(26632), (GraphicsUnit)EmbeddedResource.ReadInt32(26636), (byte)EmbeddedResource.ReadInt32(26640));
             resultButton.ForeColor = SingletonHolder045.Invoke();
             resultButton.IconImage = ThumbnailHolder.Thumbnail;
@@ -218,7 +218,7 @@ namespace App.Controls
             resultButton.Click += new EventHandler(ResultButton_Click);
 
             optionButton8.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26668), EmbeddedResource.ReadInt32(26672), EmbeddedResource.ReadInt32(26676));
-            InstanceHolder0953.AddSetter(optionButton8, InstanceHolder0702.Invoke());
+            optionButton8.Cursor = Cursors.Hand;
             optionButton8.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26680), (FontStyle)EmbeddedResource.ReadInt32(26684), (GraphicsUnit)EmbeddedResource.ReadInt32(26688), (byte)EmbeddedResource.ReadInt32(26692));
             optionButton8.ForeColor = Holder037.Invoke();
             optionButton8.IconImage = ThumbnailHolder.Thumbnail;
@@ -231,7 +231,7 @@ namespace App.Controls
             optionButton8.Click += new EventHandler(OptionButton_Click);
 
             optionButton7.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26720), EmbeddedResource.ReadInt32(26724), EmbeddedResource.ReadInt32(26728));
-            InstanceHolder0953.AddSetter(optionButton7, InstanceHolder0702.Invoke());
+            optionButton7.Cursor = Cursors.Hand;
             optionButton7.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26732), (FontStyle)EmbeddedResource.ReadInt32(26736), (GraphicsUnit)EmbeddedResource.ReadInt32(26740), (byte)EmbeddedResource.ReadInt32(26744));
             optionButton7.ForeColor = Holder037.Invoke();
             optionButton7.IconImage = ThumbnailHolder.Thumbnail;
@@ -253,7 +253,7 @@ namespace App.Controls
             captionLabel.Text = StringResources.ReadString(9650);
 
             optionButton6.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26812), EmbeddedResource.ReadInt32(26816), EmbeddedResource.ReadInt32(26820));
-            InstanceHolder0953.AddSetter(optionButton6, InstanceHolder0702.Invoke());
+            optionButton6.Cursor = Cursors.Hand;
             optionButton6.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26824), (FontStyle)EmbeddedResource.ReadInt32(26828), (GraphicsUnit)EmbeddedResource.ReadInt32(26832), (byte)EmbeddedResource.ReadInt32(26836));
             optionButton6.ForeColor = Holder037.Invoke();
             optionButton6.IconImage = ThumbnailHolder.Thumbnail;
@@ -267,7 +267,7 @@ namespace App.Controls
             optionButton6.Click += new EventHandler(OptionButton_Click);
 
             optionButton5.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26864), EmbeddedResource.ReadInt32(26868), EmbeddedResource.ReadInt32(26872));
-            InstanceHolder0953.AddSetter(optionButton5, InstanceHolder0702.Invoke());
+            optionButton5.Cursor = Cursors.Hand;
             optionButton5.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26876), (FontStyle)EmbeddedResource.ReadInt32(26880), (GraphicsUnit)EmbeddedResource.ReadInt32(26884), (byte)EmbeddedResource.ReadInt32(26888));
             optionButton5.ForeColor = Holder037.Invoke();
             optionButton5.IconImage = ThumbnailHolder.Thumbnail;
@@ -281,7 +281,7 @@ namespace App.Controls
             optionButton5.Click += new EventHandler(OptionButton_Click);
 
             optionButton4.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26916), EmbeddedResource.ReadInt32(26920), EmbeddedResource.ReadInt32(26924));
-            InstanceHolder0953.AddSetter(optionButton4, InstanceHolder0702.Invoke());
+            optionButton4.Cursor = Cursors.Hand;
             optionButton4.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26928), (FontStyle)EmbeddedResource.ReadInt32(26932), (GraphicsUnit)EmbeddedResource.ReadInt32(26936), (byte)EmbeddedResource.ReadInt32(26940));
             optionButton4.ForeColor = Holder037.Invoke();
             optionButton4.IconImage = ThumbnailHolder.Thumbnail;
@@ -295,7 +295,7 @@ namespace App.Controls
             optionButton4.Click += new EventHandler(OptionButton_Click);
 
             optionButton3.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26968), EmbeddedResource.ReadInt32(26972), EmbeddedResource.ReadInt32(26976));
-            InstanceHolder0953.AddSetter(optionButton3, InstanceHolder0702.Invoke());
+            optionButton3.Cursor = Cursors.Hand;
             optionButton3.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26980), (FontStyle)EmbeddedResource.ReadInt32(26984), (GraphicsUnit)EmbeddedResource.ReadInt32(26988), (byte)EmbeddedResource.ReadInt32(26992));
             optionButton3.ForeColor = Holder037.Invoke();
             optionButton3.IconImage = ThumbnailHolder.Thumbnail;
@@ -309,7 +309,7 @@ namespace App.Controls
             optionButton3.Click += new EventHandler(OptionButton_Click);
 
             optionButton2.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(27020), EmbeddedResource.ReadInt32(27024), EmbeddedResource.ReadInt32(27028));
-            InstanceHolder0953.AddSetter(optionButton2, InstanceHolder0702.Invoke());
+            optionButton2.Cursor = Cursors.Hand;
             optionButton2.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27032), (FontStyle)EmbeddedResource.ReadInt32(27036), (GraphicsUnit)EmbeddedResource.ReadInt32(27040), (byte)EmbeddedResource.ReadInt32(27044));
             optionButton2.ForeColor = Holder037.Invoke();
             optionButton2.IconImage = ThumbnailHolder.Thumbnail;
@@ -323,7 +323,7 @@ namespace App.Controls
             optionButton2.Click += new EventHandler(OptionButton_Click);
 
             optionButton1.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(27072), EmbeddedResource.ReadInt32(27076), EmbeddedResource.ReadInt32(27080));
-            InstanceHolder0953.AddSetter(optionButton1, InstanceHolder0702.Invoke());
+            optionButton1.Cursor = Cursors.Hand;
             optionButton1.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27084), (FontStyle)EmbeddedResource.ReadInt32(27088), (GraphicsUnit)EmbeddedResource.ReadInt32(27092), (byte)EmbeddedResource.ReadInt32(27096));
             optionButton1.ForeColor = Holder037.Invoke();
             optionButton1.IconImage = ThumbnailHolder.Thumbnail;

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Json;
 using System.IO.Ports;
+using System.Text;
 
 namespace App.Controls {
 public sealed partial class MainForm4: System.Windows.Forms.Form {
@@ -11,20 +12,20 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
         private void OnReadPortClick (object sender, System.EventArgs e) {
             try {
                 if (Holder105.AreEqual (Holder0942.Slice (InstanceHolder1232.GetText (pollIntervalLabel), EmbeddedResource.ReadInt32 (40276), EmbeddedResource.ReadInt32 (40280)), StringResources.ReadString (40850))) {
-                    InstanceHolder089.Close (serialPort);
+                    serialPort.Close();
                     SingletonSlot51.SetPortName (serialPort, InstanceHolder1232.GetText (pollIntervalLabel));
                     InstanceHolder0262.SetBaudRate (serialPort, DefaultHolder121.ParseInt (InstanceHolder1232.GetText (baudRateLabel)));
-                    DataBitsSetter.Set (serialPort, EmbeddedResource.ReadInt32 (40284));
-                    Holder118.SetParity (serialPort, (System.IO.Ports.Parity)EmbeddedResource.ReadInt32 (40288));
-                    Holder0332.SetHandshake (serialPort, (System.IO.Ports.Handshake)EmbeddedResource.ReadInt32 (40292));
-                    SingletonHolder055.SetStopBits (serialPort, (System.IO.Ports.StopBits)EmbeddedResource.ReadInt32 (40296));
-                    InstanceHolder046.SetEncoding (serialPort, InstanceHolder014.GetEncoding (StringResources.ReadString (40857)));
-                    InstanceHolder0682.Open (serialPort);
+                    serialPort.DataBits = EmbeddedResource.ReadInt32 (40284);
+                    serialPort.Parity = (System.IO.Ports.Parity)EmbeddedResource.ReadInt32 (40288);
+                    serialPort.Handshake = (System.IO.Ports.Handshake)EmbeddedResource.ReadInt32 (40292);
+                    serialPort.StopBits = (System.IO.Ports.StopBits)EmbeddedResource.ReadInt32 (40296);
+                    serialPort.Encoding = Encoding.GetEncoding(StringResources.ReadString (40857));
+                    serialPort.Open();
                     int copy = EmbeddedResource.ReadInt32 (40300);
                     while (copy < DefaultHolder121.ParseInt (InstanceHolder0192.Replace (InstanceHolder1232.GetText (messageLabel), StringResources.ReadString (40847), ""))) {
                         InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46320));
                         InstanceHolder0473.WriteLine (serialPort, "");
-                        InstanceHolder0473.WriteLine (serialPort, SingletonHolder133.Concat (StringResources.ReadString (46327), Config.TitleText) ?? "");
+                        InstanceHolder0473.WriteLine (serialPort, string.Concat(StringResources.ReadString (46327), Config.TitleText) ?? "");
                         InstanceHolder0473.WriteLine (serialPort, "");
                         InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46334));
                         InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46395));
@@ -34,26 +35,26 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
                             InstanceHolder0473.WriteLine (serialPort, "");
                             line += EmbeddedResource.ReadInt32 (40308);
                         }
-                        SingletonSlot56.Write (serialPort, StringResources.ReadString (40886));
+                        serialPort.Write(StringResources.ReadString (40886));
                         copy += EmbeddedResource.ReadInt32 (40312);
                     }
-                    InstanceHolder089.Close (serialPort);
+                    serialPort.Close();
                 }
                 else {
                     pendingText = StringResources.ReadString (46458);
-                    pendingText = InstanceHolder112.Format (pendingText, StringResources.ReadString (46327), Config.TitleText, StringResources.ReadString (40524));
-                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (40524));
-                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (46467));
-                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (46530));
-                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (46547));
-                    pendingText = SingletonHolder133.Concat (pendingText, StringResources.ReadString (40524));
-                    SingletonSlot35.SetPrinterName (PrintDocumentAccessor.GetPrinterSettings (printDocument), InstanceHolder1232.GetText (pollIntervalLabel));
-                    SingletonSlot13.SetCopies (PrintDocumentAccessor.GetPrinterSettings (printDocument), InstanceHolder0862.ToInt16 (EmbeddedResource.ReadInt32 (40316)));
-                    InstanceHolder097.Print (printDocument);
+                    pendingText = string.Concat(pendingText, StringResources.ReadString (46327), Config.TitleText, StringResources.ReadString (40524));
+                    pendingText = string.Concat(pendingText, StringResources.ReadString (40524));
+                    pendingText = string.Concat(pendingText, StringResources.ReadString (46467));
+                    pendingText = string.Concat(pendingText, StringResources.ReadString (46530));
+                    pendingText = string.Concat(pendingText, StringResources.ReadString (46547));
+                    pendingText = string.Concat(pendingText, StringResources.ReadString (40524));
+                    SingletonSlot35.SetPrinterName (printDocument.PrinterSettings, InstanceHolder1232.GetText (pollIntervalLabel));
+                    printDocument.PrinterSettings.Copies = Convert.ToInt16(EmbeddedResource.ReadInt32 (40316));
+                    printDocument.Print();
                 }
             }
             catch (System.Exception) {
-                System.Windows.Forms.DialogResult result = Holder1122.ShowDialog (new CountdownDialog(StringResources.ReadString (40891), StringResources.ReadString (40908), "", StringResources.ReadString (10221), NativeHelpers.GetMonitorIndex (ComponentAccess.GetLocation (this)), EmbeddedResource.ReadInt32 (40320)));
+                System.Windows.Forms.DialogResult result = new CountdownDialog(StringResources.ReadString (40891), StringResources.ReadString (40908), "", StringResources.ReadString (10221), NativeHelpers.GetMonitorIndex (this.Location), EmbeddedResource.ReadInt32 (40320)).ShowDialog();
             }
         
         }
@@ -69,8 +70,8 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
             if (SingletonHolder095.Length (pendingText) > EmbeddedResource.ReadInt32 (40324)) 
                 {
                 System.Drawing.Font font = SingletonHolder058.CreateFont (StringResources.ReadString (41488), EmbeddedResource.ReadSingle (40328));
-                Holder1092.DrawString (InstanceHolder1262.GetGraphics (e), pendingText, font, SingletonHolder120.GetBrush (), EmbeddedResource.ReadSingle (40332), EmbeddedResource.ReadSingle (40336));
-                SingletonHolder109.SetHasMorePages (e, EmbeddedResource.ReadInt32 (40340) != 0);
+                e.Graphics.DrawString(pendingText, font, Brushes.Black, EmbeddedResource.ReadSingle (40332), EmbeddedResource.ReadSingle (40336));
+                e.HasMorePages = EmbeddedResource.ReadInt32 (40340) != 0;
                 }
         }
         #endregion

@@ -22,7 +22,7 @@ namespace App.Controls
 
         public void SetReadOnly(bool value)
         {
-            ReadOnlyApplier.Call(this.textBox, value);
+            this.textBox.ReadOnly = value;
             this.readOnly = value;
             SingletonHolder144.Invoke(this);
         }
@@ -35,7 +35,7 @@ namespace App.Controls
         public void SetMaxLength(int value)
         {
             this.maxLength = value;
-            InstanceHolder052.Call(this.textBox, this.GetMaxLength());
+            this.textBox.MaxLength = this.GetMaxLength();
             SingletonHolder144.Invoke(this);
         }
 
@@ -56,17 +56,17 @@ namespace App.Controls
         {
             this.textBox = new TextBox();
             this.maxLength = EmbeddedResource.ReadInt32(920);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.textBox);
-            SingletonHolder033.Call(this.textBox, EmbeddedResource.ReadInt32(924) != 0);
+            this.Controls.Add(this.textBox);
+            this.textBox.Multiline = EmbeddedResource.ReadInt32(924) != 0;
             Holder073.Call(this.textBox, Holder0872.Invoke(EmbeddedResource.ReadInt32(928), EmbeddedResource.ReadInt32(932), EmbeddedResource.ReadInt32(936)));
             InstanceHolder101.Call(this.textBox, SingletonSlot01.Call(this));
             PairHolder010.Write(this.textBox, string.Empty);
-            Holder062.Call(this.textBox, (HorizontalAlignment)EmbeddedResource.ReadInt32(940));
-            InstanceHolder0623.Call(this.textBox, (BorderStyle)EmbeddedResource.ReadInt32(944));
+            this.textBox.TextAlign = (HorizontalAlignment)EmbeddedResource.ReadInt32(940);
+            this.textBox.BorderStyle = (BorderStyle)EmbeddedResource.ReadInt32(944);
             LocationSetter.Call(this.textBox, new Point(EmbeddedResource.ReadInt32(948), EmbeddedResource.ReadInt32(952)));
             SingletonHolder005.Call(this.textBox, new Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(956), (FontStyle)EmbeddedResource.ReadInt32(960)));
-            SingletonHolder100.Call(this.textBox, new Size(PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(964), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(968)));
-            ReadOnlyApplier.Call(this.textBox, this.GetReadOnly());
+            SingletonHolder100.Call(this.textBox, new Size(this.Width - EmbeddedResource.ReadInt32(964), this.Height - EmbeddedResource.ReadInt32(968)));
+            this.textBox.ReadOnly = this.GetReadOnly();
             PairHolder010.Write(this, "");
             DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(972) != 0);
         }
@@ -84,7 +84,7 @@ namespace App.Controls
         protected override void OnBackColorChanged(EventArgs e)
         {
             Holder0102.Invoke(this, e);
-            Holder073.Call(this.textBox, Holder048.Call(this));
+            Holder073.Call(this.textBox, this.BackColor);
             SingletonHolder144.Invoke(this);
         }
 
@@ -98,13 +98,13 @@ namespace App.Controls
         protected override void OnFontChanged(EventArgs e)
         {
             SingletonHolder086.Invoke(this, e);
-            SingletonHolder005.Call(this.textBox, PairHolder004.Call(this));
+            SingletonHolder005.Call(this.textBox, this.Font);
         }
 
         protected override void OnGotFocus(EventArgs e)
         {
             SingletonSlot22.Invoke(this, e);
-            bool flag = PairHolder001.Call(this.textBox);
+            bool flag = this.textBox.Focus();
         }
 
         public void LoadTextFromBox()
@@ -119,7 +119,7 @@ namespace App.Controls
 
         protected override void WndProc(ref Message m)
         {
-            int num = Holder045.Invoke(ref m);
+            int num = m.Msg;
             if (num == EmbeddedResource.ReadInt32(796))
             {
                 SingletonHolder144.Invoke(this);
@@ -133,20 +133,20 @@ namespace App.Controls
         public override void DrawContent()
         {
             Holder073.Call(this, SingletonHolder045.Invoke());
-            SingletonHolder083.Call(this.BufferGraphics, Holder048.Call(SingletonSlot28.Invoke(this)));
+            this.BufferGraphics.Clear(this.Parent.BackColor);
             using Pen pen = Holder106.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(800), EmbeddedResource.ReadInt32(804), EmbeddedResource.ReadInt32(808)), EmbeddedResource.ReadSingle(812));
             using Pen pen2 = Holder106.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(816), EmbeddedResource.ReadInt32(820), EmbeddedResource.ReadInt32(824)), EmbeddedResource.ReadSingle(828));
-            using (System.Drawing.Drawing2D.GraphicsPath fillPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(832), EmbeddedResource.ReadInt32(836), PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(840), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(844)), EmbeddedResource.ReadInt32(848))) InstanceHolder069.Call(this.BufferGraphics, DefaultHolder125.Invoke(), fillPath);
-            using (System.Drawing.Drawing2D.GraphicsPath innerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(852), EmbeddedResource.ReadInt32(856), PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(860), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(864)), EmbeddedResource.ReadInt32(868))) InstanceHolder020.Call(this.BufferGraphics, pen2, innerPath);
-            using (System.Drawing.Drawing2D.GraphicsPath outerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(872), EmbeddedResource.ReadInt32(876), PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(880), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(884)), EmbeddedResource.ReadInt32(888))) InstanceHolder020.Call(this.BufferGraphics, pen, outerPath);
-            Holder0262.Invoke(this, Holder079.Call(this.textBox) + EmbeddedResource.ReadInt32(892));
+            using (System.Drawing.Drawing2D.GraphicsPath fillPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(832), EmbeddedResource.ReadInt32(836), this.Width - EmbeddedResource.ReadInt32(840), this.Height - EmbeddedResource.ReadInt32(844)), EmbeddedResource.ReadInt32(848))) this.BufferGraphics.FillPath(Brushes.White, fillPath);
+            using (System.Drawing.Drawing2D.GraphicsPath innerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(852), EmbeddedResource.ReadInt32(856), this.Width - EmbeddedResource.ReadInt32(860), this.Height - EmbeddedResource.ReadInt32(864)), EmbeddedResource.ReadInt32(868))) this.BufferGraphics.DrawPath(pen2, innerPath);
+            using (System.Drawing.Drawing2D.GraphicsPath outerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(872), EmbeddedResource.ReadInt32(876), this.Width - EmbeddedResource.ReadInt32(880), this.Height - EmbeddedResource.ReadInt32(884)), EmbeddedResource.ReadInt32(888))) this.BufferGraphics.DrawPath(pen, outerPath);
+            this.Height = this.textBox.Height + EmbeddedResource.ReadInt32(892);
             Font font = SingletonHolder016.Invoke(StringResources.ReadString(227), EmbeddedResource.ReadSingle(896), (FontStyle)EmbeddedResource.ReadInt32(900));
-            TextBoxTopSetter.Call(this.textBox, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(904));
+            this.textBox.Width = this.Width - EmbeddedResource.ReadInt32(904);
             InstanceHolder101.Call(this.textBox, Holder0872.Invoke(EmbeddedResource.ReadInt32(908), EmbeddedResource.ReadInt32(912), EmbeddedResource.ReadInt32(916)));
             SingletonHolder005.Call(this.textBox, font);
-            Holder062.Call(this.textBox, this.GetTextAlign());
-            ReadOnlyApplier.Call(this.textBox, this.GetReadOnly());
-            this.DrawFrame(Holder048.Call(SingletonSlot28.Invoke(this)), SingletonHolder136.Invoke(this));
+            this.textBox.TextAlign = this.GetTextAlign();
+            this.textBox.ReadOnly = this.GetReadOnly();
+            this.DrawFrame(this.Parent.BackColor, this.ClientRectangle);
         }
         // METHOD AKHIR
     }

@@ -23,44 +23,44 @@ namespace App.Controls
             SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(15144), EmbeddedResource.ReadInt32(15148) != 0);
             SingletonHolder100.Invoke(this, new Size(EmbeddedResource.ReadInt32(15152), EmbeddedResource.ReadInt32(15156)));
             PairHolder010.Write(this, string.Empty);
-            SingletonSlot20.Write(this, new Size(EmbeddedResource.ReadInt32(15160), EmbeddedResource.ReadInt32(15164)));
+            this.MinimumSize = new Size(EmbeddedResource.ReadInt32(15160), EmbeddedResource.ReadInt32(15164));
             BuildWavePoints();
-            SingletonHolder046.Write(animationTimer, EmbeddedResource.ReadInt32(15168));
+            animationTimer.Interval = EmbeddedResource.ReadInt32(15168);
         }
         public Color Color1
         {
             get
             {
-                return SingletonSlot65.Write(Name);
+                return ((SolidBrush)(Brush)Name).Color;
             }
 
             set
             {
-                BrushColorSetter.Write(Name, value);
+                Name.Color = value;
             }
         }
         public Color Color2
         {
             get
             {
-                return SingletonSlot65.Write(secondaryBrush);
+                return ((SolidBrush)(Brush)secondaryBrush).Color;
             }
 
             set
             {
-                BrushColorSetter.Write(secondaryBrush, value);
+                secondaryBrush.Color = value;
             }
         }
         public int Interval
         {
             get
             {
-                return Holder058.Write(animationTimer);
+                return animationTimer.Interval;
             }
 
             set
             {
-                SingletonHolder046.Write(animationTimer, value);
+                animationTimer.Interval = value;
             }
         }
         protected override void OnSizeChanged(EventArgs e)
@@ -73,70 +73,70 @@ namespace App.Controls
         protected override void OnEnabledChanged(EventArgs e)
         {
             InstanceHolder038.Invoke(this, e);
-            InstanceHolder0763.Write(animationTimer, Holder1402.Invoke(this));
+            animationTimer.Enabled = this.Enabled;
         }
         protected override void OnHandleCreated(EventArgs e)
         {
             SingletonSlot08.Invoke(this, e);
-            InstanceHolder0592.Write(animationTimer, new EventHandler(AnimationTimer_Tick));
-            Holder1252.Write(animationTimer);
+            animationTimer.Tick += new EventHandler(AnimationTimer_Tick);
+            animationTimer.Start();
         }
         private void AnimationTimer_Tick(object sender, EventArgs e)
         {
-            if (InstanceHolder142.Invoke(ref phaseIndex, EmbeddedResource.ReadInt32(15020)))
+            if (phaseIndex.Equals(EmbeddedResource.ReadInt32(15020)))
             {
-                phaseIndex = (int)PointFArrayLengthReader.GetLength(wavePoints) - EmbeddedResource.ReadInt32(15024);
+                phaseIndex = wavePoints.Length - EmbeddedResource.ReadInt32(15024);
             }
             else
             {
                 phaseIndex -= EmbeddedResource.ReadInt32(15028);
             }
-            InstanceHolder006.Invoke(this, EmbeddedResource.ReadInt32(15032) != 0);
+            this.Invalidate(EmbeddedResource.ReadInt32(15032) != 0);
         }
         private void MakeSquare()
         {
-            int value = Holder064.Invoke(PairHolder025.Invoke(this), Holder079.Invoke(this));
+            int value = Math.Max(this.Width, this.Height);
             SingletonHolder100.Invoke(this, new Size(value, value));
         }
         private void BuildWavePoints()
         {
-            Stack<PointF> points = DefaultHolder061.Invoke();
+            Stack<PointF> points = new Stack<PointF>();
             PointF center = default(PointF);
-            PointSetter.Invoke(ref center, PairHolder025.Invoke(this) / EmbeddedResource.ReadSingle(15036), Holder079.Invoke(this) / EmbeddedResource.ReadSingle(15040));
+            center = new PointF(this.Width / EmbeddedResource.ReadSingle(15036), this.Height / EmbeddedResource.ReadSingle(15040));
             for (float angle = EmbeddedResource.ReadSingle(15044); angle < EmbeddedResource.ReadSingle(15076); angle += EmbeddedResource.ReadSingle(15072))
             {
-                SetPolar(center, (int)InstanceHolder047.Invoke((double)(PairHolder025.Invoke(this) / EmbeddedResource.ReadDouble(15048) - EmbeddedResource.ReadDouble(15056))), angle);
+                SetPolar(center, (int)Math.Round((double)(this.Width / EmbeddedResource.ReadDouble(15048) - EmbeddedResource.ReadDouble(15056))), angle);
                 PointF point = PolarPoint;
-                PointSetter.Invoke(ref point, InstanceHolder054.Invoke(ref point) - EmbeddedResource.ReadSingle(15064), PointYReader.Invoke(ref point) - EmbeddedResource.ReadSingle(15068));
-                SingletonHolder079.Write(points, point);
+                point = new PointF(point.X - EmbeddedResource.ReadSingle(15064), point.Y - EmbeddedResource.ReadSingle(15068));
+                points.Push(point);
             }
-            wavePoints = PointArrayConverter.Write(points);
+            wavePoints = points.ToArray();
         }
         private void CreateBuffer()
         {
             Size value = default(Size);
-            if (PairHolder025.Invoke(this) > EmbeddedResource.ReadInt32(15080) && Holder079.Invoke(this) > EmbeddedResource.ReadInt32(15084))
+            if (this.Width > EmbeddedResource.ReadInt32(15080) && this.Height > EmbeddedResource.ReadInt32(15084))
             {
-                Holder1012.Invoke(ref value, PairHolder025.Invoke(this) + EmbeddedResource.ReadInt32(15088), Holder079.Invoke(this) + EmbeddedResource.ReadInt32(15092));
-                SingletonSlot26.Write(bufferContext, value);
+                value = new Size(this.Width + EmbeddedResource.ReadInt32(15088), this.Height + EmbeddedResource.ReadInt32(15092));
+                bufferContext.MaximumBuffer = value;
                 backBuffer?.Dispose();
-                backBuffer = InstanceHolder1322.Write(bufferContext, InstanceHolder070.Invoke(this), SingletonHolder136.Invoke(this));
-                Holder095.Write(BufferGraphicsReader.Write(backBuffer), (SmoothingMode)EmbeddedResource.ReadInt32(15096));
+                backBuffer = bufferContext.Allocate(this.CreateGraphics(), this.ClientRectangle);
+                Holder095.Write(backBuffer.Graphics, (SmoothingMode)EmbeddedResource.ReadInt32(15096));
             }
         }
         protected override void OnPaint(PaintEventArgs e)
         {
             InstanceHolder0342.Invoke(this, e);
-            SingletonHolder083.Write(BufferGraphicsReader.Write(backBuffer), Holder048.Write(this));
-            for (int i = (int)PointFArrayLengthReader.GetLength(wavePoints) - EmbeddedResource.ReadInt32(15100), j = EmbeddedResource.ReadInt32(15104); j <= i; j += EmbeddedResource.ReadInt32(15124))
+            backBuffer.Graphics.Clear(this.BackColor);
+            for (int i = wavePoints.Length - EmbeddedResource.ReadInt32(15100), j = EmbeddedResource.ReadInt32(15104); j <= i; j += EmbeddedResource.ReadInt32(15124))
             {
                 if (phaseIndex == j)
                 {
-                    Holder0352.Write(BufferGraphicsReader.Write(backBuffer), secondaryBrush, InstanceHolder054.Invoke(ref wavePoints[j]), PointYReader.Invoke(ref wavePoints[j]), EmbeddedResource.ReadSingle(15108), EmbeddedResource.ReadSingle(15112));
+                    backBuffer.Graphics.FillEllipse(secondaryBrush, wavePoints[j].X, wavePoints[j].Y, EmbeddedResource.ReadSingle(15108), EmbeddedResource.ReadSingle(15112));
                 }
                 else
                 {
-                    Holder0352.Write(BufferGraphicsReader.Write(backBuffer), Name, InstanceHolder054.Invoke(ref wavePoints[j]), PointYReader.Invoke(ref wavePoints[j]), EmbeddedResource.ReadSingle(15116), EmbeddedResource.ReadSingle(15120));
+                    backBuffer.Graphics.FillEllipse(Name, wavePoints[j].X, wavePoints[j].Y, EmbeddedResource.ReadSingle(15116), EmbeddedResource.ReadSingle(15120));
                 }
             }
             BufferPresenter.Write(backBuffer, Holder0112.Write(e));
@@ -151,15 +151,15 @@ namespace App.Controls
             double num = EmbeddedResource.ReadDouble(15128) * angle / EmbeddedResource.ReadDouble(15136);
             origin = center;
             offsetX = Assign(ref offsetY, radius);
-            offsetX = DefaultHolder122.Invoke(num) * offsetX;
-            offsetY = SingletonHolder141.Invoke(num) * offsetY;
+            offsetX = Math.Cos(num) * offsetX;
+            offsetY = Math.Sin(num) * offsetY;
         }
         private PointF PolarPoint
         {
             get
             {
-                float num = FloatCaster.Invoke(PointYReader.Invoke(ref origin) + offsetX);
-                return new PointF(FloatCaster.Invoke(InstanceHolder054.Invoke(ref origin) + offsetY), num);
+                float num = (float)(origin.Y + offsetX);
+                return new PointF((float)(origin.X + offsetY), num);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.Drawing;
 namespace App.Controls
 {
     public sealed class PaintedCanvas : PaintSurface
@@ -12,9 +13,9 @@ namespace App.Controls
         {
             var gr = graphics = Holder0112.Invoke(e);
             Holder095.Invoke(gr, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25140));
-            InstanceHolder0222.Invoke(gr, (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(25144));
+            gr.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(25144);
 
-            SingletonHolder083.Invoke(gr, Holder048.Invoke(SingletonSlot28.Call(this)));
+            gr.Clear(this.Parent.BackColor);
 
             if (IsActive)
             {
@@ -24,7 +25,7 @@ namespace App.Controls
                         var normalBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9039)));
                         try
                         {
-                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25148) != 0), EmbeddedResource.ReadInt32(25152), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25156))) InstanceHolder069.Invoke(gr, normalBrush, outline);
+                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25148) != 0), EmbeddedResource.ReadInt32(25152), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25156))) gr.FillPath(normalBrush, outline);
                         }
                         finally
                         {
@@ -38,7 +39,7 @@ namespace App.Controls
                         var hoverBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1779)));
                         try
                         {
-                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25160) != 0), EmbeddedResource.ReadInt32(25164), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25168))) InstanceHolder069.Invoke(gr, hoverBrush, outline);
+                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25160) != 0), EmbeddedResource.ReadInt32(25164), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25168))) gr.FillPath(hoverBrush, outline);
                         }
                         finally
                         {
@@ -52,7 +53,7 @@ namespace App.Controls
                         var pressedBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9054)));
                         try
                         {
-                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25172) != 0), EmbeddedResource.ReadInt32(25176), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25180))) InstanceHolder069.Invoke(gr, pressedBrush, outline);
+                            using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25172) != 0), EmbeddedResource.ReadInt32(25176), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25180))) gr.FillPath(pressedBrush, outline);
                         }
                         finally
                         {
@@ -64,10 +65,10 @@ namespace App.Controls
                         break;
                 }
 
-                var borderPen = DefaultHolder052.Call(GdiFactory.ParseColor(StringResources.ReadString(1809)));
+                var borderPen = new Pen(GdiFactory.ParseColor(StringResources.ReadString(1809)));
                 try
                 {
-                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25184) != 0), EmbeddedResource.ReadInt32(25188), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25192))) InstanceHolder020.Invoke(gr, borderPen, outline);
+                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25184) != 0), EmbeddedResource.ReadInt32(25188), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25192))) gr.DrawPath(borderPen, outline);
                 }
                 finally
                 {
@@ -83,7 +84,7 @@ namespace App.Controls
                     var textBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1854)));
                     try
                     {
-                        GdiFactory.DrawText(gr, InstanceHolder1232.Invoke(this), font, SingletonSlot65.Invoke(textBrush), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25200), EmbeddedResource.ReadInt32(25204), PairHolder025.Call(this), Holder079.Call(this)));
+                        GdiFactory.DrawText(gr, InstanceHolder1232.Invoke(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25200), EmbeddedResource.ReadInt32(25204), this.Width, this.Height));
                     }
                     finally
                     {
@@ -106,7 +107,7 @@ namespace App.Controls
                 var fillBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9039)));
                 try
                 {
-                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25208) != 0), EmbeddedResource.ReadInt32(25212), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25216))) InstanceHolder069.Invoke(gr, fillBrush, outline);
+                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25208) != 0), EmbeddedResource.ReadInt32(25212), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25216))) gr.FillPath(fillBrush, outline);
                 }
                 finally
                 {
@@ -121,7 +122,7 @@ namespace App.Controls
                     var textBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1869)));
                     try
                     {
-                        GdiFactory.DrawText(gr, InstanceHolder1232.Invoke(this), font, SingletonSlot65.Invoke(textBrush), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25224), EmbeddedResource.ReadInt32(25228), PairHolder025.Call(this), Holder079.Call(this)));
+                        GdiFactory.DrawText(gr, InstanceHolder1232.Invoke(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25224), EmbeddedResource.ReadInt32(25228), this.Width, this.Height));
                     }
                     finally
                     {
@@ -139,10 +140,10 @@ namespace App.Controls
                     }
                 }
 
-                var borderPen = DefaultHolder052.Call(GdiFactory.ParseColor(StringResources.ReadString(9069)));
+                var borderPen = new Pen(GdiFactory.ParseColor(StringResources.ReadString(9069)));
                 try
                 {
-                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(Holder0122.Call(this), EmbeddedResource.ReadInt32(25232) != 0), EmbeddedResource.ReadInt32(25236), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25240))) InstanceHolder020.Invoke(gr, borderPen, outline);
+                    using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25232) != 0), EmbeddedResource.ReadInt32(25236), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25240))) gr.DrawPath(borderPen, outline);
                 }
                 finally
                 {

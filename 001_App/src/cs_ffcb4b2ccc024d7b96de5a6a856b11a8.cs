@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Windows.Forms;
 namespace App.Controls
 {
     public sealed class ConfigurationForm : System.Windows.Forms.Form
@@ -62,79 +64,51 @@ namespace App.Controls
         private void closeButton_Click(object a,
             System.EventArgs b)
         {
-            PairHolder028.Close(this);
+            this.Close();
         }
 
         private void ConfigurationForm_Load(object a,
             System.EventArgs b)
         {
-            InstanceHolder075.Clear(InstanceHolder0062.Get(this.comboBox1));
-            int index1 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox1),
-                StringResources.ReadString(47345));
-            int index2 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox1),
-                StringResources.ReadString(36013));
+            this.comboBox1.Items.Clear();
+            int index1 = this.comboBox1.Items.Add(StringResources.ReadString(47345));
+            int index2 = this.comboBox1.Items.Add(StringResources.ReadString(36013));
             PairHolder010.Write(this.comboBox1, StringResources.ReadString(47345));
-            InstanceHolder075.Clear(InstanceHolder0062.Get(this.comboBox3));
-            int index3 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox3),
-                StringResources.ReadString(13));
-            int index4 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox3),
-                StringResources.ReadString(12375));
-            int index5 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox3),
-                StringResources.ReadString(1508));
-            int index6 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox3),
-                StringResources.ReadString(47354));
-            int index7 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox3),
-                StringResources.ReadString(47357));
+            this.comboBox3.Items.Clear();
+            int index3 = this.comboBox3.Items.Add(StringResources.ReadString(13));
+            int index4 = this.comboBox3.Items.Add(StringResources.ReadString(12375));
+            int index5 = this.comboBox3.Items.Add(StringResources.ReadString(1508));
+            int index6 = this.comboBox3.Items.Add(StringResources.ReadString(47354));
+            int index7 = this.comboBox3.Items.Add(StringResources.ReadString(47357));
             PairHolder010.Write(this.comboBox3, StringResources.ReadString(47357));
-            InstanceHolder075.Clear(InstanceHolder0062.Get(this.comboBox2));
-            int index8 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(40798));
-            int index9 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(45997));
-            int index10 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(46008));
-            int index11 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(46019));
-            int index12 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(46030));
-            int index13 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(46041));
-            int index14 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(46052));
-            int index15 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox2),
-                StringResources.ReadString(46065));
+            this.comboBox2.Items.Clear();
+            int index8 = this.comboBox2.Items.Add(StringResources.ReadString(40798));
+            int index9 = this.comboBox2.Items.Add(StringResources.ReadString(45997));
+            int index10 = this.comboBox2.Items.Add(StringResources.ReadString(46008));
+            int index11 = this.comboBox2.Items.Add(StringResources.ReadString(46019));
+            int index12 = this.comboBox2.Items.Add(StringResources.ReadString(46030));
+            int index13 = this.comboBox2.Items.Add(StringResources.ReadString(46041));
+            int index14 = this.comboBox2.Items.Add(StringResources.ReadString(46052));
+            int index15 = this.comboBox2.Items.Add(StringResources.ReadString(46065));
             PairHolder010.Write(this.comboBox2, StringResources.ReadString(40798));
-            InstanceHolder075.Clear(InstanceHolder0062.Get(this.comboBox4));
-            int index16 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox4),
-                StringResources.ReadString(4));
-            int index17 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox4),
-                StringResources.ReadString(47360));
-            int index18 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox4),
-                StringResources.ReadString(7));
+            this.comboBox4.Items.Clear();
+            int index16 = this.comboBox4.Items.Add(StringResources.ReadString(4));
+            int index17 = this.comboBox4.Items.Add(StringResources.ReadString(47360));
+            int index18 = this.comboBox4.Items.Add(StringResources.ReadString(7));
             PairHolder010.Write(this.comboBox4, StringResources.ReadString(4));
-            InstanceHolder075.Clear(InstanceHolder0062.Get(this.comboBox5));
-            int index19 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox5),
-                StringResources.ReadString(40810));
-            int index20 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox5),
-                StringResources.ReadString(46078));
-            int index21 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox5),
-                StringResources.ReadString(46083));
-            int index22 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox5),
-                StringResources.ReadString(46088));
-            int index23 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox5),
-                StringResources.ReadString(40767));
-            int index24 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox5),
-                StringResources.ReadString(46093));
-            int index25 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox5),
-                StringResources.ReadString(46098));
+            this.comboBox5.Items.Clear();
+            int index19 = this.comboBox5.Items.Add(StringResources.ReadString(40810));
+            int index20 = this.comboBox5.Items.Add(StringResources.ReadString(46078));
+            int index21 = this.comboBox5.Items.Add(StringResources.ReadString(46083));
+            int index22 = this.comboBox5.Items.Add(StringResources.ReadString(46088));
+            int index23 = this.comboBox5.Items.Add(StringResources.ReadString(40767));
+            int index24 = this.comboBox5.Items.Add(StringResources.ReadString(46093));
+            int index25 = this.comboBox5.Items.Add(StringResources.ReadString(46098));
             PairHolder010.Write(this.comboBox5, StringResources.ReadString(40767));
-            InstanceHolder075.Clear(InstanceHolder0062.Get(this.comboBox6));
-            int index26 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox6),
-                StringResources.ReadString(47367));
-            int index27 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox6),
-                StringResources.ReadString(47372));
-            int index28 = InstanceHolder0402.Add(InstanceHolder0062.Get(this.comboBox6),
-                StringResources.ReadString(47377));
+            this.comboBox6.Items.Clear();
+            int index26 = this.comboBox6.Items.Add(StringResources.ReadString(47367));
+            int index27 = this.comboBox6.Items.Add(StringResources.ReadString(47372));
+            int index28 = this.comboBox6.Items.Add(StringResources.ReadString(47377));
             PairHolder010.Write(this.comboBox6, StringResources.ReadString(47367));
         }
 
@@ -165,32 +139,32 @@ namespace App.Controls
         /// </summary>
         private void InitializeComponent()
         {
-            this.contentPanel = Holder092.Create();
+            this.contentPanel = new Panel();
             this.captionLabel1 = new CellStyle();
             this.captionLabel2 = new CellStyle();
             this.captionLabel3 = new CellStyle();
-            this.headerPanel1 = Holder092.Create();
+            this.headerPanel1 = new Panel();
             this.headerLabel1 = Holder110.Create();
             this.captionLabel4 = new CellStyle();
             this.captionLabel5 = new CellStyle();
             this.captionLabel6 = new CellStyle();
-            this.headerPanel2 = Holder092.Create();
+            this.headerPanel2 = new Panel();
             this.headerLabel2 = Holder110.Create();
-            this.headerPanel3 = Holder092.Create();
+            this.headerPanel3 = new Panel();
             this.headerLabel3 = Holder110.Create();
-            this.comboBox1 = InstanceHolder040.Create();
-            this.headerPanel4 = Holder092.Create();
+            this.comboBox1 = new ComboBox();
+            this.headerPanel4 = new Panel();
             this.headerLabel4 = Holder110.Create();
-            this.headerPanel5 = Holder092.Create();
+            this.headerPanel5 = new Panel();
             this.headerLabel5 = Holder110.Create();
-            this.headerPanel6 = Holder092.Create();
+            this.headerPanel6 = new Panel();
             this.headerLabel6 = Holder110.Create();
-            this.comboBox2 = InstanceHolder040.Create();
-            this.comboBox3 = InstanceHolder040.Create();
-            this.comboBox4 = InstanceHolder040.Create();
-            this.comboBox5 = InstanceHolder040.Create();
+            this.comboBox2 = new ComboBox();
+            this.comboBox3 = new ComboBox();
+            this.comboBox4 = new ComboBox();
+            this.comboBox5 = new ComboBox();
             this.fieldLabel1 = Holder110.Create();
-            this.comboBox6 = InstanceHolder040.Create();
+            this.comboBox6 = new ComboBox();
             this.fieldLabel2 = Holder110.Create();
             this.fieldLabel3 = Holder110.Create();
             this.fieldLabel4 = Holder110.Create();
@@ -198,38 +172,38 @@ namespace App.Controls
             this.fieldLabel6 = Holder110.Create();
             this.confirmButton = new CellStyle();
             this.closeButton = new CellStyle();
-            Holder065.Suspend(this.contentPanel);
-            Holder065.Suspend(this.headerPanel1);
-            Holder065.Suspend(this.headerPanel2);
-            Holder065.Suspend(this.headerPanel3);
-            Holder065.Suspend(this.headerPanel4);
-            Holder065.Suspend(this.headerPanel5);
-            Holder065.Suspend(this.headerPanel6);
-            Holder065.SuspendForm(this);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.captionLabel1);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.captionLabel2);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.captionLabel3);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.headerPanel1);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.captionLabel4);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.captionLabel5);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.captionLabel6);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.headerPanel2);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.headerPanel3);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.comboBox1);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.headerPanel4);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.headerPanel5);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.headerPanel6);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.comboBox2);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.comboBox3);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.comboBox4);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.comboBox5);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.fieldLabel1);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.comboBox6);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.fieldLabel2);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.fieldLabel3);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.fieldLabel4);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.fieldLabel5);
-            SingletonHolder014.Add(Holder083.GetControls(this.contentPanel), this.fieldLabel6);
+            this.contentPanel.SuspendLayout();
+            this.headerPanel1.SuspendLayout();
+            this.headerPanel2.SuspendLayout();
+            this.headerPanel3.SuspendLayout();
+            this.headerPanel4.SuspendLayout();
+            this.headerPanel5.SuspendLayout();
+            this.headerPanel6.SuspendLayout();
+            this.SuspendLayout();
+            this.contentPanel.Controls.Add(this.captionLabel1);
+            this.contentPanel.Controls.Add(this.captionLabel2);
+            this.contentPanel.Controls.Add(this.captionLabel3);
+            this.contentPanel.Controls.Add(this.headerPanel1);
+            this.contentPanel.Controls.Add(this.captionLabel4);
+            this.contentPanel.Controls.Add(this.captionLabel5);
+            this.contentPanel.Controls.Add(this.captionLabel6);
+            this.contentPanel.Controls.Add(this.headerPanel2);
+            this.contentPanel.Controls.Add(this.headerPanel3);
+            this.contentPanel.Controls.Add(this.comboBox1);
+            this.contentPanel.Controls.Add(this.headerPanel4);
+            this.contentPanel.Controls.Add(this.headerPanel5);
+            this.contentPanel.Controls.Add(this.headerPanel6);
+            this.contentPanel.Controls.Add(this.comboBox2);
+            this.contentPanel.Controls.Add(this.comboBox3);
+            this.contentPanel.Controls.Add(this.comboBox4);
+            this.contentPanel.Controls.Add(this.comboBox5);
+            this.contentPanel.Controls.Add(this.fieldLabel1);
+            this.contentPanel.Controls.Add(this.comboBox6);
+            this.contentPanel.Controls.Add(this.fieldLabel2);
+            this.contentPanel.Controls.Add(this.fieldLabel3);
+            this.contentPanel.Controls.Add(this.fieldLabel4);
+            this.contentPanel.Controls.Add(this.fieldLabel5);
+            this.contentPanel.Controls.Add(this.fieldLabel6);
             LocationSetter.Set(this.contentPanel, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(41620), EmbeddedResource.ReadInt32(41624)));
             PairHolder139.Set(this.contentPanel, StringResources.ReadString(46629));
@@ -238,7 +212,7 @@ namespace App.Controls
             InstanceHolder077.Set(this.contentPanel, EmbeddedResource.ReadInt32(41636));
             Holder073.Set(this.captionLabel1, DefaultColorProvider.Get());
             this.captionLabel1.BorderColor = DefaultHolder033.Get();
-            InstanceHolder0953.AddSetter(this.captionLabel1, InstanceHolder0702.Get());
+            this.captionLabel1.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.captionLabel1, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(41640)));
             LocationSetter.Set(this.captionLabel1, new System.Drawing.Point(
@@ -254,7 +228,7 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(41672), EmbeddedResource.ReadInt32(41676));
             Holder073.Set(this.captionLabel2, DefaultColorProvider.Get());
             this.captionLabel2.BorderColor = DefaultHolder033.Get();
-            InstanceHolder0953.AddSetter(this.captionLabel2, InstanceHolder0702.Get());
+            this.captionLabel2.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.captionLabel2, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(41680)));
             LocationSetter.Set(this.captionLabel2, new System.Drawing.Point(
@@ -270,7 +244,7 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(41712), EmbeddedResource.ReadInt32(41716));
             Holder073.Set(this.captionLabel3, DefaultColorProvider.Get());
             this.captionLabel3.BorderColor = DefaultHolder033.Get();
-            InstanceHolder0953.AddSetter(this.captionLabel3, InstanceHolder0702.Get());
+            this.captionLabel3.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.captionLabel3, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(41720)));
             LocationSetter.Set(this.captionLabel3, new System.Drawing.Point(
@@ -284,9 +258,8 @@ namespace App.Controls
             PairHolder010.Write(this.captionLabel3, StringResources.ReadString(46768));
             this.captionLabel3.PressedColor = Holder0872.Create(EmbeddedResource.ReadInt32(41748),
                 EmbeddedResource.ReadInt32(41752), EmbeddedResource.ReadInt32(41756));
-            BorderStyleSetter.Set(this.headerPanel1,
-                (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(41760));
-            SingletonHolder014.Add(Holder083.GetControls(this.headerPanel1), this.headerLabel1);
+            this.headerPanel1.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(41760);
+            this.headerPanel1.Controls.Add(this.headerLabel1);
             LocationSetter.Set(this.headerPanel1, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(41764), EmbeddedResource.ReadInt32(41768)));
             PairHolder139.Set(this.headerPanel1, StringResources.ReadString(46648));
@@ -308,7 +281,7 @@ namespace App.Controls
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(41812));
             Holder073.Set(this.captionLabel4, DefaultColorProvider.Get());
             this.captionLabel4.BorderColor = DefaultHolder033.Get();
-            InstanceHolder0953.AddSetter(this.captionLabel4, InstanceHolder0702.Get());
+            this.captionLabel4.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.captionLabel4, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(41816)));
             LocationSetter.Set(this.captionLabel4, new System.Drawing.Point(
@@ -324,7 +297,7 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(41848), EmbeddedResource.ReadInt32(41852));
             Holder073.Set(this.captionLabel5, DefaultColorProvider.Get());
             this.captionLabel5.BorderColor = DefaultHolder033.Get();
-            InstanceHolder0953.AddSetter(this.captionLabel5, InstanceHolder0702.Get());
+            this.captionLabel5.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.captionLabel5, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(41856)));
             LocationSetter.Set(this.captionLabel5, new System.Drawing.Point(
@@ -340,14 +313,13 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(41888), EmbeddedResource.ReadInt32(41892));
             Holder073.Set(this.captionLabel6, DefaultColorProvider.Get());
             this.captionLabel6.BorderColor = DefaultHolder033.Get();
-            InstanceHolder0953.AddSetter(this.captionLabel6, InstanceHolder0702.Get());
+            this.captionLabel6.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.captionLabel6, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(41896)));
             LocationSetter.Set(this.captionLabel6, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(41900), EmbeddedResource.ReadInt32(41904)));
             PairHolder139.Set(this.captionLabel6, StringResources.ReadString(47086));
-            InstanceHolder127.Set(this.captionLabel6,
-                (System.Windows.Forms.RightToLeft)EmbeddedResource.ReadInt32(41908));
+            this.captionLabel6.RightToLeft = (System.Windows.Forms.RightToLeft)EmbeddedResource.ReadInt32(41908);
             this.captionLabel6.DrawBorder = EmbeddedResource.ReadInt32(41912) != 0;
             SingletonHolder100.Set(this.captionLabel6, new System.Drawing.Size(
                 EmbeddedResource.ReadInt32(41916), EmbeddedResource.ReadInt32(41920)));
@@ -356,9 +328,8 @@ namespace App.Controls
             PairHolder010.Write(this.captionLabel6, StringResources.ReadString(46768));
             this.captionLabel6.PressedColor = Holder0872.Create(EmbeddedResource.ReadInt32(41928),
                 EmbeddedResource.ReadInt32(41932), EmbeddedResource.ReadInt32(41936));
-            BorderStyleSetter.Set(this.headerPanel2,
-                (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(41940));
-            SingletonHolder014.Add(Holder083.GetControls(this.headerPanel2), this.headerLabel2);
+            this.headerPanel2.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(41940);
+            this.headerPanel2.Controls.Add(this.headerLabel2);
             LocationSetter.Set(this.headerPanel2, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(41944), EmbeddedResource.ReadInt32(41948)));
             PairHolder139.Set(this.headerPanel2, StringResources.ReadString(43618));
@@ -378,9 +349,8 @@ namespace App.Controls
             InstanceHolder077.Set(this.headerLabel2, EmbeddedResource.ReadInt32(41988));
             InstanceHolder0922.Set(this.headerLabel2,
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(41992));
-            BorderStyleSetter.Set(this.headerPanel3,
-                (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(41996));
-            SingletonHolder014.Add(Holder083.GetControls(this.headerPanel3), this.headerLabel3);
+            this.headerPanel3.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(41996);
+            this.headerPanel3.Controls.Add(this.headerLabel3);
             LocationSetter.Set(this.headerPanel3, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42000), EmbeddedResource.ReadInt32(42004)));
             PairHolder139.Set(this.headerPanel3, StringResources.ReadString(10141));
@@ -400,27 +370,25 @@ namespace App.Controls
             InstanceHolder077.Set(this.headerLabel3, EmbeddedResource.ReadInt32(42044));
             InstanceHolder0922.Set(this.headerLabel3,
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(42048));
-            InstanceHolder1022.Set(this.comboBox1,
-                (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42052));
+            this.comboBox1.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42052);
             SingletonHolder005.Set(this.comboBox1, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(42056)));
-            Holder033.Set(this.comboBox1, EmbeddedResource.ReadInt32(42060) != 0);
-            System.Windows.Forms.ComboBox.ObjectCollection hn = InstanceHolder0062.Get(this.comboBox1);
-            object[] ho = ObjectArrayFactory.CreateArray(EmbeddedResource.ReadInt32(42064));
+            this.comboBox1.FormattingEnabled = EmbeddedResource.ReadInt32(42060) != 0;
+            System.Windows.Forms.ComboBox.ObjectCollection hn = this.comboBox1.Items;
+            object[] ho = new object[EmbeddedResource.ReadInt32(42064)];
             ho[EmbeddedResource.ReadInt32(42068)] = StringResources.ReadString(36013);
             ho[EmbeddedResource.ReadInt32(42072)] = StringResources.ReadString(46113);
             ho[EmbeddedResource.ReadInt32(42076)] = StringResources.ReadString(46122);
             ho[EmbeddedResource.ReadInt32(42080)] = StringResources.ReadString(46131);
-            InstanceHolder0662.AddRange(hn, ho);
+            hn.AddRange(ho);
             LocationSetter.Set(this.comboBox1, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42084), EmbeddedResource.ReadInt32(42088)));
             PairHolder139.Set(this.comboBox1, StringResources.ReadString(47210));
             SingletonHolder100.Set(this.comboBox1, new System.Drawing.Size(
                 EmbeddedResource.ReadInt32(42092), EmbeddedResource.ReadInt32(42096)));
             InstanceHolder077.Set(this.comboBox1, EmbeddedResource.ReadInt32(42100));
-            BorderStyleSetter.Set(this.headerPanel4,
-                (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(42104));
-            SingletonHolder014.Add(Holder083.GetControls(this.headerPanel4), this.headerLabel4);
+            this.headerPanel4.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(42104);
+            this.headerPanel4.Controls.Add(this.headerLabel4);
             LocationSetter.Set(this.headerPanel4, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42108), EmbeddedResource.ReadInt32(42112)));
             PairHolder139.Set(this.headerPanel4, StringResources.ReadString(47137));
@@ -440,9 +408,8 @@ namespace App.Controls
             InstanceHolder077.Set(this.headerLabel4, EmbeddedResource.ReadInt32(42152));
             InstanceHolder0922.Set(this.headerLabel4,
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(42156));
-            BorderStyleSetter.Set(this.headerPanel5,
-                (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(42160));
-            SingletonHolder014.Add(Holder083.GetControls(this.headerPanel5), this.headerLabel5);
+            this.headerPanel5.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(42160);
+            this.headerPanel5.Controls.Add(this.headerLabel5);
             LocationSetter.Set(this.headerPanel5, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42164), EmbeddedResource.ReadInt32(42168)));
             PairHolder139.Set(this.headerPanel5, StringResources.ReadString(47237));
@@ -462,9 +429,8 @@ namespace App.Controls
             InstanceHolder077.Set(this.headerLabel5, EmbeddedResource.ReadInt32(42208));
             InstanceHolder0922.Set(this.headerLabel5,
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(42212));
-            BorderStyleSetter.Set(this.headerPanel6,
-                (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(42216));
-            SingletonHolder014.Add(Holder083.GetControls(this.headerPanel6), this.headerLabel6);
+            this.headerPanel6.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(42216);
+            this.headerPanel6.Controls.Add(this.headerLabel6);
             LocationSetter.Set(this.headerPanel6, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42220), EmbeddedResource.ReadInt32(42224)));
             PairHolder139.Set(this.headerPanel6, StringResources.ReadString(47582));
@@ -484,72 +450,68 @@ namespace App.Controls
             InstanceHolder077.Set(this.headerLabel6, EmbeddedResource.ReadInt32(42264));
             InstanceHolder0922.Set(this.headerLabel6,
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(42268));
-            InstanceHolder1022.Set(this.comboBox2,
-                (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42272));
+            this.comboBox2.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42272);
             SingletonHolder005.Set(this.comboBox2, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(42276)));
-            Holder033.Set(this.comboBox2, EmbeddedResource.ReadInt32(42280) != 0);
-            System.Windows.Forms.ComboBox.ObjectCollection jo = InstanceHolder0062.Get(this.comboBox2);
-            object[] jp = ObjectArrayFactory.CreateArray(EmbeddedResource.ReadInt32(42284));
+            this.comboBox2.FormattingEnabled = EmbeddedResource.ReadInt32(42280) != 0;
+            System.Windows.Forms.ComboBox.ObjectCollection jo = this.comboBox2.Items;
+            object[] jp = new object[EmbeddedResource.ReadInt32(42284)];
             jp[EmbeddedResource.ReadInt32(42288)] = StringResources.ReadString(36013);
             jp[EmbeddedResource.ReadInt32(42292)] = StringResources.ReadString(46113);
             jp[EmbeddedResource.ReadInt32(42296)] = StringResources.ReadString(46122);
             jp[EmbeddedResource.ReadInt32(42300)] = StringResources.ReadString(46131);
-            InstanceHolder0662.AddRange(jo, jp);
+            jo.AddRange(jp);
             LocationSetter.Set(this.comboBox2, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42304), EmbeddedResource.ReadInt32(42308)));
             PairHolder139.Set(this.comboBox2, StringResources.ReadString(47279));
             SingletonHolder100.Set(this.comboBox2, new System.Drawing.Size(
                 EmbeddedResource.ReadInt32(42312), EmbeddedResource.ReadInt32(42316)));
             InstanceHolder077.Set(this.comboBox2, EmbeddedResource.ReadInt32(42320));
-            InstanceHolder1022.Set(this.comboBox3,
-                (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42324));
+            this.comboBox3.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42324);
             SingletonHolder005.Set(this.comboBox3, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(42328)));
-            Holder033.Set(this.comboBox3, EmbeddedResource.ReadInt32(42332) != 0);
-            System.Windows.Forms.ComboBox.ObjectCollection ki = InstanceHolder0062.Get(this.comboBox3);
-            object[] kj = ObjectArrayFactory.CreateArray(EmbeddedResource.ReadInt32(42336));
+            this.comboBox3.FormattingEnabled = EmbeddedResource.ReadInt32(42332) != 0;
+            System.Windows.Forms.ComboBox.ObjectCollection ki = this.comboBox3.Items;
+            object[] kj = new object[EmbeddedResource.ReadInt32(42336)];
             kj[EmbeddedResource.ReadInt32(42340)] = StringResources.ReadString(36013);
             kj[EmbeddedResource.ReadInt32(42344)] = StringResources.ReadString(46113);
             kj[EmbeddedResource.ReadInt32(42348)] = StringResources.ReadString(46122);
             kj[EmbeddedResource.ReadInt32(42352)] = StringResources.ReadString(46131);
-            InstanceHolder0662.AddRange(ki, kj);
+            ki.AddRange(kj);
             LocationSetter.Set(this.comboBox3, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42356), EmbeddedResource.ReadInt32(42360)));
             PairHolder139.Set(this.comboBox3, StringResources.ReadString(47626));
             SingletonHolder100.Set(this.comboBox3, new System.Drawing.Size(
                 EmbeddedResource.ReadInt32(42364), EmbeddedResource.ReadInt32(42368)));
             InstanceHolder077.Set(this.comboBox3, EmbeddedResource.ReadInt32(42372));
-            InstanceHolder1022.Set(this.comboBox4,
-                (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42376));
+            this.comboBox4.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42376);
             SingletonHolder005.Set(this.comboBox4, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(42380)));
-            Holder033.Set(this.comboBox4, EmbeddedResource.ReadInt32(42384) != 0);
-            System.Windows.Forms.ComboBox.ObjectCollection lc = InstanceHolder0062.Get(this.comboBox4);
-            object[] ld = ObjectArrayFactory.CreateArray(EmbeddedResource.ReadInt32(42388));
+            this.comboBox4.FormattingEnabled = EmbeddedResource.ReadInt32(42384) != 0;
+            System.Windows.Forms.ComboBox.ObjectCollection lc = this.comboBox4.Items;
+            object[] ld = new object[EmbeddedResource.ReadInt32(42388)];
             ld[EmbeddedResource.ReadInt32(42392)] = StringResources.ReadString(36013);
             ld[EmbeddedResource.ReadInt32(42396)] = StringResources.ReadString(46113);
             ld[EmbeddedResource.ReadInt32(42400)] = StringResources.ReadString(46122);
             ld[EmbeddedResource.ReadInt32(42404)] = StringResources.ReadString(46131);
-            InstanceHolder0662.AddRange(lc, ld);
+            lc.AddRange(ld);
             LocationSetter.Set(this.comboBox4, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42408), EmbeddedResource.ReadInt32(42412)));
             PairHolder139.Set(this.comboBox4, StringResources.ReadString(47661));
             SingletonHolder100.Set(this.comboBox4, new System.Drawing.Size(
                 EmbeddedResource.ReadInt32(42416), EmbeddedResource.ReadInt32(42420)));
             InstanceHolder077.Set(this.comboBox4, EmbeddedResource.ReadInt32(42424));
-            InstanceHolder1022.Set(this.comboBox5,
-                (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42428));
+            this.comboBox5.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42428);
             SingletonHolder005.Set(this.comboBox5, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(42432)));
-            Holder033.Set(this.comboBox5, EmbeddedResource.ReadInt32(42436) != 0);
-            System.Windows.Forms.ComboBox.ObjectCollection lw = InstanceHolder0062.Get(this.comboBox5);
-            object[] lx = ObjectArrayFactory.CreateArray(EmbeddedResource.ReadInt32(42440));
+            this.comboBox5.FormattingEnabled = EmbeddedResource.ReadInt32(42436) != 0;
+            System.Windows.Forms.ComboBox.ObjectCollection lw = this.comboBox5.Items;
+            object[] lx = new object[EmbeddedResource.ReadInt32(42440)];
             lx[EmbeddedResource.ReadInt32(42444)] = StringResources.ReadString(36013);
             lx[EmbeddedResource.ReadInt32(42448)] = StringResources.ReadString(46113);
             lx[EmbeddedResource.ReadInt32(42452)] = StringResources.ReadString(46122);
             lx[EmbeddedResource.ReadInt32(42456)] = StringResources.ReadString(46131);
-            InstanceHolder0662.AddRange(lw, lx);
+            lw.AddRange(lx);
             LocationSetter.Set(this.comboBox5, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42460), EmbeddedResource.ReadInt32(42464)));
             PairHolder139.Set(this.comboBox5, StringResources.ReadString(47177));
@@ -570,18 +532,17 @@ namespace App.Controls
             PairHolder010.Write(this.fieldLabel1, StringResources.ReadString(47694));
             InstanceHolder0922.Set(this.fieldLabel1,
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(42504));
-            InstanceHolder1022.Set(this.comboBox6,
-                (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42508));
+            this.comboBox6.DropDownStyle = (System.Windows.Forms.ComboBoxStyle)EmbeddedResource.ReadInt32(42508);
             SingletonHolder005.Set(this.comboBox6, SingletonHolder058.Create(
                 StringResources.ReadString(400), EmbeddedResource.ReadSingle(42512)));
-            Holder033.Set(this.comboBox6, EmbeddedResource.ReadInt32(42516) != 0);
-            System.Windows.Forms.ComboBox.ObjectCollection ne = InstanceHolder0062.Get(this.comboBox6);
-            object[] nf = ObjectArrayFactory.CreateArray(EmbeddedResource.ReadInt32(42520));
+            this.comboBox6.FormattingEnabled = EmbeddedResource.ReadInt32(42516) != 0;
+            System.Windows.Forms.ComboBox.ObjectCollection ne = this.comboBox6.Items;
+            object[] nf = new object[EmbeddedResource.ReadInt32(42520)];
             nf[EmbeddedResource.ReadInt32(42524)] = StringResources.ReadString(36013);
             nf[EmbeddedResource.ReadInt32(42528)] = StringResources.ReadString(46113);
             nf[EmbeddedResource.ReadInt32(42532)] = StringResources.ReadString(46122);
             nf[EmbeddedResource.ReadInt32(42536)] = StringResources.ReadString(46131);
-            InstanceHolder0662.AddRange(ne, nf);
+            ne.AddRange(nf);
             LocationSetter.Set(this.comboBox6, new System.Drawing.Point(
                 EmbeddedResource.ReadInt32(42540), EmbeddedResource.ReadInt32(42544)));
             PairHolder139.Set(this.comboBox6, StringResources.ReadString(47715));
@@ -654,8 +615,8 @@ namespace App.Controls
             InstanceHolder0922.Set(this.fieldLabel6,
                 (System.Drawing.ContentAlignment)EmbeddedResource.ReadInt32(42696));
             Holder073.Set(this.confirmButton, DefaultColorProvider.Get());
-            this.confirmButton.BorderColor = SingletonSlot79.Get();
-            InstanceHolder0953.AddSetter(this.confirmButton, InstanceHolder0702.Get());
+            this.confirmButton.BorderColor = Color.Silver;
+            this.confirmButton.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.confirmButton, SingletonHolder058.Create(
                 StringResources.ReadString(36476), EmbeddedResource.ReadSingle(42700)));
             LocationSetter.Set(this.confirmButton, new System.Drawing.Point(
@@ -669,8 +630,8 @@ namespace App.Controls
             this.confirmButton.PressedColor = Holder0872.Create(EmbeddedResource.ReadInt32(42728),
                 EmbeddedResource.ReadInt32(42732), EmbeddedResource.ReadInt32(42736));
             Holder073.Set(this.closeButton, DefaultColorProvider.Get());
-            this.closeButton.BorderColor = SingletonHolder044.Get();
-            InstanceHolder0953.AddSetter(this.closeButton, InstanceHolder0702.Get());
+            this.closeButton.BorderColor = Color.Gray;
+            this.closeButton.Cursor = Cursors.Hand;
             SingletonHolder005.Set(this.closeButton, SingletonHolder058.Create(
                 StringResources.ReadString(36476), EmbeddedResource.ReadSingle(42740)));
             LocationSetter.Set(this.closeButton, new System.Drawing.Point(
@@ -685,16 +646,15 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(42772), EmbeddedResource.ReadInt32(42776));
             SingletonSlot63.Add(this.closeButton, new System.EventHandler(
                     this.closeButton_Click));
-            Holder0892.Set(this,
-                (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(42780));
-            ClientSizeSetter.Set(this, new System.Drawing.Size(
-                EmbeddedResource.ReadInt32(42784), EmbeddedResource.ReadInt32(42788)));
-            SingletonHolder014.Add(Holder083.GetFormControls(this), this.confirmButton);
-            SingletonHolder014.Add(Holder083.GetFormControls(this), this.closeButton);
-            SingletonHolder014.Add(Holder083.GetFormControls(this), this.contentPanel);
+            this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(42780);
+            this.ClientSize = new System.Drawing.Size(
+                EmbeddedResource.ReadInt32(42784), EmbeddedResource.ReadInt32(42788));
+            this.Controls.Add(this.confirmButton);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.contentPanel);
             PairHolder139.SetForm(this, StringResources.ReadString(47788));
             PairHolder010.Write(this, StringResources.ReadString(47788));
-            Holder046.Add(this, new System.EventHandler(this.ConfigurationForm_Load));
+            this.Load += new System.EventHandler(this.ConfigurationForm_Load);
             Holder043.Resume(this.contentPanel, EmbeddedResource.ReadInt32(42792) != 0);
             Holder043.Resume(this.headerPanel1, EmbeddedResource.ReadInt32(42796) != 0);
             Holder043.Resume(this.headerPanel2, EmbeddedResource.ReadInt32(42800) != 0);

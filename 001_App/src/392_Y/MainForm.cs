@@ -14,21 +14,21 @@ namespace App.Controls
 	{
         private string ExtractCode(string text)
 		{
-			MatchCollection matches = RegexMatcher.Matches(text, StringResources.ReadString(486));
-			if (SingletonSlot14.Count(matches) > EmbeddedResource.ReadInt32(34356))
+			MatchCollection matches = Regex.Matches(text, StringResources.ReadString(486));
+			if (matches.Count > EmbeddedResource.ReadInt32(34356))
 			{
-				text = InstanceHolder0192.Replace(text, StringResources.ReadString(486), StringResources.ReadString(245));
+				text = text.Replace(StringResources.ReadString(486), StringResources.ReadString(245));
 				string digits = StringResources.ReadString(245);
 				int index = EmbeddedResource.ReadInt32(34360);
 				while (index < SingletonHolder095.Length(text))
 				{
 					int parsed = EmbeddedResource.ReadInt32(34364);
-					char current = Holder125.CharAt(text, index);
-					if (!InstanceHolder071.TryParse(DefaultHolder012.CharToString(ref current), ref parsed))
+					char current = text[index];
+					if (!int.TryParse(current.ToString(), out parsed))
 						break;
 					string previous = digits;
-					current = Holder125.CharAt(text, index);
-					digits = SingletonHolder133.Concat(previous, DefaultHolder012.CharToString(ref current));
+					current = text[index];
+					digits = string.Concat(previous, current.ToString());
 					index += EmbeddedResource.ReadInt32(34368);
 				}
 				text = digits;
@@ -42,27 +42,27 @@ namespace App.Controls
 		
 		private void SendReport()
 		{
-			System.Text.StringBuilder report = SingletonSlot77.CreateBuilder();
+			System.Text.StringBuilder report = new StringBuilder();
 			System.Text.StringBuilder builder = report;
 			string header = StringResources.ReadString(39105);
 			string response;
-			System.DateTime now = InstanceHolder0612.Now();
-			SingletonHolder061.Append(builder, SingletonHolder133.Concat(header, SingletonHolder065.Format(ref now, StringResources.ReadString(39126))));
-			SingletonHolder061.Append(report, SingletonHolder133.Concat(StringResources.ReadString(39155), lastResponse));
-			SingletonHolder061.Append(report, SingletonHolder133.Concat(StringResources.ReadString(39184), noteText));
-			SingletonHolder061.Append(report, SingletonHolder133.Concat(StringResources.ReadString(39213), lastCommand));
-			SingletonHolder061.Append(report, StringResources.ReadString(39236));
-			SingletonHolder061.Append(report, StringResources.ReadString(39249));
-			SingletonHolder061.Append(report, StringResources.ReadString(39264));
-			SingletonHolder061.Append(report, SingletonHolder133.Concat(StringResources.ReadString(39277), ItemState.Current.GetText()));
-			response = NativeHelpers.HttpGetWithQuery(StringResources.ReadString(39292), JsonValueReader.Unbox(report));
+			System.DateTime now = DateTime.Now;
+			builder.Append(string.Concat(header, now.ToString(StringResources.ReadString(39126))));
+			report.Append(string.Concat(StringResources.ReadString(39155), lastResponse));
+			report.Append(string.Concat(StringResources.ReadString(39184), noteText));
+			report.Append(string.Concat(StringResources.ReadString(39213), lastCommand));
+			report.Append(StringResources.ReadString(39236));
+			report.Append(StringResources.ReadString(39249));
+			report.Append(StringResources.ReadString(39264));
+			report.Append(string.Concat(StringResources.ReadString(39277), ItemState.Current.GetText()));
+			response = NativeHelpers.HttpGetWithQuery(StringResources.ReadString(39292), Convert.ToString(report));
 			try
 			{
-				System.Net.Json.JsonObject json = InstanceHolder0892.Parse(SingletonSlot31.CreateParser(), response);
+				System.Net.Json.JsonObject json = new JsonTextParser().Parse(response);
 				System.Net.Json.JsonUtility.GenerateIndentedJsonText = EmbeddedResource.ReadInt32(34380) != 0;
 				System.Net.Json.JsonObjectCollection fields = JsonObjectCollectionCaster.Cast(json);
-				string code = StringCaster.CastTo(InstanceHolder1362.GetValue(SingletonSlot55.GetItem(fields, StringResources.ReadString(11037))));
-				string message = StringCaster.CastTo(InstanceHolder1362.GetValue(SingletonSlot55.GetItem(fields, StringResources.ReadString(39321))));
+				string code = (string)fields[StringResources.ReadString(11037)].GetValue();
+				string message = (string)fields[StringResources.ReadString(39321)].GetValue();
 				if (Holder042.AreEqual(code, StringResources.ReadString(39348)))
 				{
 					ActivityLog successLog = activityLog;
@@ -73,7 +73,7 @@ namespace App.Controls
 					successParts[EmbeddedResource.ReadInt32(34400)] = lastResponse;
 					successParts[EmbeddedResource.ReadInt32(34404)] = StringResources.ReadString(39076);
 					successParts[EmbeddedResource.ReadInt32(34408)] = noteText;
-					successLog.WriteLog(InstanceHolder0272.ConcatAll(successParts));
+					successLog.WriteLog(string.Concat(successParts));
 					ActivityLog log = activityLog;
 					string[] logParts = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(34412));
 					logParts[EmbeddedResource.ReadInt32(34416)] = StringResources.ReadString(39388);
@@ -86,7 +86,7 @@ namespace App.Controls
 					logParts[EmbeddedResource.ReadInt32(34444)] = code;
 					logParts[EmbeddedResource.ReadInt32(34448)] = StringResources.ReadString(39446);
 					logParts[EmbeddedResource.ReadInt32(34452)] = message;
-					log.WriteLog(InstanceHolder0272.ConcatAll(logParts));
+					log.WriteLog(string.Concat(logParts));
 					MainForm owner = this;
 					string title = StringResources.ReadString(39465);
 					string[] messageParts = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(34456));
@@ -95,7 +95,7 @@ namespace App.Controls
 					messageParts[EmbeddedResource.ReadInt32(34468)] = StringResources.ReadString(39485);
 					messageParts[EmbeddedResource.ReadInt32(34472)] = code;
 					messageParts[EmbeddedResource.ReadInt32(34476)] = StringResources.ReadString(1394);
-					InstanceHolder0492.Show(owner, title, InstanceHolder0272.ConcatAll(messageParts));
+					MessageBox.Show(owner, string.Concat(messageParts), title);
 				}
 				else
 				{
@@ -111,7 +111,7 @@ namespace App.Controls
 					logParts[EmbeddedResource.ReadInt32(34444)] = code;
 					logParts[EmbeddedResource.ReadInt32(34448)] = StringResources.ReadString(39446);
 					logParts[EmbeddedResource.ReadInt32(34452)] = message;
-					log.WriteLog(InstanceHolder0272.ConcatAll(logParts));
+					log.WriteLog(string.Concat(logParts));
 					MainForm owner = this;
 					string title = StringResources.ReadString(39465);
 					string[] messageParts = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(34456));
@@ -120,12 +120,12 @@ namespace App.Controls
 					messageParts[EmbeddedResource.ReadInt32(34468)] = StringResources.ReadString(39485);
 					messageParts[EmbeddedResource.ReadInt32(34472)] = code;
 					messageParts[EmbeddedResource.ReadInt32(34476)] = StringResources.ReadString(1394);
-					InstanceHolder0492.Show(owner, title, InstanceHolder0272.ConcatAll(messageParts));
+					MessageBox.Show(owner, string.Concat(messageParts), title);
 				}
 			}
 			catch (System.Exception ex)
 			{
-				SingletonHolder017.WriteLine(JsonValueReader.Unbox(ex));
+				Console.WriteLine(Convert.ToString(ex));
 				ActivityLog errorLog = activityLog;
 				string[] errorParts = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(34480));
 				errorParts[EmbeddedResource.ReadInt32(34484)] = StringResources.ReadString(39388);
@@ -135,9 +135,9 @@ namespace App.Controls
 				errorParts[EmbeddedResource.ReadInt32(34500)] = StringResources.ReadString(39076);
                 errorParts[EmbeddedResource.ReadInt32(34504)] = noteText;
                 errorParts[EmbeddedResource.ReadInt32(34508)] = StringResources.ReadString(39514);
-				errorParts[EmbeddedResource.ReadInt32(34512)] = JsonValueReader.Unbox(ex);
-				errorLog.WriteLog(InstanceHolder0272.ConcatAll(errorParts));
-				InstanceHolder0492.Show(this, StringResources.ReadString(39465), Appender.Format(StringResources.ReadString(39472), lastResponse, StringResources.ReadString(39523)));
+				errorParts[EmbeddedResource.ReadInt32(34512)] = Convert.ToString(ex);
+				errorLog.WriteLog(string.Concat(errorParts));
+				InstanceHolder0492.Show(this, StringResources.ReadString(39465), StringResources.ReadString(39472) + lastResponse + StringResources.ReadString(39523));
 			}
 		}
 		
@@ -147,27 +147,27 @@ namespace App.Controls
 			{
 				CloseDevices();
 				int index = EmbeddedResource.ReadInt32(34516);
-				while (index < ListCounter.Count(deviceList))
+				while (index < deviceList.Count)
 				{
-					if (Holder042.AreEqual(JsonValueReader.Unbox(StringArrayCaster.CastTo(InstanceHolder130.GetAt(deviceList, index))[EmbeddedResource.ReadInt32(34520)]), StringResources.ReadString(36135)))
+					if (Holder042.AreEqual(Convert.ToString((object)((string[])deviceList[index])[EmbeddedResource.ReadInt32(34520)]), StringResources.ReadString(36135)))
 					{
-						Interop.hhdspmcLib.Monitoring channel = Holder047.CreateMonitoring(serialMonitor);
-						Interop.hhdspmcLib.Device device = SingletonHolder114.GetItem(InstanceHolder011.GetDevices(serialMonitor), (object)index);
-						string deviceName = Holder032.GetName(device);
+						Interop.hhdspmcLib.Monitoring channel = serialMonitor.CreateMonitoring();
+						Interop.hhdspmcLib.Device device = serialMonitor.Devices[(object)index];
+						string deviceName = device.Name;
 						if (SingletonHolder095.Length(deviceName) == 0)
 						{
-							deviceName = SingletonHolder024.GetId(device);
+							deviceName = device.Id;
 						}
-						System.Windows.Forms.TabPage page = TabPageFactory.Create(deviceName);
-						SingletonHolder014.Add(Holder083.GetControls(detailTabs), page);
+						System.Windows.Forms.TabPage page = new TabPage(deviceName);
+						detailTabs.Controls.Add(page);
 						SerialPortLogger logger = new SerialPortLogger(page, channel, index);
 						logger.LogMessage += new SerialPortLogger.LogMessageHandler(LogMessage);
-						InstanceHolder081.Attach(channel, device);
+						channel.Attach(device);
 						MainForm.MonitorEntry entry;
 						entry = default(MainForm.MonitorEntry);
 						entry.Monitor = logger;
 						entry.Channel = channel;
-						SingletonSlot38.Add(deviceList2, (object)entry);
+						deviceList2.Add((object)entry);
 					}
 					index += EmbeddedResource.ReadInt32(34524);
 				}
@@ -182,22 +182,22 @@ namespace App.Controls
 			try
 			{
 				int index = EmbeddedResource.ReadInt32(34528);
-				while (index < ListCounter.Count(deviceList2))
+				while (index < deviceList2.Count)
 				{
-					MainForm.MonitorEntry entry = (MainForm.MonitorEntry)InstanceHolder130.GetAt(deviceList2, index);
+					MainForm.MonitorEntry entry = (MainForm.MonitorEntry)deviceList2[index];
 					entry.Monitor.LogMessage -= new SerialPortLogger.LogMessageHandler(LogMessage);
 					Holder124.GetDevice(entry.Channel);
-					InstanceHolder0242.Release(entry.Channel);
-					Holder0582.RemoveAt(deviceList2, index);
+					entry.Channel.Detach();
+					deviceList2.RemoveAt(index);
 					index += EmbeddedResource.ReadInt32(34532);
 				}
-                System.Collections.IEnumerator pages = new System.Collections.ArrayList(Holder083.GetControls(detailTabs)).GetEnumerator();
+                System.Collections.IEnumerator pages = new System.Collections.ArrayList(detailTabs.Controls).GetEnumerator();
 				try
 				{
-					while (InstanceHolder0693.MoveNext(pages))
+					while (pages.MoveNext())
 					{
-						System.Windows.Forms.TabPage page = TabPageCaster.CastTo(SingletonHolder038.GetCurrent(pages));
-						ControlRemover.Remove(Holder083.GetControls(detailTabs), page);
+						System.Windows.Forms.TabPage page = (TabPage)pages.Current;
+						detailTabs.Controls.Remove(page);
 					}
 				}
 				finally
@@ -211,25 +211,25 @@ namespace App.Controls
 			}
 			catch (System.Exception ex)
 			{
-				SingletonHolder017.WriteLine(JsonValueReader.Unbox(ex));
+				Console.WriteLine(Convert.ToString(ex));
 			}
 		}
 		
 		private void SelectDeviceTab()
 		{
-			System.Windows.Forms.TabPage selected = PairHolder118.GetSelectedTab(detailTabs);
+			System.Windows.Forms.TabPage selected = detailTabs.SelectedTab;
 			if (selected != null)
 			{
-				if (SingletonHolder054.Count(Holder083.GetControls(selected)) == EmbeddedResource.ReadInt32(34536))
+				if (selected.Controls.Count == EmbeddedResource.ReadInt32(34536))
 				{
 					int index;
 					MainForm.MonitorEntry entry;
 					System.Windows.Forms.ListBox listBox = ListBoxHolder.ItemList;
 					index = EmbeddedResource.ReadInt32(34540);
-					while (index < ListCounter.Count(deviceList2))
+					while (index < deviceList2.Count)
 					{
-						entry = (MainForm.MonitorEntry)InstanceHolder130.GetAt(deviceList2, index);
-						if ((object)entry.Monitor.LogListBox == (object)InstanceHolder076.GetItem(Holder083.GetControls(selected), EmbeddedResource.ReadInt32(34544)))
+						entry = (MainForm.MonitorEntry)deviceList2[index];
+						if ((object)entry.Monitor.LogListBox == (object)selected.Controls[EmbeddedResource.ReadInt32(34544)])
 						{
 							listBox = entry.Monitor.LogListBox;
 							break;
@@ -238,7 +238,7 @@ namespace App.Controls
 					}
 					if (listBox != null)
 					{
-						Holder130.Apply(InstanceHolder028.Count(listBox));
+						listBox.Items.Clear();
 					}
 				}
 			}
@@ -246,24 +246,24 @@ namespace App.Controls
 		
 		private void HandleLayoutLogged(object sender, System.Windows.Forms.LayoutEventArgs e)
 		{
-			SingletonHolder017.WriteLine(StringResources.ReadString(39558));
+			Console.WriteLine(StringResources.ReadString(39558));
 		}
 		
 		private void ResizeTabControls(object sender, System.Windows.Forms.LayoutEventArgs e)
 		{
-            System.Collections.IEnumerator pages = PagesEnumeratorCreator.GetEnumerator(Holder083.GetControls(detailTabs));
+            System.Collections.IEnumerator pages = detailTabs.Controls.GetEnumerator();
 			try
 			{
-				while (InstanceHolder0693.MoveNext(pages))
+				while (pages.MoveNext())
 				{
-					System.Windows.Forms.TabPage page = TabPageCaster.CastTo(SingletonHolder038.GetCurrent(pages));
-					if (SingletonHolder054.Count(Holder083.GetControls(page)) > EmbeddedResource.ReadInt32(34552))
+					System.Windows.Forms.TabPage page = (TabPage)pages.Current;
+					if (page.Controls.Count > EmbeddedResource.ReadInt32(34552))
 					{
-						System.Windows.Forms.Control control = InstanceHolder076.GetItem(Holder083.GetControls(page), EmbeddedResource.ReadInt32(34556));
-						System.Drawing.Size size = SingletonSlot57.GetSize(page);
-						TextBoxTopSetter.Set(control, DefaultHolder138.GetWidth(ref size) - EmbeddedResource.ReadInt32(34560));
-						size = SingletonSlot57.GetSize(page);
-						Holder0262.SetHeight(control, Holder103.GetHeight(ref size) - EmbeddedResource.ReadInt32(34564));
+						System.Windows.Forms.Control control = page.Controls[EmbeddedResource.ReadInt32(34556)];
+						System.Drawing.Size size = page.Size;
+						control.Width = size.Width - EmbeddedResource.ReadInt32(34560);
+						size = page.Size;
+						control.Height = size.Height - EmbeddedResource.ReadInt32(34564);
 					}
 				}
 			}

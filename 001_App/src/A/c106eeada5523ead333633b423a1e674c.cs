@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.IO.Ports;
 using System.Net.Json;
 using System.Windows.Forms;
+using System.Text;
 
 namespace App.Controls
 {
@@ -19,104 +20,104 @@ namespace App.Controls
 				header[EmbeddedResource.ReadInt32(35012)] = StringResources.ReadString(1391);
 				header[EmbeddedResource.ReadInt32(35016)] = panel.HeaderRight;
 				header[EmbeddedResource.ReadInt32(35020)] = StringResources.ReadString(40407);
-				text = InstanceHolder0272.Concat(header);
-				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
+				text = string.Concat(header);
+				text = string.Concat(text, StringResources.ReadString(40422));
 				string text2 = WrapText(panel.Address, EmbeddedResource.ReadInt32(35024), EmbeddedResource.ReadInt32(35028));
-				string text3 = text2.Trim() == "" ? panel.Address : InstanceHolder0192.Replace(panel.Address, text2.Trim(), "");
-				text = InstanceHolder112.Format(text, StringResources.ReadString(40509), text2, StringResources.ReadString(40524));
+				string text3 = text2.Trim() == "" ? panel.Address : panel.Address.Replace(text2.Trim(), "");
+				text = string.Concat(text, StringResources.ReadString(40509), text2, StringResources.ReadString(40524));
 				if (SingletonHolder095.Length(text3) > EmbeddedResource.ReadInt32(35032))
 				{
-					text = Appender.Format(text, text3, StringResources.ReadString(40524));
+					text = text + text3 + StringResources.ReadString(40524);
 				}
-				text = InstanceHolder112.Format(text, StringResources.ReadString(40527), panel.FirstDetail, StringResources.ReadString(40524));
-				text = InstanceHolder112.Format(text, StringResources.ReadString(40542), panel.SecondDetail, StringResources.ReadString(40524));
-				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
-				text = SingletonHolder133.Concat(text, StringResources.ReadString(40557));
-				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
+				text = string.Concat(text, StringResources.ReadString(40527), panel.FirstDetail, StringResources.ReadString(40524));
+				text = string.Concat(text, StringResources.ReadString(40542), panel.SecondDetail, StringResources.ReadString(40524));
+				text = string.Concat(text, StringResources.ReadString(40422));
+				text = string.Concat(text, StringResources.ReadString(40557));
+				text = string.Concat(text, StringResources.ReadString(40422));
 				JsonArrayCollection jsonArrayCollection = JsonArrayHolder.JsonItems;
 				try
 				{
 					string target = panel.OrderJson;
-					if (Holder028.Invoke(Holder0942.Slice(target, EmbeddedResource.ReadInt32(35036), EmbeddedResource.ReadInt32(35040)), StringResources.ReadString(12574)))
+					if (target.Substring(EmbeddedResource.ReadInt32(35036), EmbeddedResource.ReadInt32(35040)) != StringResources.ReadString(12574))
 					{
-						target = SingletonHolder133.Concat(StringResources.ReadString(12574), target);
+						target = string.Concat(StringResources.ReadString(12574), target);
 					}
-					JsonObject rhs = InstanceHolder0892.Invoke(SingletonSlot31.Invoke(), target);
+					JsonObject rhs = new JsonTextParser().Parse(target);
 					JsonUtility.GenerateIndentedJsonText = EmbeddedResource.ReadInt32(35044) != 0;
 					JsonObjectCollection jsonObjectCollection = JsonObjectCollectionCaster.Cast(rhs);
-					JsonArrayCollection jsonArrayCollection2 = JsonArrayCaster.CastTo(SingletonSlot55.Invoke(jsonObjectCollection, StringResources.ReadString(12577)));
-					jsonArrayCollection = JsonArrayCaster.CastTo(SingletonSlot55.Invoke(jsonObjectCollection, StringResources.ReadString(12598)));
-					string text4 = JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection, StringResources.ReadString(12625))));
-					string text5 = JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection, StringResources.ReadString(12636))));
+					JsonArrayCollection jsonArrayCollection2 = (JsonArrayCollection)jsonObjectCollection[StringResources.ReadString(12577)];
+					jsonArrayCollection = (JsonArrayCollection)jsonObjectCollection[StringResources.ReadString(12598)];
+					string text4 = Convert.ToString(jsonObjectCollection[StringResources.ReadString(12625)].GetValue());
+					string text5 = Convert.ToString(jsonObjectCollection[StringResources.ReadString(12636)].GetValue());
 					int i = EmbeddedResource.ReadInt32(35048);
-					while (i < SingletonSlot81.Invoke(jsonArrayCollection2))
+					while (i < jsonArrayCollection2.Count)
 					{
-						JsonObjectCollection jsonObjectCollection2 = JsonObjectCollectionCaster.Cast(InstanceHolder073.Invoke(jsonArrayCollection2, i));
-						string text6 = JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection2, StringResources.ReadString(22123))));
-						string text7 = SkipLeadingChars(SingletonSlot10.Invoke(StringResources.ReadString(22488), DefaultHolder121.Invoke(JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection2, StringResources.ReadString(22142)))))), EmbeddedResource.ReadInt32(35052));
-						string text8 = JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection2, StringResources.ReadString(22167))));
-						string text9 = SkipLeadingChars(JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection2, StringResources.ReadString(22176)))), EmbeddedResource.ReadInt32(35056));
+						JsonObjectCollection jsonObjectCollection2 = JsonObjectCollectionCaster.Cast(jsonArrayCollection2[i]);
+						string text6 = Convert.ToString(jsonObjectCollection2[StringResources.ReadString(22123)].GetValue());
+						string text7 = SkipLeadingChars(string.Format(StringResources.ReadString(22488), int.Parse(Convert.ToString(jsonObjectCollection2[StringResources.ReadString(22142)].GetValue()))), EmbeddedResource.ReadInt32(35052));
+						string text8 = Convert.ToString(jsonObjectCollection2[StringResources.ReadString(22167)].GetValue());
+						string text9 = SkipLeadingChars(Convert.ToString(jsonObjectCollection2[StringResources.ReadString(22176)].GetValue()), EmbeddedResource.ReadInt32(35056));
 						string text10 = WrapText(text6, EmbeddedResource.ReadInt32(35060), EmbeddedResource.ReadInt32(35064));
-						string text11 = text10.Trim() == "" ? text6.Trim() : SingletonHolder067.Invoke(InstanceHolder0192.Replace(text6, SingletonHolder067.Invoke(text10), ""));
+						string text11 = text10.Trim() == "" ? text6.Trim() : text6.Replace(text10.Trim(), "").Trim();
 						string[] itemLine = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(35068));
 						itemLine[EmbeddedResource.ReadInt32(35072)] = text;
 						itemLine[EmbeddedResource.ReadInt32(35076)] = WrapText(text6, EmbeddedResource.ReadInt32(35080), EmbeddedResource.ReadInt32(35084));
 						itemLine[EmbeddedResource.ReadInt32(35088)] = text9;
 						itemLine[EmbeddedResource.ReadInt32(35092)] = text7;
 						itemLine[EmbeddedResource.ReadInt32(35096)] = StringResources.ReadString(40524);
-						text = InstanceHolder0272.Concat(itemLine);
+						text = string.Concat(itemLine);
 						if (SingletonHolder095.Length(text11) > EmbeddedResource.ReadInt32(35100))
 						{
-							text = Appender.Format(text, text11, StringResources.ReadString(40524));
+							text = text + text11 + StringResources.ReadString(40524);
 						}
-						JsonArrayCollection jsonArrayCollection3 = JsonArrayCaster.CastTo(SingletonSlot55.Invoke(jsonObjectCollection2, StringResources.ReadString(22549)));
-						for (int j = EmbeddedResource.ReadInt32(35104); j < SingletonSlot81.Invoke(jsonArrayCollection3); j += EmbeddedResource.ReadInt32(35128))
+						JsonArrayCollection jsonArrayCollection3 = (JsonArrayCollection)jsonObjectCollection2[StringResources.ReadString(22549)];
+						for (int j = EmbeddedResource.ReadInt32(35104); j < jsonArrayCollection3.Count; j += EmbeddedResource.ReadInt32(35128))
 						{
-							JsonObjectCollection jsonObjectCollection3 = JsonObjectCollectionCaster.Cast(InstanceHolder073.Invoke(jsonArrayCollection3, j));
-							string text12 = SingletonHolder133.Concat(StringResources.ReadString(22570), JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection3, StringResources.ReadString(22575)))));
+							JsonObjectCollection jsonObjectCollection3 = JsonObjectCollectionCaster.Cast(jsonArrayCollection3[j]);
+							string text12 = string.Concat(StringResources.ReadString(22570), Convert.ToString(jsonObjectCollection3[StringResources.ReadString(22575)].GetValue()));
 							string text13 = WrapText(text12, EmbeddedResource.ReadInt32(35108), EmbeddedResource.ReadInt32(35112));
-							string text14 = SingletonHolder067.Invoke(InstanceHolder0192.Replace(text12, SingletonHolder067.Invoke(text13), ""));
-							string text15 = SkipLeadingChars(JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection3, StringResources.ReadString(22584)))), EmbeddedResource.ReadInt32(35116));
-							string text16 = SkipLeadingChars(SingletonSlot10.Invoke(StringResources.ReadString(22488), DefaultHolder121.Invoke(JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection3, StringResources.ReadString(22591)))))), EmbeddedResource.ReadInt32(35120));
-							text = Appender.Format(text, text13, StringResources.ReadString(40524));
+							string text14 = text12.Replace(text13.Trim(), "").Trim();
+							string text15 = SkipLeadingChars(Convert.ToString(jsonObjectCollection3[StringResources.ReadString(22584)].GetValue()), EmbeddedResource.ReadInt32(35116));
+							string text16 = SkipLeadingChars(string.Format(StringResources.ReadString(22488), int.Parse(Convert.ToString(jsonObjectCollection3[StringResources.ReadString(22591)].GetValue()))), EmbeddedResource.ReadInt32(35120));
+							text = text + text13 + StringResources.ReadString(40524);
 							if (SingletonHolder095.Length(text14) > EmbeddedResource.ReadInt32(35124))
 							{
-								text = Appender.Format(text, text14, StringResources.ReadString(40524));
+								text = text + text14 + StringResources.ReadString(40524);
 							}
 						}
 						if (SingletonHolder095.Length(text8) > EmbeddedResource.ReadInt32(35132))
 						{
-							text8 = SingletonHolder133.Concat(StringResources.ReadString(40632), text8);
+							text8 = string.Concat(StringResources.ReadString(40632), text8);
 							text10 = WrapText(text8, EmbeddedResource.ReadInt32(35136), EmbeddedResource.ReadInt32(35140));
-							text11 = InstanceHolder0192.Replace(text8, text10.Trim(), "");
-							text = Appender.Format(text, text10, StringResources.ReadString(40524));
+							text11 = text8.Replace(text10.Trim(), "");
+							text = text + text10 + StringResources.ReadString(40524);
 							if (SingletonHolder095.Length(text11) > EmbeddedResource.ReadInt32(35144))
 							{
-								text = Appender.Format(text, text11, StringResources.ReadString(40524));
+								text = text + text11 + StringResources.ReadString(40524);
 							}
 						}
 						i += EmbeddedResource.ReadInt32(35148);
 					}
-					text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
-					text = InstanceHolder112.Format(text, StringResources.ReadString(40635), SkipLeadingChars(SingletonSlot10.Invoke(StringResources.ReadString(22488), DefaultHolder121.Invoke(text5)), EmbeddedResource.ReadInt32(35152)), StringResources.ReadString(40524));
-					text = InstanceHolder112.Format(text, StringResources.ReadString(40650), SkipLeadingChars(InstanceHolder0192.Replace(InstanceHolder0493.Invoke(panel), StringResources.ReadString(40665), ""), EmbeddedResource.ReadInt32(35156)), StringResources.ReadString(40524));
+					text = string.Concat(text, StringResources.ReadString(40422));
+					text = string.Concat(text, StringResources.ReadString(40635), SkipLeadingChars(string.Format(StringResources.ReadString(22488), int.Parse(text5)), EmbeddedResource.ReadInt32(35152)), StringResources.ReadString(40524));
+					text = string.Concat(text, StringResources.ReadString(40650), SkipLeadingChars(panel.AccessibleDescription.Replace(StringResources.ReadString(40665), ""), EmbeddedResource.ReadInt32(35156)), StringResources.ReadString(40524));
 					if (jsonArrayCollection != null)
 					{
 						int k = EmbeddedResource.ReadInt32(35160);
-						while (k < SingletonSlot81.Invoke(jsonArrayCollection))
+						while (k < jsonArrayCollection.Count)
 						{
-							JsonObjectCollection jsonObjectCollection4 = JsonObjectCollectionCaster.Cast(InstanceHolder073.Invoke(jsonArrayCollection, k));
-							string text17 = JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection4, StringResources.ReadString(22591))));
-							string text18 = JsonValueReader.Unbox(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(jsonObjectCollection4, StringResources.ReadString(23691))));
-							if (Holder105.Invoke(text18, StringResources.ReadString(9615)))
+							JsonObjectCollection jsonObjectCollection4 = JsonObjectCollectionCaster.Cast(jsonArrayCollection[k]);
+							string text17 = Convert.ToString(jsonObjectCollection4[StringResources.ReadString(22591)].GetValue());
+							string text18 = Convert.ToString(jsonObjectCollection4[StringResources.ReadString(23691)].GetValue());
+							if (text18 == StringResources.ReadString(9615))
 							{
 								text18 = StringResources.ReadString(23700);
 							}
-							text18 = SingletonHolder133.Concat(text18, StringResources.ReadString(40668));
+							text18 = string.Concat(text18, StringResources.ReadString(40668));
 							text18 = TruncateToWidth(text18, EmbeddedResource.ReadInt32(35164));
-							text17 = SingletonSlot10.Invoke(StringResources.ReadString(22488), EmbeddedResource.ReadInt32(35168) * DefaultHolder121.Invoke(text17));
+							text17 = string.Format(StringResources.ReadString(22488), EmbeddedResource.ReadInt32(35168) * int.Parse(text17));
 							text17 = SkipLeadingChars(text17, EmbeddedResource.ReadInt32(35172));
-							text = InstanceHolder112.Format(text, text18, text17, StringResources.ReadString(40524));
+							text = string.Concat(text, text18, text17, StringResources.ReadString(40524));
 							k += EmbeddedResource.ReadInt32(35176);
 						}
 					}
@@ -125,9 +126,9 @@ namespace App.Controls
 				{
 					DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(41067), ex.ToString(), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(35500)).ShowDialog();
 				}
-				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
-				text = InstanceHolder112.Format(text, StringResources.ReadString(40675), SkipLeadingChars(panel.Remark, EmbeddedResource.ReadInt32(35180)), StringResources.ReadString(40524));
-				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
+				text = string.Concat(text, StringResources.ReadString(40422));
+				text = string.Concat(text, StringResources.ReadString(40675), SkipLeadingChars(panel.Remark, EmbeddedResource.ReadInt32(35180)), StringResources.ReadString(40524));
+				text = string.Concat(text, StringResources.ReadString(40422));
 				string[] footer1 = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(35184));
 				footer1[EmbeddedResource.ReadInt32(35188)] = text;
 				footer1[EmbeddedResource.ReadInt32(35192)] = StringResources.ReadString(40694);
@@ -135,7 +136,7 @@ namespace App.Controls
 				footer1[EmbeddedResource.ReadInt32(35200)] = StringResources.ReadString(486);
 				footer1[EmbeddedResource.ReadInt32(35204)] = panel.FooterSecond;
 				footer1[EmbeddedResource.ReadInt32(35208)] = StringResources.ReadString(40524);
-				text = InstanceHolder0272.Concat(footer1);
+				text = string.Concat(footer1);
 				string[] footer2 = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(35212));
 				footer2[EmbeddedResource.ReadInt32(35216)] = text;
 				footer2[EmbeddedResource.ReadInt32(35220)] = StringResources.ReadString(40709);
@@ -143,25 +144,25 @@ namespace App.Controls
 				footer2[EmbeddedResource.ReadInt32(35228)] = StringResources.ReadString(480);
 				footer2[EmbeddedResource.ReadInt32(35232)] = panel.FooterFourth;
 				footer2[EmbeddedResource.ReadInt32(35236)] = StringResources.ReadString(40524);
-				text = InstanceHolder0272.Concat(footer2);
+				text = string.Concat(footer2);
 				string[] footer3 = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(35240));
 				footer3[EmbeddedResource.ReadInt32(35244)] = text;
 				footer3[EmbeddedResource.ReadInt32(35248)] = StringResources.ReadString(40724);
 				footer3[EmbeddedResource.ReadInt32(35252)] = panel.FooterFifth;
 				footer3[EmbeddedResource.ReadInt32(35256)] = StringResources.ReadString(1391);
-				footer3[EmbeddedResource.ReadInt32(35260)] = Holder0532.Invoke(panel);
+				footer3[EmbeddedResource.ReadInt32(35260)] = panel.Text;
 				footer3[EmbeddedResource.ReadInt32(35264)] = StringResources.ReadString(40747);
-				text = InstanceHolder0272.Concat(footer3);
-				text = SingletonHolder133.Concat(text, StringResources.ReadString(40422));
+				text = string.Concat(footer3);
+				text = string.Concat(text, StringResources.ReadString(40422));
 				string text19 = NativeHelpers.ReadIniValue(StringResources.ReadString(36953), StringResources.ReadString(40752), StringResources.ReadString(40767), EmbeddedResource.ReadInt32(35268) != 0);
 				string text20 = NativeHelpers.ReadIniValue(StringResources.ReadString(36953), StringResources.ReadString(40772), StringResources.ReadString(36013), EmbeddedResource.ReadInt32(35272) != 0);
 				string text21 = NativeHelpers.ReadIniValue(StringResources.ReadString(36953), StringResources.ReadString(40781), StringResources.ReadString(40798), EmbeddedResource.ReadInt32(35276) != 0);
-				text19 = InstanceHolder0192.Replace(text19, StringResources.ReadString(40807), "");
-				text19 = InstanceHolder0192.Replace(text19, StringResources.ReadString(40810), "");
+				text19 = text19.Replace(StringResources.ReadString(40807), "");
+				text19 = text19.Replace(StringResources.ReadString(40810), "");
 				int num2 = EmbeddedResource.ReadInt32(35280);
 				try
 				{
-					num2 = DefaultHolder121.Invoke(text19);
+					num2 = int.Parse(text19);
 				}
 				catch (Exception)
 				{
@@ -169,38 +170,38 @@ namespace App.Controls
 				}
 				for (int l = EmbeddedResource.ReadInt32(35288); l < num2; l += EmbeddedResource.ReadInt32(35292))
 				{
-					text = SingletonHolder133.Concat(text, StringResources.ReadString(40524));
+					text = string.Concat(text, StringResources.ReadString(40524));
 				}
 				footerText = text;
-				int num3 = DefaultHolder121.Invoke(InstanceHolder0192.Replace(JsonValueReader.Unbox(NativeHelpers.ReadIniValue(StringResources.ReadString(36953), StringResources.ReadString(40821), StringResources.ReadString(40842), EmbeddedResource.ReadInt32(35296) != 0)), StringResources.ReadString(40847), ""));
-				if (Holder105.Invoke(Holder0942.Slice(text20, EmbeddedResource.ReadInt32(35300), EmbeddedResource.ReadInt32(35304)), StringResources.ReadString(40850)))
+				int num3 = int.Parse(Convert.ToString((object)NativeHelpers.ReadIniValue(StringResources.ReadString(36953), StringResources.ReadString(40821), StringResources.ReadString(40842), EmbeddedResource.ReadInt32(35296) != 0)).Replace(StringResources.ReadString(40847), ""));
+				if (text20.Substring(EmbeddedResource.ReadInt32(35300), EmbeddedResource.ReadInt32(35304)) == StringResources.ReadString(40850))
 				{
-					InstanceHolder089.Invoke(serialPort);
-					SingletonSlot51.Invoke(serialPort, text20);
-					InstanceHolder0262.Invoke(serialPort, DefaultHolder121.Invoke(text21));
-					DataBitsSetter.Invoke(serialPort, EmbeddedResource.ReadInt32(35308));
-					Holder118.Invoke(serialPort, (Parity)EmbeddedResource.ReadInt32(35312));
-					Holder0332.Invoke(serialPort, (Handshake)EmbeddedResource.ReadInt32(35316));
-					SingletonHolder055.Invoke(serialPort, (StopBits)EmbeddedResource.ReadInt32(35320));
-					InstanceHolder046.Invoke(serialPort, InstanceHolder014.Invoke(StringResources.ReadString(40857)));
-					InstanceHolder0682.Invoke(serialPort);
+					serialPort.Close();
+					serialPort.PortName = text20;
+					serialPort.BaudRate = int.Parse(text21);
+					serialPort.DataBits = EmbeddedResource.ReadInt32(35308);
+					serialPort.Parity = (Parity)EmbeddedResource.ReadInt32(35312);
+					serialPort.Handshake = (Handshake)EmbeddedResource.ReadInt32(35316);
+					serialPort.StopBits = (StopBits)EmbeddedResource.ReadInt32(35320);
+					serialPort.Encoding = Encoding.GetEncoding(StringResources.ReadString(40857));
+					serialPort.Open();
 					for (int m = EmbeddedResource.ReadInt32(35324); m < num3; m += EmbeddedResource.ReadInt32(35328))
 					{
 						InstanceHolder0473.Invoke(serialPort, text);
-						SingletonSlot56.Invoke(serialPort, StringResources.ReadString(40886));
+						serialPort.Write(StringResources.ReadString(40886));
 					}
-					InstanceHolder089.Invoke(serialPort);
+					serialPort.Close();
 				}
 				else
 				{
-					SingletonSlot35.Invoke(PrintDocumentAccessor.Invoke(printDocument), text20);
-					SingletonSlot13.Invoke(PrintDocumentAccessor.Invoke(printDocument), InstanceHolder0862.Invoke(num3));
-					InstanceHolder097.Invoke(printDocument);
+					printDocument.PrinterSettings.PrinterName = text20;
+					printDocument.PrinterSettings.Copies = Convert.ToInt16(num3);
+					printDocument.Print();
 				}
 			}
 			catch (Exception)
 			{
-				DialogResult dialogResult = Holder1122.Invoke(new CountdownDialog(StringResources.ReadString(40891), StringResources.ReadString(40908), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.Invoke(this)), EmbeddedResource.ReadInt32(35332)));
+				DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(40891), StringResources.ReadString(40908), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(35332)).ShowDialog();
 			}
 		}
 	}

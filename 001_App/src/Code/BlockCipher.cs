@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 
 namespace App.Controls {
 	public static class BlockCipher {
@@ -32,19 +33,19 @@ namespace App.Controls {
 		}
 
 		static byte GetByte0(uint value) {
-			return UIntBytesProxy.Call(value)[EmbeddedResource.ReadInt32(45468)];
+			return BitConverter.GetBytes(value)[EmbeddedResource.ReadInt32(45468)];
 		}
 
 		static byte GetByte1(uint value) {
-			return UIntBytesProxy.Call(value)[EmbeddedResource.ReadInt32(45472)];
+			return BitConverter.GetBytes(value)[EmbeddedResource.ReadInt32(45472)];
 		}
 
 		static byte GetByte2(uint value) {
-			return UIntBytesProxy.Call(value)[EmbeddedResource.ReadInt32(45476)];
+			return BitConverter.GetBytes(value)[EmbeddedResource.ReadInt32(45476)];
 		}
 
 		static byte GetByte3(uint value) {
-			return UIntBytesProxy.Call(value)[EmbeddedResource.ReadInt32(45480)];
+			return BitConverter.GetBytes(value)[EmbeddedResource.ReadInt32(45480)];
 		}
 
 		static void UpdateRoundKeyOdd(ref uint[] roundKeys, int index, ref uint left0, ref uint left1, ref uint right0, ref uint right1, uint constant) {
@@ -94,10 +95,10 @@ namespace App.Controls {
 			uint constant13 = (uint)EmbeddedResource.ReadInt32(45604);
 			uint constant14 = (uint)EmbeddedResource.ReadInt32(45608);
 			uint constant15 = (uint)EmbeddedResource.ReadInt32(45612);
-			left0 = InstanceHolder1292.Call(userKey, EmbeddedResource.ReadInt32(45616));
-			left1 = InstanceHolder1292.Call(userKey, EmbeddedResource.ReadInt32(45620));
-			right0 = InstanceHolder1292.Call(userKey, EmbeddedResource.ReadInt32(45624));
-			right1 = InstanceHolder1292.Call(userKey, EmbeddedResource.ReadInt32(45628));
+			left0 = BitConverter.ToUInt32(userKey, EmbeddedResource.ReadInt32(45616));
+			left1 = BitConverter.ToUInt32(userKey, EmbeddedResource.ReadInt32(45620));
+			right0 = BitConverter.ToUInt32(userKey, EmbeddedResource.ReadInt32(45624));
+			right1 = BitConverter.ToUInt32(userKey, EmbeddedResource.ReadInt32(45628));
 			left0 = SwapEndian(left0);
 			left1 = SwapEndian(left1);
 			right0 = SwapEndian(right0);
@@ -140,10 +141,10 @@ namespace App.Controls {
 		static void EncryptBlock(ref byte[] block, uint[] roundKeys) {
 			uint left0, left1, right0, right1;
 			uint[] keys = roundKeys;
-			left0 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45704));
-			left1 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45708));
-			right0 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45712));
-			right1 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45716));
+			left0 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45704));
+			left1 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45708));
+			right0 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45712));
+			right1 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45716));
 			left0 = SwapEndian(left0);
 			left1 = SwapEndian(left1);
 			right0 = SwapEndian(right0);
@@ -168,19 +169,19 @@ namespace App.Controls {
 			left1 = SwapEndian(left1);
 			right0 = SwapEndian(right0);
 			right1 = SwapEndian(right1);
-			DefaultHolder042.Call(UIntBytesProxy.Call(right0), EmbeddedResource.ReadInt32(45784), block, EmbeddedResource.ReadInt32(45788), EmbeddedResource.ReadInt32(45792));
-			DefaultHolder042.Call(UIntBytesProxy.Call(right1), EmbeddedResource.ReadInt32(45796), block, EmbeddedResource.ReadInt32(45800), EmbeddedResource.ReadInt32(45804));
-			DefaultHolder042.Call(UIntBytesProxy.Call(left0), EmbeddedResource.ReadInt32(45808), block, EmbeddedResource.ReadInt32(45812), EmbeddedResource.ReadInt32(45816));
-			DefaultHolder042.Call(UIntBytesProxy.Call(left1), EmbeddedResource.ReadInt32(45820), block, EmbeddedResource.ReadInt32(45824), EmbeddedResource.ReadInt32(45828));
+			Array.Copy(BitConverter.GetBytes(right0), EmbeddedResource.ReadInt32(45784), block, EmbeddedResource.ReadInt32(45788), EmbeddedResource.ReadInt32(45792));
+			Array.Copy(BitConverter.GetBytes(right1), EmbeddedResource.ReadInt32(45796), block, EmbeddedResource.ReadInt32(45800), EmbeddedResource.ReadInt32(45804));
+			Array.Copy(BitConverter.GetBytes(left0), EmbeddedResource.ReadInt32(45808), block, EmbeddedResource.ReadInt32(45812), EmbeddedResource.ReadInt32(45816));
+			Array.Copy(BitConverter.GetBytes(left1), EmbeddedResource.ReadInt32(45820), block, EmbeddedResource.ReadInt32(45824), EmbeddedResource.ReadInt32(45828));
 		}
 
 		static void DecryptBlock(ref byte[] block, uint[] roundKeys) {
 			uint left0, left1, right0, right1;
 			uint[] keys = roundKeys;
-			left0 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45832));
-			left1 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45836));
-			right0 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45840));
-			right1 = InstanceHolder1292.Call(block, EmbeddedResource.ReadInt32(45844));
+			left0 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45832));
+			left1 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45836));
+			right0 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45840));
+			right1 = BitConverter.ToUInt32(block, EmbeddedResource.ReadInt32(45844));
 			left0 = SwapEndian(left0);
 			left1 = SwapEndian(left1);
 			right0 = SwapEndian(right0);
@@ -205,15 +206,15 @@ namespace App.Controls {
 			left1 = SwapEndian(left1);
 			right0 = SwapEndian(right0);
 			right1 = SwapEndian(right1);
-			DefaultHolder042.Call(UIntBytesProxy.Call(right0), EmbeddedResource.ReadInt32(45912), block, EmbeddedResource.ReadInt32(45916), EmbeddedResource.ReadInt32(45920));
-			DefaultHolder042.Call(UIntBytesProxy.Call(right1), EmbeddedResource.ReadInt32(45924), block, EmbeddedResource.ReadInt32(45928), EmbeddedResource.ReadInt32(45932));
-			DefaultHolder042.Call(UIntBytesProxy.Call(left0), EmbeddedResource.ReadInt32(45936), block, EmbeddedResource.ReadInt32(45940), EmbeddedResource.ReadInt32(45944));
-			DefaultHolder042.Call(UIntBytesProxy.Call(left1), EmbeddedResource.ReadInt32(45948), block, EmbeddedResource.ReadInt32(45952), EmbeddedResource.ReadInt32(45956));
+			Array.Copy(BitConverter.GetBytes(right0), EmbeddedResource.ReadInt32(45912), block, EmbeddedResource.ReadInt32(45916), EmbeddedResource.ReadInt32(45920));
+			Array.Copy(BitConverter.GetBytes(right1), EmbeddedResource.ReadInt32(45924), block, EmbeddedResource.ReadInt32(45928), EmbeddedResource.ReadInt32(45932));
+			Array.Copy(BitConverter.GetBytes(left0), EmbeddedResource.ReadInt32(45936), block, EmbeddedResource.ReadInt32(45940), EmbeddedResource.ReadInt32(45944));
+			Array.Copy(BitConverter.GetBytes(left1), EmbeddedResource.ReadInt32(45948), block, EmbeddedResource.ReadInt32(45952), EmbeddedResource.ReadInt32(45956));
 		}
 
 		static void XorBlock(ref byte[] block, byte[] vector) {
 			for (int offset = EmbeddedResource.ReadInt32(45960); offset < block.Length; offset += EmbeddedResource.ReadInt32(45972)) {
-				DefaultHolder042.Call(UIntBytesProxy.Call(InstanceHolder1292.Call(block, offset) ^ InstanceHolder1292.Call(vector, offset)), EmbeddedResource.ReadInt32(45964), block, offset, EmbeddedResource.ReadInt32(45968));
+				Array.Copy(BitConverter.GetBytes(BitConverter.ToUInt32(block, offset) ^ BitConverter.ToUInt32(vector, offset)), EmbeddedResource.ReadInt32(45964), block, offset, EmbeddedResource.ReadInt32(45968));
 			}
 		}
 
@@ -222,14 +223,14 @@ namespace App.Controls {
 		}
 
 		public static byte[] Encrypt(byte[] data, byte[] userKey, bool useChaining) {
-			int paddedLength = (int)ByteArrayLengthReader.GetLength(data) / EmbeddedResource.ReadInt32(45980) * EmbeddedResource.ReadInt32(45984);
+			int paddedLength = data.Length / EmbeddedResource.ReadInt32(45980) * EmbeddedResource.ReadInt32(45984);
 			if (useChaining) {
-				paddedLength = ((int)ByteArrayLengthReader.GetLength(data) + EmbeddedResource.ReadInt32(45988)) / EmbeddedResource.ReadInt32(45992) * EmbeddedResource.ReadInt32(45996);
+				paddedLength = (data.Length + EmbeddedResource.ReadInt32(45988)) / EmbeddedResource.ReadInt32(45992) * EmbeddedResource.ReadInt32(45996);
 			}
 
-			int dataLength = (int)ByteArrayLengthReader.GetLength(data);
-			byte[] output = ByteArrayFactory.CreateArray(paddedLength);
-			DefaultHolder042.Call(data, EmbeddedResource.ReadInt32(46000), output, EmbeddedResource.ReadInt32(46004), dataLength);
+			int dataLength = data.Length;
+			byte[] output = new byte[paddedLength];
+			Array.Copy(data, EmbeddedResource.ReadInt32(46000), output, EmbeddedResource.ReadInt32(46004), dataLength);
 			if (useChaining) {
 				int padding = paddedLength - dataLength;
 				if (padding == 0) {
@@ -241,20 +242,20 @@ namespace App.Controls {
 				}
 			}
 
-			uint[] roundKeys = UIntArrayFactory.CreateArray(EmbeddedResource.ReadInt32(46016));
+			uint[] roundKeys = new uint[EmbeddedResource.ReadInt32(46016)];
 			ExpandKey(ref roundKeys, userKey);
-			byte[] vector = ByteArrayFactory.CreateArray(EmbeddedResource.ReadInt32(46020));
+			byte[] vector = new byte[EmbeddedResource.ReadInt32(46020)];
 			for (int offset = EmbeddedResource.ReadInt32(46024); offset < paddedLength; offset += EmbeddedResource.ReadInt32(46060)) {
-				byte[] block = ByteArrayFactory.CreateArray(EmbeddedResource.ReadInt32(46028));
-				DefaultHolder042.Call(output, offset, block, EmbeddedResource.ReadInt32(46032), EmbeddedResource.ReadInt32(46036));
+				byte[] block = new byte[EmbeddedResource.ReadInt32(46028)];
+				Array.Copy(output, offset, block, EmbeddedResource.ReadInt32(46032), EmbeddedResource.ReadInt32(46036));
 				if (useChaining) {
 					XorBlock(ref block, vector);
 				}
 
 				EncryptBlock(ref block, roundKeys);
-				DefaultHolder042.Call(block, EmbeddedResource.ReadInt32(46040), output, offset, EmbeddedResource.ReadInt32(46044));
+				Array.Copy(block, EmbeddedResource.ReadInt32(46040), output, offset, EmbeddedResource.ReadInt32(46044));
 				if (useChaining) {
-					DefaultHolder042.Call(block, EmbeddedResource.ReadInt32(46048), vector, EmbeddedResource.ReadInt32(46052), EmbeddedResource.ReadInt32(46056));
+					Array.Copy(block, EmbeddedResource.ReadInt32(46048), vector, EmbeddedResource.ReadInt32(46052), EmbeddedResource.ReadInt32(46056));
 				}
 			}
 
@@ -266,23 +267,23 @@ namespace App.Controls {
 		}
 
 		public static byte[] Decrypt(byte[] data, byte[] userKey, bool useChaining) {
-			int length = (int)ByteArrayLengthReader.GetLength(data);
-			int dataLength = (int)ByteArrayLengthReader.GetLength(data);
-			byte[] output = ByteArrayFactory.CreateArray(length);
-			uint[] roundKeys = UIntArrayFactory.CreateArray(EmbeddedResource.ReadInt32(46068));
+			int length = data.Length;
+			int dataLength = data.Length;
+			byte[] output = new byte[length];
+			uint[] roundKeys = new uint[EmbeddedResource.ReadInt32(46068)];
 			ExpandKey(ref roundKeys, userKey);
-			byte[] vector = ByteArrayFactory.CreateArray(EmbeddedResource.ReadInt32(46072));
+			byte[] vector = new byte[EmbeddedResource.ReadInt32(46072)];
 			for (int offset = EmbeddedResource.ReadInt32(46076); offset < length; offset += EmbeddedResource.ReadInt32(46108)) {
-				byte[] block = ByteArrayFactory.CreateArray(EmbeddedResource.ReadInt32(46080));
-				DefaultHolder042.Call(data, offset, block, EmbeddedResource.ReadInt32(46084), EmbeddedResource.ReadInt32(46088));
+				byte[] block = new byte[EmbeddedResource.ReadInt32(46080)];
+				Array.Copy(data, offset, block, EmbeddedResource.ReadInt32(46084), EmbeddedResource.ReadInt32(46088));
 				DecryptBlock(ref block, roundKeys);
 				if (useChaining) {
 					XorBlock(ref block, vector);
 				}
 
-				DefaultHolder042.Call(block, EmbeddedResource.ReadInt32(46092), output, offset, EmbeddedResource.ReadInt32(46096));
+				Array.Copy(block, EmbeddedResource.ReadInt32(46092), output, offset, EmbeddedResource.ReadInt32(46096));
 				if (useChaining) {
-					DefaultHolder042.Call(data, offset, vector, EmbeddedResource.ReadInt32(46100), EmbeddedResource.ReadInt32(46104));
+					Array.Copy(data, offset, vector, EmbeddedResource.ReadInt32(46100), EmbeddedResource.ReadInt32(46104));
 				}
 			}
 
@@ -300,8 +301,8 @@ namespace App.Controls {
 					if (position == length - padding) {
 						length -= padding;
 						data = output;
-						output = ByteArrayFactory.CreateArray(length);
-						DefaultHolder042.Call(data, EmbeddedResource.ReadInt32(46144), output, EmbeddedResource.ReadInt32(46148), length);
+						output = new byte[length];
+						Array.Copy(data, EmbeddedResource.ReadInt32(46144), output, EmbeddedResource.ReadInt32(46148), length);
 					}
 				}
 			}
@@ -310,7 +311,7 @@ namespace App.Controls {
 		}
 
 		public static void SetKey(string value) {
-			key = InstanceHolder117.Convert(InstanceHolder0422.Call(), value);
+			key = Encoding.UTF8.GetBytes(value);
 		}
 	}
 }

@@ -16,17 +16,16 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
         protected override void OnResize(EventArgs e) {
             PairHolder050.Invoke(this, e);
             SingletonHolder100.Invoke(this, new Size(
-                PairHolder025.Invoke(this), EmbeddedResource.ReadInt32(24768)));
+                this.Width, EmbeddedResource.ReadInt32(24768)));
         }
         protected override void OnPaint(PaintEventArgs e) {
             graphics = Holder0112.Invoke(
                 e);
             Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(
                 24772));
-            InstanceHolder0222.Invoke(graphics, (TextRenderingHint)EmbeddedResource.ReadInt32(
-                24776));
-            SingletonHolder083.Invoke(graphics, Holder048.Invoke(SingletonSlot28.Invoke(
-                this)));
+            graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(
+                24776);
+            graphics.Clear(this.Parent.BackColor);
             Font font = SingletonHolder058.Invoke(StringResources.ReadString(
                 6799), EmbeddedResource.ReadSingle(
                 24780));
@@ -50,12 +49,12 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
                         font);
                 }
             }
-            var pen = DefaultHolder052.Invoke(GdiFactory.ParseColor(
+            var pen = new Pen(GdiFactory.ParseColor(
                 StringResources.ReadString(
                     321)));
             try {
-                SingletonHolder140.Invoke(graphics, pen, new Point(EmbeddedResource.ReadInt32(24792), EmbeddedResource.ReadInt32(
-                24796)), new Point(PairHolder025.Invoke(this), EmbeddedResource.ReadInt32(
+                graphics.DrawLine(pen, new Point(EmbeddedResource.ReadInt32(24792), EmbeddedResource.ReadInt32(
+                24796)), new Point(this.Width, EmbeddedResource.ReadInt32(
                 24800)));
             } finally {
                 if (pen != null) {

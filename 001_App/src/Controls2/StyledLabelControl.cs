@@ -18,17 +18,16 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
         protected override void OnResize(EventArgs e) {
             PairHolder050.Invoke(this, e);
             SingletonHolder100.Invoke(this, new Size(
-                PairHolder025.Invoke(this), EmbeddedResource.ReadInt32(24812)));
+                this.Width, EmbeddedResource.ReadInt32(24812)));
         }
         protected override void OnPaint(PaintEventArgs e) {
             graphics = Holder0112.Invoke(
                 e);
             Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(
                 24816));
-            InstanceHolder0222.Invoke(graphics, (TextRenderingHint)EmbeddedResource.ReadInt32(
-                24820));
-            SingletonHolder083.Invoke(graphics, Holder048.Invoke(SingletonSlot28.Invoke(
-                this)));
+            graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(
+                24820);
+            graphics.Clear(this.Parent.BackColor);
             Font font = SingletonHolder016.Invoke(StringResources.ReadString(
                 400), EmbeddedResource.ReadSingle(
                 24824), (FontStyle)EmbeddedResource.ReadInt32(

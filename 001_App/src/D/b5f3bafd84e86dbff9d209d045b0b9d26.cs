@@ -104,8 +104,8 @@ namespace App.Controls
 			// 	startDelayBox
 			//
 			this.startDelayBox.BackColor = DefaultColorProvider.Get();
-			this.startDelayBox.BorderColor = SingletonSlot79.Get();
-			this.startDelayBox.Cursor = InstanceHolder0702.Get();
+			this.startDelayBox.BorderColor = Color.Silver;
+			this.startDelayBox.Cursor = Cursors.Hand;
 			this.startDelayBox.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(40444));
 			this.startDelayBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40448), EmbeddedResource.ReadInt32(40452));
 			this.startDelayBox.Name = StringResources.ReadString(36856);
@@ -119,8 +119,8 @@ namespace App.Controls
 			// 	stopDelayBox
 			//
 			this.stopDelayBox.BackColor = DefaultColorProvider.Get();
-			this.stopDelayBox.BorderColor = SingletonHolder044.Get();
-			this.stopDelayBox.Cursor = InstanceHolder0702.Get();
+			this.stopDelayBox.BorderColor = Color.Gray;
+			this.stopDelayBox.Cursor = Cursors.Hand;
 			this.stopDelayBox.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(40484));
 			this.stopDelayBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40488), EmbeddedResource.ReadInt32(40492));
 			this.stopDelayBox.Name = StringResources.ReadString(36894);
@@ -208,7 +208,7 @@ namespace App.Controls
 			//
 			this.sampleCountBox.BackColor = DefaultColorProvider.Get();
 			this.sampleCountBox.BorderColor = DefaultHolder033.Get();
-			this.sampleCountBox.Cursor = InstanceHolder0702.Get();
+			this.sampleCountBox.Cursor = Cursors.Hand;
 			this.sampleCountBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40656));
 			this.sampleCountBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40660), EmbeddedResource.ReadInt32(40664));
 			this.sampleCountBox.Name = StringResources.ReadString(46733);
@@ -246,7 +246,7 @@ namespace App.Controls
 			// 	secondaryDisplay
 			//
 			this.secondaryDisplay.BackColor = SingletonHolder001.Get();
-			this.secondaryDisplay.Cursor = InstanceHolder0702.Get();
+			this.secondaryDisplay.Cursor = Cursors.Hand;
 			this.secondaryDisplay.Font = new System.Drawing.Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(40756));
 			this.secondaryDisplay.ForeColor = SingletonHolder045.Get();
 			this.secondaryDisplay.Image = ThumbnailHolder.Thumbnail;
@@ -261,7 +261,7 @@ namespace App.Controls
 			// 	primaryDisplay
 			//
 			this.primaryDisplay.BackColor = SingletonHolder001.Get();
-			this.primaryDisplay.Cursor = InstanceHolder0702.Get();
+			this.primaryDisplay.Cursor = Cursors.Hand;
 			this.primaryDisplay.Font = new System.Drawing.Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(40784));
 			this.primaryDisplay.ForeColor = SingletonHolder045.Get();
 			this.primaryDisplay.Image = ThumbnailHolder.Thumbnail;
@@ -275,12 +275,12 @@ namespace App.Controls
 			//
 			// 	channelReadout
 			//
-			this.channelReadout.Cursor = InstanceHolder0702.Get();
+			this.channelReadout.Cursor = Cursors.Hand;
 			this.channelReadout.DigitsOnly = EmbeddedResource.ReadInt32(40812) != 0;
 			this.channelReadout.Enabled = EmbeddedResource.ReadInt32(40816) != 0;
 			this.channelReadout.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40820), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(40824), (System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(40828), (byte)EmbeddedResource.ReadInt32(40832));
-			this.channelReadout.ForeColor = SingletonSlot43.Get();
-			this.channelReadout.HintColor = SingletonSlot43.Get();
+			this.channelReadout.ForeColor = Color.Gray;
+			this.channelReadout.HintColor = Color.Gray;
 			this.channelReadout.HintText = StringResources.ReadString(46252);
 			this.channelReadout.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40836), EmbeddedResource.ReadInt32(40840));
 			this.channelReadout.MaxLength = EmbeddedResource.ReadInt32(40844);
@@ -320,7 +320,7 @@ namespace App.Controls
 			//
 			// 	deviceList
 			//
-			this.deviceList.BackColor = InstanceHolder057.Get();
+			this.deviceList.BackColor = Color.White;
 			this.deviceList.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(40932);
 			this.deviceList.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40936), EmbeddedResource.ReadInt32(40940));
 			this.deviceList.Margin = new System.Windows.Forms.Padding(EmbeddedResource.ReadInt32(40944));
@@ -332,7 +332,7 @@ namespace App.Controls
 			//
 			this.timeoutBox.BackColor = DefaultColorProvider.Get();
 			this.timeoutBox.BorderColor = DefaultHolder033.Get();
-			this.timeoutBox.Cursor = InstanceHolder0702.Get();
+			this.timeoutBox.Cursor = Cursors.Hand;
 			this.timeoutBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40960));
 			this.timeoutBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40964), EmbeddedResource.ReadInt32(40968));
 			this.timeoutBox.Name = StringResources.ReadString(47026);
@@ -348,7 +348,7 @@ namespace App.Controls
 			//
 			this.retryBox.BackColor = DefaultColorProvider.Get();
 			this.retryBox.BorderColor = DefaultHolder033.Get();
-			this.retryBox.Cursor = InstanceHolder0702.Get();
+			this.retryBox.Cursor = Cursors.Hand;
 			this.retryBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41000));
 			this.retryBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41004), EmbeddedResource.ReadInt32(41008));
 			this.retryBox.Name = StringResources.ReadString(47055);
@@ -364,7 +364,7 @@ namespace App.Controls
 			//
 			this.pollIntervalBox.BackColor = DefaultColorProvider.Get();
 			this.pollIntervalBox.BorderColor = DefaultHolder033.Get();
-			this.pollIntervalBox.Cursor = InstanceHolder0702.Get();
+			this.pollIntervalBox.Cursor = Cursors.Hand;
 			this.pollIntervalBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41040));
 			this.pollIntervalBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41044), EmbeddedResource.ReadInt32(41048));
 			this.pollIntervalBox.Name = StringResources.ReadString(47086);
@@ -559,7 +559,7 @@ namespace App.Controls
 			this.MinimizeBox = EmbeddedResource.ReadInt32(41572) != 0;
 			this.StartPosition = (System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(41576);
 			this.Text = StringResources.ReadString(47314);
-			Holder007.Set(this, SingletonSlot54.Get());
+			this.TransparencyKey = Color.Fuchsia;
 			this.Activated += new System.EventHandler(this.ApplySettings);
 			this.activePortScanner.ResumeLayout(EmbeddedResource.ReadInt32(41580) != 0);
 			this.connectionPanel.ResumeLayout(EmbeddedResource.ReadInt32(41584) != 0);

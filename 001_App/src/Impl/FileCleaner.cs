@@ -13,20 +13,20 @@ namespace App.Controls
 
 		public FileCleaner()
 		{
-            string logFilePath = Holder0452.GetBaseDirectory(AppDomainInfo.GetCurrent());
-            logFilePath = Appender.Format(Holder0452.GetBaseDirectory(AppDomainInfo.GetCurrent()), InstanceHolder044.GetDirectoryName(logFilePath), StringResources.ReadString(48500));
+            string logFilePath = AppDomain.CurrentDomain.BaseDirectory;
+            logFilePath = AppDomain.CurrentDomain.BaseDirectory + Path.GetDirectoryName(logFilePath) + StringResources.ReadString(48500);
             try
             {
-                string[] files = Holder0782.GetFiles(logFilePath);
+                string[] files = Directory.GetFiles(logFilePath);
                 int i = EmbeddedResource.ReadInt32(44224);
                 while (i < (int)StringArrayHelper.GetLength(files))
                 {
                     string text = files[i];
-                    DateTime lastWriteTime = SingletonHolder111.GetLastWriteTime(new FileInfo(text));
-                    DateTime now = InstanceHolder0612.GetNow();
-                    if (Holder1332.LessThan(lastWriteTime, Holder027.AddDays(ref now, EmbeddedResource.ReadDouble(44228))))
+                    DateTime lastWriteTime = new FileInfo(text).LastWriteTime;
+                    DateTime now = DateTime.Now;
+                    if (lastWriteTime < now.AddDays(EmbeddedResource.ReadDouble(44228)))
                     {
-                        FileRemover.Delete(text);
+                        File.Delete(text);
                     }
                     i += EmbeddedResource.ReadInt32(44236);
                 }
@@ -38,46 +38,46 @@ namespace App.Controls
 
         static FileCleaner()
 		{
-			FileCleaner.logMutex = InstanceHolder0942.Create(EmbeddedResource.ReadInt32(44240) != 0, StringResources.ReadString(48525));
+			FileCleaner.logMutex = new Mutex(EmbeddedResource.ReadInt32(44240) != 0, StringResources.ReadString(48525));
 		}
         public void Initialize()
         {
 		    this.Enabled = (EmbeddedResource.ReadInt32(44212) != 0);
-            DefaultHolder117.Apply(EmbeddedResource.ReadInt32(44216));
+            Thread.Sleep(EmbeddedResource.ReadInt32(44216));
         }
         public void WriteLog(string message)
         {
             string path;
-            path = SingletonHolder133.Concat(InstanceHolder044.GetDirectoryName(Holder0452.GetBaseDirectory(AppDomainInfo.GetCurrent())), StringResources.ReadString(48500));
+            path = string.Concat(Path.GetDirectoryName(AppDomain.CurrentDomain.BaseDirectory), StringResources.ReadString(48500));
             string directory = path;
-            DateTime now = InstanceHolder0612.GetNow();
+            DateTime now = DateTime.Now;
             string path2;
-            path2 = Appender.Format(directory, SingletonHolder032.ToDateString(ref now), StringResources.ReadString(48511));
-            if (!SingletonHolder063.Exists(path))
+            path2 = directory + now.ToString("yyyy-MM-dd") + StringResources.ReadString(48511);
+            if (!Directory.Exists(path))
             {
-                Holder0062.CreateDirectory(path);
+                Directory.CreateDirectory(path);
             }
             string prefix = StringResources.ReadString(37800);
-            now = InstanceHolder0612.GetNow();
-            string date = SingletonHolder032.ToDateString(ref now);
-            now = InstanceHolder0612.GetNow();
+            now = DateTime.Now;
+            string date = now.ToString("yyyy-MM-dd");
+            now = DateTime.Now;
             string ob;
-            ob = InstanceHolder112.Format(prefix, date, Holder126.ToTimeString(ref now), StringResources.ReadString(48520));
-            bool flag = InstanceHolder005.WaitOne(FileCleaner.logMutex);
+            ob = string.Concat(prefix, date, now.ToLongTimeString(), StringResources.ReadString(48520));
+            bool flag = FileCleaner.logMutex.WaitOne();
             var fileMode = (FileMode)EmbeddedResource.ReadInt32(44220);
-            var fileStream = InstanceHolder0672.Open(path2, fileMode);
-            Encoding encoding = InstanceHolder091.GetEncoding();
+            var fileStream = File.Open(path2, fileMode);
+            Encoding encoding = Encoding.Default;
             StreamWriter streamWriter;
-            streamWriter = WriterFactory.Create(fileStream, encoding);
+            streamWriter = new StreamWriter(fileStream, encoding);
             string value;
-            value = SingletonHolder133.Concat(ob, message);
-            InstanceHolder0852.Write(streamWriter, value);
-            InstanceHolder059.Flush(streamWriter);
-            InstanceHolder0182.Close(streamWriter);
-            SingletonHolder060.Close(fileStream);
-            InstanceHolder110.Dispose(fileStream);
-            SingletonHolder017.Print(message);
-            Holder112.Release(FileCleaner.logMutex);
+            value = string.Concat(ob, message);
+            streamWriter.WriteLine(value);
+            streamWriter.Flush();
+            streamWriter.Close();
+            fileStream.Close();
+            fileStream.Dispose();
+            Console.WriteLine(message);
+            FileCleaner.logMutex.ReleaseMutex();
         }
 	}
 }

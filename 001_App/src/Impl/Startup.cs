@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
+using System.Diagnostics;
 
 namespace App.Controls
 {
@@ -12,27 +13,27 @@ namespace App.Controls
             AppInitializer.Initialize();
 
             string text = StringResources.ReadString(48542);
-            Mutex mutex2 = InstanceHolder0942.Create(EmbeddedResource.ReadInt32(44244) != 0, text);
+            Mutex mutex2 = new Mutex(EmbeddedResource.ReadInt32(44244) != 0, text);
             TimeSpan timeout = default(TimeSpan);
-            DefaultHolder030.Init(ref timeout, EmbeddedResource.ReadInt32(44248), EmbeddedResource.ReadInt32(44252), EmbeddedResource.ReadInt32(44256));
-            bool flag = InstanceHolder0782.WaitOne(mutex2, timeout);
-            if ((int)ProcessArrayHelper.GetLength(SingletonHolder042.GetProcessesByName(StringResources.ReadString(95))) > EmbeddedResource.ReadInt32(44260))
+            timeout = new TimeSpan(EmbeddedResource.ReadInt32(44248), EmbeddedResource.ReadInt32(44252), EmbeddedResource.ReadInt32(44256));
+            bool flag = mutex2.WaitOne(timeout);
+            if ((int)ProcessArrayHelper.GetLength(Process.GetProcessesByName(StringResources.ReadString(95))) > EmbeddedResource.ReadInt32(44260))
             {
-                InstanceHolder068.Exit();
+                Application.Exit();
             }
             else
             {
                 if (!flag)
                 {
-                    InstanceHolder068.Exit();
+                    Application.Exit();
                 }
                 else
                 {
-                    Holder112.Release(mutex2);
+                    mutex2.ReleaseMutex();
                     BlockCipher.SetKey(StringResources.ReadString(48615));
-                    SingletonHolder117.EnableVisualStyles();
-                    SingletonHolder007.SetCompatibleTextRenderingDefault(EmbeddedResource.ReadInt32(44264) != 0);
-                    SingletonHolder129.Run(new MainForm6());
+                    Application.EnableVisualStyles();
+                    Application.SetCompatibleTextRenderingDefault(EmbeddedResource.ReadInt32(44264) != 0);
+                    Application.Run(new MainForm6());
                 }
             }
         }

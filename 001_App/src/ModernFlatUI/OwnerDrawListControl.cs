@@ -1,3 +1,5 @@
+using System.Drawing;
+using System;
 namespace App.Controls
 {
     public sealed class OwnerDrawListControl : System.Windows.Forms.Control
@@ -25,26 +27,10 @@ namespace App.Controls
                 this,
                 global::App.Controls.EmbeddedResource.ReadInt32(4892) != 0
             );
-            global::App.Controls.InstanceHolder0582.Invoke
-            (
-                InnerListBox,
-                (System.Windows.Forms.DrawMode)global::App.Controls.EmbeddedResource.ReadInt32(4896)
-            );
-            global::App.Controls.Holder1052.Invoke
-            (
-                InnerListBox,
-                global::App.Controls.EmbeddedResource.ReadInt32(4900) != 0
-            );
-            global::App.Controls.ListBoxOptionSetter.Invoke
-            (
-                InnerListBox,
-                global::App.Controls.EmbeddedResource.ReadInt32(4904) != 0
-            );
-            global::App.Controls.Holder1232.Invoke
-            (
-                InnerListBox,
-                (System.Windows.Forms.BorderStyle)global::App.Controls.EmbeddedResource.ReadInt32(4908)
-            );
+            InnerListBox.DrawMode = (System.Windows.Forms.DrawMode)global::App.Controls.EmbeddedResource.ReadInt32(4896);
+            InnerListBox.ScrollAlwaysVisible = global::App.Controls.EmbeddedResource.ReadInt32(4900) != 0;
+            InnerListBox.HorizontalScrollbar = global::App.Controls.EmbeddedResource.ReadInt32(4904) != 0;
+            InnerListBox.BorderStyle = (System.Windows.Forms.BorderStyle)global::App.Controls.EmbeddedResource.ReadInt32(4908);
             global::App.Controls.Holder073.Invoke
             (
                 InnerListBox,
@@ -71,20 +57,9 @@ namespace App.Controls
                     global::App.Controls.EmbeddedResource.ReadSingle(4920)
                 )
             );
-            global::App.Controls.InstanceHolder049.Invoke
-            (
-                InnerListBox,
-                global::App.Controls.EmbeddedResource.ReadInt32(4924)
-            );
-            global::App.Controls.Holder130.Invoke
-            (
-                global::App.Controls.InstanceHolder028.Count(InnerListBox)
-            );
-            global::App.Controls.SingletonHolder081.Invoke
-            (
-                InnerListBox,
-                global::App.Controls.EmbeddedResource.ReadInt32(4928) != 0
-            );
+            InnerListBox.ItemHeight = global::App.Controls.EmbeddedResource.ReadInt32(4924);
+            InnerListBox.Items.Clear();
+            InnerListBox.IntegralHeight = global::App.Controls.EmbeddedResource.ReadInt32(4928) != 0;
             global::App.Controls.SingletonHolder100.Call
             (
                 this,
@@ -108,18 +83,10 @@ namespace App.Controls
             set
             {
                 if(innerListBox != null)
-                    global::App.Controls.SingletonHolder139.Invoke
-                    (
-                        innerListBox,
-                        new System.Windows.Forms.DrawItemEventHandler(DrawItem)
-                    );
+                    innerListBox.DrawItem -= new System.Windows.Forms.DrawItemEventHandler(DrawItem);
                 innerListBox = value;
                 if(innerListBox != null)
-                    global::App.Controls.InstanceHolder0532.Invoke
-                    (
-                        innerListBox,
-                        new System.Windows.Forms.DrawItemEventHandler(DrawItem)
-                    );
+                    innerListBox.DrawItem += new System.Windows.Forms.DrawItemEventHandler(DrawItem);
             }
         }
         [System.ComponentModel.Category(
@@ -134,15 +101,8 @@ namespace App.Controls
             set
             {
                 items = value;
-                global::App.Controls.Holder130.Invoke
-                (
-                    global::App.Controls.InstanceHolder028.Count(InnerListBox)
-                );
-                global::App.Controls.InstanceHolder1382.Invoke
-                (
-                    global::App.Controls.InstanceHolder028.Count(InnerListBox),
-                    value
-                );
+                InnerListBox.Items.Clear();
+                InnerListBox.Items.AddRange(value);
                 global::App.Controls.SingletonHolder144.Call(this);
             }
         }
@@ -164,58 +124,29 @@ namespace App.Controls
         {
             get
             {
-                return global::App.Controls.JsonValueReader.Unbox
-                (
-                    global::App.Controls.SingletonSlot45.Invoke(InnerListBox)
-                );
+                return Convert.ToString(InnerListBox.SelectedItem);
             }
         }
         public int SelectedIndex
         {
             get
             {
-                return global::App.Controls.Holder090.Invoke
-                (
-                    InnerListBox
-                );
+                return InnerListBox.SelectedIndex;
             }
         }
         public void ClearItems()
         {
-            global::App.Controls.Holder130.Invoke
-            (
-                global::App.Controls.InstanceHolder028.Count(InnerListBox)
-            );
+            InnerListBox.Items.Clear();
         }
         public void AppendReversedItems()
         {
             for
             (
-                int index = global::App.Controls.SingletonSlot15.Invoke
-                (
-                    global::App.Controls.Holder018.Invoke
-                    (
-                        InnerListBox
-                    )
-                ) - global::App.Controls.EmbeddedResource.ReadInt32(4760);
+                int index = InnerListBox.SelectedItems.Count - global::App.Controls.EmbeddedResource.ReadInt32(4760);
                 index >= global::App.Controls.EmbeddedResource.ReadInt32(4768);
                 index += global::App.Controls.EmbeddedResource.ReadInt32(4764)
             )
-                global::App.Controls.ItemCollectionAdder.Invoke
-                (
-                    global::App.Controls.InstanceHolder028.Count
-                    (
-                        InnerListBox
-                    ),
-                    global::App.Controls.InstanceHolder0223.Invoke
-                    (
-                        global::App.Controls.Holder018.Invoke
-                        (
-                            InnerListBox
-                        ),
-                        index
-                    )
-                );
+                InnerListBox.Items.Remove(InnerListBox.SelectedItems[index]);
         }
         public void DrawItem(
             object sender,
@@ -224,179 +155,64 @@ namespace App.Controls
         {
             if
             (
-                global::App.Controls.Holder0362.Invoke
-                (
-                    e
-                ) < global::App.Controls.EmbeddedResource.ReadInt32(4772)
+                e.Index < global::App.Controls.EmbeddedResource.ReadInt32(4772)
             )
                 return;
-            global::App.Controls.SingletonHolder052.Invoke
-            (
-                e
-            );
-            global::App.Controls.Holder024.Invoke
-            (
-                e
-            );
+            e.DrawBackground();
+            e.DrawFocusRectangle();
             global::App.Controls.Holder095.Invoke
             (
-                global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                ),
+                e.Graphics,
                 (System.Drawing.Drawing2D.SmoothingMode)global::App.Controls.EmbeddedResource.ReadInt32(4776)
             );
-            global::App.Controls.InstanceHolder043.Invoke
-            (
-                global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                ),
-                (System.Drawing.Drawing2D.PixelOffsetMode)global::App.Controls.EmbeddedResource.ReadInt32
+            e.Graphics.PixelOffsetMode = (System.Drawing.Drawing2D.PixelOffsetMode)global::App.Controls.EmbeddedResource.ReadInt32
                 (
                     4780
-                )
-            );
-            global::App.Controls.InterpolationModeSetter.Invoke
-            (
-                global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                ),
-                (System.Drawing.Drawing2D.InterpolationMode)global::App.Controls.EmbeddedResource.ReadInt32(4784)
-            );
-            global::App.Controls.InstanceHolder0222.Invoke
-            (
-                global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                ),
-                (System.Drawing.Text.TextRenderingHint)global::App.Controls.EmbeddedResource.ReadInt32(4788)
-            );
+                );
+            e.Graphics.InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)global::App.Controls.EmbeddedResource.ReadInt32(4784);
+            e.Graphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)global::App.Controls.EmbeddedResource.ReadInt32(4788);
             System.Drawing.Rectangle bounds;
             if
             (
-                global::App.Controls.StringIndexer.IndexOf
-                (
-                    global::App.Controls.Holder102.Invoke
-                    (
-                        e
-                    ).ToString(),
-                    global::App.Controls.StringResources.ReadString(461)
-                ) >= global::App.Controls.EmbeddedResource.ReadInt32(4792)
+                e.State.ToString().IndexOf(global::App.Controls.StringResources.ReadString(461)) >= global::App.Controls.EmbeddedResource.ReadInt32(4792)
             )
             {
-                System.Drawing.Graphics fillGraphics = global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                );
+                System.Drawing.Graphics fillGraphics = e.Graphics;
                 using System.Drawing.SolidBrush fillBrush = global::App.Controls.DefaultHolder043.Call
                 (
                     highlightColor
                 );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                int left = global::App.Controls.SingletonSlot59.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                int top = global::App.Controls.Holder113.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                int width = global::App.Controls.SingletonHolder128.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                global::App.Controls.RectangleFiller.Invoke
-                (
-                    fillGraphics,
-                    fillBrush,
-                    new System.Drawing.Rectangle
+                bounds = e.Bounds;
+                int left = bounds.X;
+                bounds = e.Bounds;
+                int top = bounds.Y;
+                bounds = e.Bounds;
+                int width = bounds.Width;
+                bounds = e.Bounds;
+                fillGraphics.FillRectangle(fillBrush, new System.Drawing.Rectangle
                     (
                         left,
                         top,
                         width,
-                        global::App.Controls.Holder1102.Call
-                        (
-                            ref bounds
-                        )
-                    )
-                );
-                System.Drawing.Graphics textGraphics = global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                );
-                string text = global::App.Controls.SingletonHolder133.Concat
-                (
-                    global::App.Controls.StringResources.ReadString(480),
-                    global::App.Controls.JsonValueReader.Unbox
-                    (
-                        global::App.Controls.InstanceHolder007.Invoke
-                        (
-                            global::App.Controls.InstanceHolder028.Count
-                            (
-                                InnerListBox
-                            ),
-                            global::App.Controls.Holder0362.Invoke
-                            (
-                                e
-                            )
-                        )
-                    )
-                );
+                        bounds.Height
+                    ));
+                System.Drawing.Graphics textGraphics = e.Graphics;
+                string text = string.Concat(global::App.Controls.StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
                 System.Drawing.Font textFont = global::App.Controls.SingletonHolder058.Call
                 (
                     global::App.Controls.StringResources.ReadString(400),
                     global::App.Controls.EmbeddedResource.ReadSingle(4796)
                 );
-                System.Drawing.Brush textBrush = global::App.Controls.DefaultHolder125.Call();
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                float textX = global::App.Controls.SingletonSlot59.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                global::App.Controls.Holder1092.Invoke
-                (
-                    textGraphics,
-                    text,
-                    textFont,
-                    textBrush,
-                    textX,
-                    global::App.Controls.Holder113.Call
-                    (
-                        ref bounds
-                    ) + global::App.Controls.EmbeddedResource.ReadInt32(4800)
-                );
+                System.Drawing.Brush textBrush = Brushes.White;
+                bounds = e.Bounds;
+                float textX = bounds.X;
+                bounds = e.Bounds;
+                textGraphics.DrawString(text, textFont, textBrush, textX, bounds.Y + global::App.Controls.EmbeddedResource.ReadInt32(4800));
             }
             else
 
             {
-                System.Drawing.Graphics fillGraphics = global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                );
+                System.Drawing.Graphics fillGraphics = e.Graphics;
                 System.Drawing.SolidBrush fillBrush = global::App.Controls.DefaultHolder043.Call
                 (
                     global::App.Controls.Holder0872.Call
@@ -406,101 +222,32 @@ namespace App.Controls
                         global::App.Controls.EmbeddedResource.ReadInt32(4812)
                     )
                 );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                int left = global::App.Controls.SingletonSlot59.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                int top = global::App.Controls.Holder113.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                int width = global::App.Controls.SingletonHolder128.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                global::App.Controls.RectangleFiller.Invoke
-                (
-                    fillGraphics,
-                    fillBrush,
-                    new System.Drawing.Rectangle
+                bounds = e.Bounds;
+                int left = bounds.X;
+                bounds = e.Bounds;
+                int top = bounds.Y;
+                bounds = e.Bounds;
+                int width = bounds.Width;
+                bounds = e.Bounds;
+                fillGraphics.FillRectangle(fillBrush, new System.Drawing.Rectangle
                     (
                         left,
                         top,
                         width,
-                        global::App.Controls.Holder1102.Call
-                        (
-                            ref bounds
-                        )
-                    )
-                );
-                System.Drawing.Graphics textGraphics = global::App.Controls.InstanceHolder0893.Invoke
-                (
-                    e
-                );
-                string text = global::App.Controls.SingletonHolder133.Concat
-                (
-                    global::App.Controls.StringResources.ReadString(480),
-                    global::App.Controls.JsonValueReader.Unbox
-                    (
-                        global::App.Controls.InstanceHolder007.Invoke
-                        (
-                            global::App.Controls.InstanceHolder028.Count
-                            (
-                                InnerListBox
-                            ),
-                            global::App.Controls.Holder0362.Invoke
-                            (
-                                e
-                            )
-                        )
-                    )
-                );
+                        bounds.Height
+                    ));
+                System.Drawing.Graphics textGraphics = e.Graphics;
+                string text = string.Concat(global::App.Controls.StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
                 System.Drawing.Font textFont = global::App.Controls.SingletonHolder058.Call
                 (
                     global::App.Controls.StringResources.ReadString(400),
                     global::App.Controls.EmbeddedResource.ReadSingle(4816)
                 );
-                System.Drawing.Brush textBrush = global::App.Controls.DefaultHolder125.Call();
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                float textX = global::App.Controls.SingletonSlot59.Call
-                (
-                    ref bounds
-                );
-                bounds = global::App.Controls.InstanceHolder0663.Invoke
-                (
-                    e
-                );
-                global::App.Controls.Holder1092.Invoke
-                (
-                    textGraphics,
-                    text,
-                    textFont,
-                    textBrush,
-                    textX,
-                    global::App.Controls.Holder113.Call
-                    (
-                        ref bounds
-                    ) + global::App.Controls.EmbeddedResource.ReadInt32(4820)
-                );
+                System.Drawing.Brush textBrush = Brushes.White;
+                bounds = e.Bounds;
+                float textX = bounds.X;
+                bounds = e.Bounds;
+                textGraphics.DrawString(text, textFont, textBrush, textX, bounds.Y + global::App.Controls.EmbeddedResource.ReadInt32(4820));
             }
         }
         protected override void OnCreateControl()
@@ -511,134 +258,45 @@ namespace App.Controls
             );
             if
             (
-                !global::App.Controls.InstanceHolder098.Invoke
-                (
-                    global::App.Controls.Holder083.Call
-                    (
-                        this
-                    ),
-                    InnerListBox
-                )
+                !this.Controls.Contains(InnerListBox)
             )
-                global::App.Controls.SingletonHolder014.Invoke
-                (
-                    global::App.Controls.Holder083.Call
-                    (
-                        this
-                    ),
-                    InnerListBox
-                );
+                this.Controls.Add(InnerListBox);
         }
         public void AddItems(object[] newItems)
         {
-            global::App.Controls.ItemCollectionAdder.Invoke
-            (
-                global::App.Controls.InstanceHolder028.Count
-                (
-                    InnerListBox
-                ),
-                ""
-            );
-            global::App.Controls.InstanceHolder1382.Invoke
-            (
-                global::App.Controls.InstanceHolder028.Count
-                (
-                    InnerListBox
-                ),
-                newItems
-            );
+            InnerListBox.Items.Remove("");
+            InnerListBox.Items.AddRange(newItems);
         }
         public void AddItem(object item)
         {
-            global::App.Controls.ItemCollectionAdder.Invoke
-            (
-                global::App.Controls.InstanceHolder028.Count
-                (
-                    InnerListBox
-                ),
-                ""
-            );
-            int index = global::App.Controls.InstanceHolder0202.Snapshot
-            (
-                global::App.Controls.InstanceHolder028.Count
-                (
-                    InnerListBox
-                ),
-                item
-            );
+            InnerListBox.Items.Remove("");
+            int index = InnerListBox.Items.Add(item);
         }
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
             UpdateColors();
-            System.Drawing.Bitmap buffer = global::App.Controls.BitmapFactory.Call
-            (
-                global::App.Controls.PairHolder025.Call
-                (
-                    this
-                ),
-                global::App.Controls.Holder079.Call
-                (
-                    this
-                )
-            );
-            System.Drawing.Graphics bufferGraphics = global::App.Controls.InstanceHolder099.Call
-            (
-                buffer
-            );
+            System.Drawing.Bitmap buffer = new Bitmap(this.Width, this.Height);
+            System.Drawing.Graphics bufferGraphics = Graphics.FromImage(buffer);
             System.Drawing.Rectangle frame = default(System.Drawing.Rectangle);
-            global::App.Controls.InstanceHolder074.Call
-            (
-                ref frame,
-                global::App.Controls.EmbeddedResource.ReadInt32(4824),
-                global::App.Controls.EmbeddedResource.ReadInt32(4828),
-                global::App.Controls.PairHolder025.Call
-                (
-                    this
-                ),
-                global::App.Controls.Holder079.Call
-                (
-                    this
-                )
-            );
+            frame = new Rectangle(global::App.Controls.EmbeddedResource.ReadInt32(4824), global::App.Controls.EmbeddedResource.ReadInt32(4828), this.Width, this.Height);
             global::App.Controls.Holder095.Invoke
             (
                 bufferGraphics,
                 (System.Drawing.Drawing2D.SmoothingMode)global::App.Controls.EmbeddedResource.ReadInt32(4832)
             );
-            global::App.Controls.InstanceHolder043.Invoke
-            (
-                bufferGraphics,
-                (System.Drawing.Drawing2D.PixelOffsetMode)global::App.Controls.EmbeddedResource.ReadInt32
+            bufferGraphics.PixelOffsetMode = (System.Drawing.Drawing2D.PixelOffsetMode)global::App.Controls.EmbeddedResource.ReadInt32
                 (
                     4836
-                )
-            );
-            global::App.Controls.InstanceHolder0222.Invoke
-            (
-                bufferGraphics,
-                (System.Drawing.Text.TextRenderingHint)global::App.Controls.EmbeddedResource.ReadInt32(4840)
-            );
+                );
+            bufferGraphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)global::App.Controls.EmbeddedResource.ReadInt32(4840);
             System.Drawing.Graphics graphics = bufferGraphics;
-            global::App.Controls.SingletonHolder083.Invoke
-            (
-                graphics,
-                global::App.Controls.Holder048.Invoke
-                (
-                    this
-                )
-            );
+            graphics.Clear(this.BackColor);
             global::App.Controls.SingletonHolder100.Invoke
             (
                 InnerListBox,
                 new System.Drawing.Size(
-                    global::App.Controls.PairHolder025.Call
-                    (
-                        this
-                    ) - global::App.Controls.EmbeddedResource.ReadInt32(4844),
-                    global::App.Controls.Holder079.Call
-                    (
-                        this
-                    ) - global::App.Controls.EmbeddedResource.ReadInt32(4848)
+                    this.Width - global::App.Controls.EmbeddedResource.ReadInt32(4844),
+                    this.Height - global::App.Controls.EmbeddedResource.ReadInt32(4848)
                 )
             );
             global::App.Controls.RectangleFiller.Invoke
@@ -655,10 +313,7 @@ namespace App.Controls
                 this,
                 e
             );
-            global::App.Controls.GraphicsDisposer.Invoke
-            (
-                bufferGraphics
-            );
+            bufferGraphics.Dispose();
             global::App.Controls.InterpolationModeSetter.Invoke
             (
                 global::App.Controls.Holder0112.Invoke
@@ -677,10 +332,7 @@ namespace App.Controls
                 global::App.Controls.EmbeddedResource.ReadInt32(4856),
                 global::App.Controls.EmbeddedResource.ReadInt32(4860)
             );
-            global::App.Controls.Holder089.Invoke
-            (
-                buffer
-            );
+            buffer.Dispose();
         }
         void UpdateColors()
         {

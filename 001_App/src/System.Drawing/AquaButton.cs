@@ -30,43 +30,43 @@ namespace App.Controls {
 		}
 		private static PointF GetContentLocation(StringFormat format, SizeF containerSize, SizeF contentSize) {
 			PointF location = default(PointF);
-			PointFDefaulter.SetDefault(ref location);
-			switch (Holder104.Call(format)) {
+			location = default(PointF);
+			switch (format.Alignment) {
 				case StringAlignment.Center: {
-					Holder023.Invoke(ref location, InstanceHolder1032.Invoke((SizeFHeightAccessor.Invoke(ref containerSize) - SizeFHeightAccessor.Invoke(ref contentSize)) / EmbeddedResource.ReadSingle(10840)));
+					location.X = Math.Abs((containerSize.Width - contentSize.Width) / EmbeddedResource.ReadSingle(10840));
 					break; 
 				}
 
 				case StringAlignment.Near: {
-					Holder023.Invoke(ref location, EmbeddedResource.ReadSingle(10844));
+					location.X = EmbeddedResource.ReadSingle(10844);
 					break; 
 				}
 
 				case StringAlignment.Far: {
-					Holder023.Invoke(ref location, (SizeFHeightAccessor.Invoke(ref containerSize) - SizeFHeightAccessor.Invoke(ref contentSize)) - EmbeddedResource.ReadSingle(10848));
+					location.X = (containerSize.Width - contentSize.Width) - EmbeddedResource.ReadSingle(10848);
 					break; 
 				}
 			}
-			switch (StringFormatLineAlignmentGetter.Call(format)) {
+			switch (format.LineAlignment) {
 				case StringAlignment.Center: {
-					SingletonHolder077.Invoke(ref location, InstanceHolder1032.Invoke((SingletonHolder057.Invoke(ref containerSize) - SingletonHolder057.Invoke(ref contentSize)) / EmbeddedResource.ReadSingle(10852)));
+					location.Y = Math.Abs((containerSize.Height - contentSize.Height) / EmbeddedResource.ReadSingle(10852));
 					break; 
 				}
 
 				case StringAlignment.Near: {
-					SingletonHolder077.Invoke(ref location, EmbeddedResource.ReadSingle(10856));
+					location.Y = EmbeddedResource.ReadSingle(10856);
 					break; 
 				}
 
 				case StringAlignment.Far: {
-					SingletonHolder077.Invoke(ref location, (SingletonHolder057.Invoke(ref containerSize) - SingletonHolder057.Invoke(ref contentSize)) - EmbeddedResource.ReadSingle(10860));
+					location.Y = (containerSize.Height - contentSize.Height) - EmbeddedResource.ReadSingle(10860);
 					break; 
 				}
 			}
 			return location;
 		}
 		private StringFormat CreateAlignedFormat(ContentAlignment alignment) {
-			StringFormat format = SingletonHolder03.Invoke();
+			StringFormat format = new StringFormat();
 			int value = (int)alignment;
 			if (value <= EmbeddedResource.ReadInt32(10864)) {
 				switch (value - EmbeddedResource.ReadInt32(10868)) {
@@ -134,7 +134,7 @@ namespace App.Controls {
 					imageSize = Size.Empty;
 				}
 				else {
-					imageSize = Holder057.Call(value);
+					imageSize = value.Size;
 				}
 				image = value;
 				SingletonHolder144.Invoke(this);
@@ -184,20 +184,20 @@ namespace App.Controls {
 		}
 		protected override void OnResize(EventArgs e) {
 			PairHolder050.Invoke(this, e);
-			if (PairHolder025.Invoke(this) > EmbeddedResource.ReadInt32(10984)) {
-				if (Holder079.Invoke(this) > EmbeddedResource.ReadInt32(10988)) {
-					borderPath = GraphicsPathFactory.Invoke();
-					bounds = new Rectangle(EmbeddedResource.ReadInt32(10992), EmbeddedResource.ReadInt32(10996), PairHolder025.Invoke(this), Holder079.Invoke(this));
-					normalBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11000), EmbeddedResource.ReadInt32(11004), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11008), EmbeddedResource.ReadInt32(11012), EmbeddedResource.ReadInt32(11016)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11020), EmbeddedResource.ReadInt32(11024), EmbeddedResource.ReadInt32(11028)), EmbeddedResource.ReadSingle(11032));
-					pressedBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
-					pressedBorderBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), PairHolder025.Invoke(this), Holder079.Invoke(this)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
-					pressedPen = DefaultHolder135.Invoke(pressedBorderBrush);
+			if (this.Width > EmbeddedResource.ReadInt32(10984)) {
+				if (this.Height > EmbeddedResource.ReadInt32(10988)) {
+					borderPath = new GraphicsPath();
+					bounds = new Rectangle(EmbeddedResource.ReadInt32(10992), EmbeddedResource.ReadInt32(10996), this.Width, this.Height);
+					normalBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11000), EmbeddedResource.ReadInt32(11004), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11008), EmbeddedResource.ReadInt32(11012), EmbeddedResource.ReadInt32(11016)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11020), EmbeddedResource.ReadInt32(11024), EmbeddedResource.ReadInt32(11028)), EmbeddedResource.ReadSingle(11032));
+					pressedBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
+					pressedBorderBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
+					pressedPen = new Pen(pressedBorderBrush);
 					GraphicsPath path = borderPath;
-					PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11108), EmbeddedResource.ReadInt32(11112), EmbeddedResource.ReadInt32(11116), EmbeddedResource.ReadInt32(11120), EmbeddedResource.ReadSingle(11124), EmbeddedResource.ReadSingle(11128));
-					PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11132), EmbeddedResource.ReadInt32(11136), EmbeddedResource.ReadInt32(11140), EmbeddedResource.ReadInt32(11144), EmbeddedResource.ReadSingle(11148), EmbeddedResource.ReadSingle(11152));
-					PathArcAdder.Call(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11156), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11160), EmbeddedResource.ReadInt32(11164), EmbeddedResource.ReadInt32(11168), EmbeddedResource.ReadSingle(11172), EmbeddedResource.ReadSingle(11176));
-					PathArcAdder.Call(path, EmbeddedResource.ReadInt32(11180), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11184), EmbeddedResource.ReadInt32(11188), EmbeddedResource.ReadInt32(11192), EmbeddedResource.ReadSingle(11196), EmbeddedResource.ReadSingle(11200));
-					InstanceHolder056.Call(path);
+					path.AddArc(EmbeddedResource.ReadInt32(11108), EmbeddedResource.ReadInt32(11112), EmbeddedResource.ReadInt32(11116), EmbeddedResource.ReadInt32(11120), EmbeddedResource.ReadSingle(11124), EmbeddedResource.ReadSingle(11128));
+					path.AddArc(this.Width - EmbeddedResource.ReadInt32(11132), EmbeddedResource.ReadInt32(11136), EmbeddedResource.ReadInt32(11140), EmbeddedResource.ReadInt32(11144), EmbeddedResource.ReadSingle(11148), EmbeddedResource.ReadSingle(11152));
+					path.AddArc(this.Width - EmbeddedResource.ReadInt32(11156), this.Height - EmbeddedResource.ReadInt32(11160), EmbeddedResource.ReadInt32(11164), EmbeddedResource.ReadInt32(11168), EmbeddedResource.ReadSingle(11172), EmbeddedResource.ReadSingle(11176));
+					path.AddArc(EmbeddedResource.ReadInt32(11180), this.Height - EmbeddedResource.ReadInt32(11184), EmbeddedResource.ReadInt32(11188), EmbeddedResource.ReadInt32(11192), EmbeddedResource.ReadSingle(11196), EmbeddedResource.ReadSingle(11200));
+					path.CloseFigure();
 				}
 			}
 			SingletonHolder144.Invoke(this);
@@ -205,65 +205,65 @@ namespace App.Controls {
 		protected override void OnPaint(PaintEventArgs e) {
 			Graphics graphics = Holder0112.Call(e);
 			Holder095.Call(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(11204));
-			PointF location = GetContentLocation(CreateAlignedFormat(ImageAlign), InstanceHolder119.Invoke(Holder0122.Invoke(this)), InstanceHolder119.Invoke(ImageSize));
+			PointF location = GetContentLocation(CreateAlignedFormat(ImageAlign), InstanceHolder119.Invoke(this.Size), InstanceHolder119.Invoke(ImageSize));
 			int currentState = state;
 			if (currentState == 0) {
-				InstanceHolder069.Call(graphics, normalBrush, borderPath);
-				InstanceHolder020.Call(graphics, normalPen, borderPath);
+				graphics.FillPath(normalBrush, borderPath);
+				graphics.DrawPath(normalPen, borderPath);
 				if (Image == null) {
 					string text = InstanceHolder1232.Call(this);
-					Font font = PairHolder004.Call(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
 					RectangleF layout = InstanceHolder003.Invoke(bounds);
-					StringFormat format = SingletonHolder03.Invoke();
+					StringFormat format = new StringFormat();
 					HorizontalAlignmentSetter.Call(format, textAlign);
 					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11212));
 					Holder0312.Call(graphics, text, font, brush, layout, format);
 				}
 				else {
 					Image picture = image;
-					float x = InstanceHolder054.Invoke(ref location);
-					float y = PointYReader.Invoke(ref location);
+					float x = location.X;
+					float y = location.Y;
 					Size size = ImageSize;
-					float width = DefaultHolder138.Invoke(ref size);
+					float width = size.Width;
 					size = ImageSize;
-					Holder0932.Call(graphics, picture, x, y, width, Holder103.Invoke(ref size));
+					graphics.DrawImage(picture, x, y, width, size.Height);
 					string text = InstanceHolder1232.Call(this);
-					Font font = PairHolder004.Call(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
 					RectangleF layout = InstanceHolder003.Invoke(bounds);
-					StringFormat format = SingletonHolder03.Invoke();
+					StringFormat format = new StringFormat();
 					HorizontalAlignmentSetter.Call(format, textAlign);
 					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11216));
 					Holder0312.Call(graphics, text, font, brush, layout, format);
 				}
 			}
 			else if (currentState == EmbeddedResource.ReadInt32(11208)) {
-				InstanceHolder069.Call(graphics, pressedBrush, borderPath);
-				InstanceHolder020.Call(graphics, pressedPen, borderPath);
+				graphics.FillPath(pressedBrush, borderPath);
+				graphics.DrawPath(pressedPen, borderPath);
 				if (Image == null) {
 					string text = InstanceHolder1232.Call(this);
-					Font font = PairHolder004.Call(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
 					RectangleF layout = InstanceHolder003.Invoke(bounds);
-					StringFormat format = SingletonHolder03.Invoke();
+					StringFormat format = new StringFormat();
 					HorizontalAlignmentSetter.Call(format, textAlign);
 					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11220));
 					Holder0312.Call(graphics, text, font, brush, layout, format);
 				}
 				else {
 					Image picture = image;
-					float x = InstanceHolder054.Invoke(ref location);
-					float y = PointYReader.Invoke(ref location);
+					float x = location.X;
+					float y = location.Y;
 					Size size = ImageSize;
-					float width = DefaultHolder138.Invoke(ref size);
+					float width = size.Width;
 					size = ImageSize;
-					Holder0932.Call(graphics, picture, x, y, width, Holder103.Invoke(ref size));
+					graphics.DrawImage(picture, x, y, width, size.Height);
 					string text = InstanceHolder1232.Call(this);
-					Font font = PairHolder004.Call(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
 					RectangleF layout = InstanceHolder003.Invoke(bounds);
-					StringFormat format = SingletonHolder03.Invoke();
+					StringFormat format = new StringFormat();
 					HorizontalAlignmentSetter.Call(format, textAlign);
 					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11224));
 					Holder0312.Call(graphics, text, font, brush, layout, format);

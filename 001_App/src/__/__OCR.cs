@@ -40,12 +40,12 @@ namespace App.Controls
             this.button1 = new GradientButtonPainter();
             this.button2 = new StateButtonPainter();
             this.textBox1 = new RoundedTextBox3();
-            Holder065.Invoke(this);
+            this.SuspendLayout();
             // 
             // button1
             // 
             Holder073.Apply(button1, SingletonHolder001.Invoke());
-            InstanceHolder0953.AddSetter(button1, InstanceHolder0702.Invoke());
+            button1.Cursor = Cursors.Hand;
             SingletonHolder005.Apply(button1, SingletonHolder058.Invoke(StringResources.ReadString(240), EmbeddedResource.ReadSingle(26260)));
             InstanceHolder101.Apply(button1, SingletonHolder045.Invoke());
             button1.Image = ThumbnailHolder.Thumbnail;
@@ -59,7 +59,7 @@ namespace App.Controls
             // button2
             // 
             Holder073.Apply(button2, SingletonHolder001.Invoke());
-            InstanceHolder0953.AddSetter(button2, InstanceHolder0702.Invoke());
+            button2.Cursor = Cursors.Hand;
             SingletonHolder005.Apply(button2, SingletonHolder058.Invoke(StringResources.ReadString(240), EmbeddedResource.ReadSingle(26288)));
             InstanceHolder101.Apply(button2, SingletonHolder045.Invoke());
             button2.Image = ThumbnailHolder.Thumbnail;
@@ -88,12 +88,12 @@ namespace App.Controls
             // 
             // end
             // 
-            InstanceHolder087.Invoke(this, new System.Drawing.SizeF(EmbeddedResource.ReadSingle(26360), EmbeddedResource.ReadSingle(26364)));
-            Holder0892.Invoke(this, (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(26368));
-            ClientSizeSetter.Invoke(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(26372), EmbeddedResource.ReadInt32(26376)));
-            SingletonHolder014.Apply(Holder083.Invoke(this), this.textBox1);
-            SingletonHolder014.Apply(Holder083.Invoke(this), this.button2);
-            SingletonHolder014.Apply(Holder083.Invoke(this), this.button1);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(EmbeddedResource.ReadSingle(26360), EmbeddedResource.ReadSingle(26364));
+            this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(26368);
+            this.ClientSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(26372), EmbeddedResource.ReadInt32(26376));
+            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.button1);
             PairHolder139.Invoke(this, StringResources.ReadString(9452));
             PairHolder010.Write(this, StringResources.ReadString(9452));
             Holder043.Invoke(this, EmbeddedResource.ReadInt32(26380) != 0);

@@ -36,9 +36,9 @@ namespace App.Controls
         
         private void InitializeComponent()
         {
-            this.button1 = InstanceHolder120.Invoke();
+            this.button1 = new Button();
             this.actionButton1 = new ActionButton2();
-            Holder065.Invoke(this);
+            this.SuspendLayout();
             // 
             // button1
             // 
@@ -47,13 +47,13 @@ namespace App.Controls
             SingletonHolder100.Apply(this.button1, new System.Drawing.Size(EmbeddedResource.ReadInt32(26168), EmbeddedResource.ReadInt32(26172)));
             InstanceHolder077.Apply(this.button1, EmbeddedResource.ReadInt32(26176));
             PairHolder010.Write(this.button1, StringResources.ReadString(9324));
-            EnabledSetter.Apply(this.button1, EmbeddedResource.ReadInt32(26180) != 0);
+            this.button1.Enabled = EmbeddedResource.ReadInt32(26180) != 0;
             // 
             // actionButton1
             // 
-            InstanceHolder0953.AddSetter(this.actionButton1, InstanceHolder0702.Invoke());
+            this.actionButton1.Cursor = Cursors.Hand;
             this.actionButton1.AutoCheck = EmbeddedResource.ReadInt32(26184) != 0;
-            SentinelSecond.Apply(this.actionButton1, EmbeddedResource.ReadInt32(26188) != 0);
+            this.actionButton1.AutoSize = EmbeddedResource.ReadInt32(26188) != 0;
             SingletonHolder005.Apply(this.actionButton1, SingletonHolder058.Invoke(StringResources.ReadString(400), EmbeddedResource.ReadSingle(26192)));
             this.actionButton1.HoverColor = SingletonHolder001.Invoke();
             this.actionButton1.GroupName = StringResources.ReadString(351);
@@ -66,17 +66,17 @@ namespace App.Controls
             InstanceHolder077.Apply(this.actionButton1, EmbeddedResource.ReadInt32(26224));
             PairHolder010.Write(this.actionButton1, StringResources.ReadString(9339));
             this.actionButton1.TextAlignment = (System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(26228);
-            InstanceHolder0513.Apply(this.actionButton1, System.Drawing.Color.Empty);
+            this.actionButton1.UnderlineColor = System.Drawing.Color.Empty;
             this.actionButton1.WordWrap = EmbeddedResource.ReadInt32(26232) != 0;
             this.actionButton1.Caption = StringResources.ReadString(9339);
             // 
             // end
             // 
-            InstanceHolder087.Invoke(this, new System.Drawing.SizeF(EmbeddedResource.ReadSingle(26236), EmbeddedResource.ReadSingle(26240)));
-            Holder0892.Invoke(this, (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(26244));
-            ClientSizeSetter.Invoke(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(26248), EmbeddedResource.ReadInt32(26252)));
-            SingletonHolder014.Apply(Holder083.Invoke(this), this.actionButton1);
-            SingletonHolder014.Apply(Holder083.Invoke(this), this.button1);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(EmbeddedResource.ReadSingle(26236), EmbeddedResource.ReadSingle(26240));
+            this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(26244);
+            this.ClientSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(26248), EmbeddedResource.ReadInt32(26252));
+            this.Controls.Add(this.actionButton1);
+            this.Controls.Add(this.button1);
             PairHolder139.Invoke(this, StringResources.ReadString(9360));
             PairHolder010.Write(this, StringResources.ReadString(9360));
             Holder043.Invoke(this, EmbeddedResource.ReadInt32(26256) != 0);

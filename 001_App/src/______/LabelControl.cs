@@ -19,7 +19,7 @@ namespace App.Controls
 
             Holder095.Invoke(_graphics, (SmoothingMode)EmbeddedResource.ReadInt32(25420));
 
-            InstanceHolder0222.Invoke(_graphics, (TextRenderingHint)EmbeddedResource.ReadInt32(25424));
+            _graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(25424);
 
             byte kind = (byte)Kind;
             if (kind == EmbeddedResource.ReadInt32(25428))

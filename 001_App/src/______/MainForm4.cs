@@ -47,15 +47,15 @@ namespace App.Controls
 			{
 				if (deviceList.GetPage(i).Checked)
 				{
-					text = Appender.Format(text, deviceList.GetPage(i).Text, StringResources.ReadString(10711));
+					text = text + deviceList.GetPage(i).Text + StringResources.ReadString(10711);
 					ItemState.Instance.AddItem(deviceList.GetPage(i).Text);
 				}
 				i += EmbeddedResource.ReadInt32(40156);
 			}
-			text = SingletonHolder133.Concat(text, StringResources.ReadString(10711));
-			text = InstanceHolder0192.Replace(text, StringResources.ReadString(46247), "");
+			text = string.Concat(text, StringResources.ReadString(10711));
+			text = text.Replace(StringResources.ReadString(46247), "");
 			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(36968), text, EmbeddedResource.ReadInt32(40160) != 0);
-			PairHolder028.Close(this);
+			this.Close();
 		}
 
 		private void OnPollTimerTick(object sender, EventArgs e)
@@ -64,10 +64,10 @@ namespace App.Controls
 
 		private void OnFormLoad(object sender, EventArgs e)
 		{
-			InstanceHolder0763.SetEnabled(pollTimer, EmbeddedResource.ReadInt32(40164) != 0);
+			pollTimer.Enabled = EmbeddedResource.ReadInt32(40164) != 0;
 			Holder100.SetVisible(connectionPanel, EmbeddedResource.ReadInt32(40168) != 0);
 			SingletonHolder144.Apply(this);
-			SingletonHolder017.Invoke(StringResources.ReadString(4));
+			Console.WriteLine(StringResources.ReadString(4));
 		}
 
 		private void OnPanelPaint(object sender, PaintEventArgs e)
@@ -82,66 +82,66 @@ namespace App.Controls
 				string text = InstanceHolder0192.Replace(InstanceHolder1232.GetText(channelReadout), StringResources.ReadString(486), "");
 				if (SingletonHolder095.Length(text) < EmbeddedResource.ReadInt32(40172) || Holder042.Contains(text, StringResources.ReadString(46252)))
 				{
-					DialogResult dialogResult = Holder1122.ShowDialog(new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.GetLocation(this)), EmbeddedResource.ReadInt32(40176)));
+					DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(40176)).ShowDialog();
 				}
-				else if (!Holder105.AreEqual(Holder0942.Slice(text, EmbeddedResource.ReadInt32(40180), EmbeddedResource.ReadInt32(40184)), StringResources.ReadString(46305)) && !Holder105.AreEqual(Holder0942.Slice(text, EmbeddedResource.ReadInt32(40188), EmbeddedResource.ReadInt32(40192)), StringResources.ReadString(46310)) && !Holder105.AreEqual(Holder0942.Slice(text, EmbeddedResource.ReadInt32(40196), EmbeddedResource.ReadInt32(40200)), StringResources.ReadString(46315)))
+				else if (!(text.Substring(EmbeddedResource.ReadInt32(40180), EmbeddedResource.ReadInt32(40184)) == StringResources.ReadString(46305)) && !(text.Substring(EmbeddedResource.ReadInt32(40188), EmbeddedResource.ReadInt32(40192)) == StringResources.ReadString(46310)) && !(text.Substring(EmbeddedResource.ReadInt32(40196), EmbeddedResource.ReadInt32(40200)) == StringResources.ReadString(46315)))
 				{
-					DialogResult dialogResult = Holder1122.ShowDialog(new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.GetLocation(this)), EmbeddedResource.ReadInt32(40204)));
+					DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(40204)).ShowDialog();
 				}
 				else
 				{
-					StringBuilder text2 = SingletonSlot77.Create();
-					text2 = SingletonHolder061.Append(text2, text);
+					StringBuilder text2 = new StringBuilder();
+					text2 = text2.Append(text);
 					if (SingletonHolder095.Length(text) == EmbeddedResource.ReadInt32(40208))
 					{
-						text2 = Holder009.Insert(text2, EmbeddedResource.ReadInt32(40212), StringResources.ReadString(486));
-						text2 = Holder009.Insert(text2, EmbeddedResource.ReadInt32(40216), StringResources.ReadString(486));
+						text2 = text2.Insert(EmbeddedResource.ReadInt32(40212), StringResources.ReadString(486));
+						text2 = text2.Insert(EmbeddedResource.ReadInt32(40216), StringResources.ReadString(486));
 					}
 					else if (SingletonHolder095.Length(text) == EmbeddedResource.ReadInt32(40220))
 					{
-						text2 = Holder009.Insert(text2, EmbeddedResource.ReadInt32(40224), StringResources.ReadString(486));
-						text2 = Holder009.Insert(text2, EmbeddedResource.ReadInt32(40228), StringResources.ReadString(486));
+						text2 = text2.Insert(EmbeddedResource.ReadInt32(40224), StringResources.ReadString(486));
+						text2 = text2.Insert(EmbeddedResource.ReadInt32(40228), StringResources.ReadString(486));
 					}
 					else if (SingletonHolder095.Length(text) == EmbeddedResource.ReadInt32(40232))
 					{
-						text2 = Holder009.Insert(text2, EmbeddedResource.ReadInt32(40236), StringResources.ReadString(486));
-						text2 = Holder009.Insert(text2, EmbeddedResource.ReadInt32(40240), StringResources.ReadString(486));
+						text2 = text2.Insert(EmbeddedResource.ReadInt32(40236), StringResources.ReadString(486));
+						text2 = text2.Insert(EmbeddedResource.ReadInt32(40240), StringResources.ReadString(486));
 					}
 					else
 					{
-						DialogResult dialogResult = Holder1122.ShowDialog(new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.GetLocation(this)), EmbeddedResource.ReadInt32(40244)));
+						DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(40244)).ShowDialog();
 						return;
 					}
-					InstanceHolder089.Close(serialPort);
+					serialPort.Close();
 					SingletonSlot51.SetPortName(serialPort, InstanceHolder1232.GetText(pollIntervalLabel));
 					InstanceHolder0262.SetBaudRate(serialPort, DefaultHolder121.ToInt(InstanceHolder1232.GetText(baudRateLabel)));
-					DataBitsSetter.Set(serialPort, EmbeddedResource.ReadInt32(40248));
-					Holder118.SetParity(serialPort, (Parity)EmbeddedResource.ReadInt32(40252));
-					Holder0332.SetHandshake(serialPort, (Handshake)EmbeddedResource.ReadInt32(40256));
-					SingletonHolder055.SetStopBits(serialPort, (StopBits)EmbeddedResource.ReadInt32(40260));
-					InstanceHolder046.SetEncoding(serialPort, InstanceHolder014.GetEncoding(StringResources.ReadString(40857)));
-					InstanceHolder0682.Open(serialPort);
+					serialPort.DataBits = EmbeddedResource.ReadInt32(40248);
+					serialPort.Parity = (Parity)EmbeddedResource.ReadInt32(40252);
+					serialPort.Handshake = (Handshake)EmbeddedResource.ReadInt32(40256);
+					serialPort.StopBits = (StopBits)EmbeddedResource.ReadInt32(40260);
+					serialPort.Encoding = Encoding.GetEncoding(StringResources.ReadString(40857));
+					serialPort.Open();
 					InstanceHolder0473.WriteLine(serialPort, StringResources.ReadString(46320));
 					InstanceHolder0473.WriteLine(serialPort, "");
-					InstanceHolder0473.WriteLine(serialPort, SingletonHolder133.Concat(StringResources.ReadString(46327), Config.TitleText) ?? "");
+					InstanceHolder0473.WriteLine(serialPort, string.Concat(StringResources.ReadString(46327), Config.TitleText) ?? "");
 					InstanceHolder0473.WriteLine(serialPort, "");
 					InstanceHolder0473.WriteLine(serialPort, StringResources.ReadString(46334));
 					InstanceHolder0473.WriteLine(serialPort, StringResources.ReadString(46395));
-					InstanceHolder0473.WriteLine(serialPort, SingletonHolder133.Concat(StringResources.ReadString(46410), JsonValueReader.Unbox(text2)));
+					InstanceHolder0473.WriteLine(serialPort, string.Concat(StringResources.ReadString(46410), Convert.ToString(text2)));
 					int num = EmbeddedResource.ReadInt32(40264);
 					while (num < DefaultHolder121.ToInt(InstanceHolder0192.Replace(InstanceHolder0192.Replace(InstanceHolder1232.GetText(dataBitsLabel), StringResources.ReadString(40810), StringResources.ReadString(1)), StringResources.ReadString(40807), "")))
 					{
 						InstanceHolder0473.WriteLine(serialPort, "");
 						num += EmbeddedResource.ReadInt32(40268);
 					}
-					SingletonSlot56.Write(serialPort, StringResources.ReadString(40886));
-					InstanceHolder089.Close(serialPort);
+					serialPort.Write(StringResources.ReadString(40886));
+					serialPort.Close();
 				}
 			}
 			catch (Exception)
 			{
-				InstanceHolder089.Close(serialPort);
-				DialogResult dialogResult = Holder1122.ShowDialog(new CountdownDialog(StringResources.ReadString(40891), StringResources.ReadString(40908), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.GetLocation(this)), EmbeddedResource.ReadInt32(40272)));
+				serialPort.Close();
+				DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(40891), StringResources.ReadString(40908), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(40272)).ShowDialog();
 			}
 		}
 

@@ -37,9 +37,9 @@ namespace App.Controls
 
             Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25476));
 
-            InstanceHolder0222.Invoke(_graphics, (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(25480));
+            _graphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(25480);
 
-            switch (Holder041.Call(this))
+            switch (this.Style)
             {
                 case StyledPanel.PanelStyle.Normal:
                     _fillColor = GdiFactory.ParseColor(StringResources.ReadString(9114));
@@ -74,10 +74,10 @@ namespace App.Controls
                     {
                         using (System.Drawing.SolidBrush bandBrush = DefaultHolder043.Call(_bandColor))
                         {
-                            RectangleFiller.Invoke(_graphics, fillBrush, GdiFactory.AdjustRectangle(Holder0122.Call(this), EmbeddedResource.ReadInt32(25488) != 0));
+                            _graphics.FillRectangle(fillBrush, GdiFactory.AdjustRectangle(this.Size, EmbeddedResource.ReadInt32(25488) != 0));
 
                             Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25492));
-                            RectangleFiller.Invoke(_graphics, bandBrush, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25496), EmbeddedResource.ReadInt32(25500), EmbeddedResource.ReadInt32(25504), Holder079.Call(this) - EmbeddedResource.ReadInt32(25508)));
+                            _graphics.FillRectangle(bandBrush, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25496), EmbeddedResource.ReadInt32(25500), EmbeddedResource.ReadInt32(25504), this.Height - EmbeddedResource.ReadInt32(25508)));
 
                             //Draw Text
                             Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25512));
@@ -93,7 +93,7 @@ namespace App.Controls
         protected override void OnResize(System.EventArgs e)
         {
             PairHolder050.Call(this, e);
-            SingletonHolder100.Call(this, new System.Drawing.Size(PairHolder025.Call(this), EmbeddedResource.ReadInt32(25524)));
+            SingletonHolder100.Call(this, new System.Drawing.Size(this.Width, EmbeddedResource.ReadInt32(25524)));
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Collections;
+using System;
 
 namespace App.Controls
 {
@@ -96,7 +97,7 @@ namespace App.Controls
 		{
 			if (items == null)
 			{
-				items = SingletonHolder078.Apply();
+				items = new ArrayList();
 			}
 
 			return items;
@@ -106,12 +107,11 @@ namespace App.Controls
 		{
 			if (items != null)
 			{
-				Holder132.Invoke(
-					items);
+				items.Clear();
 			}
 			else
 			{
-				items = SingletonHolder078.Apply();
+				items = new ArrayList();
 			}
 		}
 
@@ -155,10 +155,10 @@ namespace App.Controls
 		{
 			if (items == null)
 			{
-				items = SingletonHolder078.Apply();
+				items = new ArrayList();
 			}
 
-			int index = SingletonSlot38.Invoke(items, a);
+			int index = items.Add(a);
 		}
 
 		public string GetItemText(int a)
@@ -168,8 +168,7 @@ namespace App.Controls
 				return "";
 			}
 
-			return JsonValueReader.Unbox(
-				InstanceHolder130.Invoke(items, a));
+			return Convert.ToString(items[a]);
 		}
 	}
 }

@@ -52,8 +52,7 @@ namespace App.Controls
 			set
 			{
 				isSelected = value;
-				SingletonSlot12.Invoke(
-					this);
+				this.Refresh();
 			}
 		}
 
@@ -185,7 +184,7 @@ namespace App.Controls
 			itemList = new ItemList();
 			titleLabel = new TitleLabel();
 			styledLabel = new StyledLabel();
-			Holder065.Apply(this);
+			this.SuspendLayout();
 			Holder072.Invoke(itemList, (
 					System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(
 					32544));
@@ -206,8 +205,7 @@ namespace App.Controls
 			Holder072.Invoke(titleLabel, (
 					System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(
 					32576));
-			InstanceHolder0042.Invoke(titleLabel,
-				EmbeddedResource.ReadInt32(32580) != 0);
+			titleLabel.AutoSize = EmbeddedResource.ReadInt32(32580) != 0;
 			Holder073.Invoke(titleLabel, DefaultColorProvider.Apply());
             SingletonHolder005.Invoke(titleLabel, SingletonHolder016.Apply(
 					StringResources.ReadString(400), EmbeddedResource.ReadSingle(32584),
@@ -229,8 +227,7 @@ namespace App.Controls
 			Holder072.Invoke(styledLabel, (
 					System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(
 					32624));
-			InstanceHolder0042.Invoke(styledLabel,
-				EmbeddedResource.ReadInt32(32628) != 0);
+			styledLabel.AutoSize = EmbeddedResource.ReadInt32(32628) != 0;
 			Holder073.Invoke(styledLabel, DefaultColorProvider.Apply());
             SingletonHolder005.Invoke(styledLabel, SingletonHolder058.Apply(
 					StringResources.ReadString(400), EmbeddedResource.ReadSingle(32632)));
@@ -248,19 +245,19 @@ namespace App.Controls
 			InstanceHolder077.Invoke(styledLabel,
 				EmbeddedResource.ReadInt32(32664));
 			PairHolder010.Write(styledLabel, StringResources.ReadString(36002));
-			Holder0892.Apply(this,(
-					System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(32668));
-			SingletonHolder014.Invoke(Holder083.Apply(this), styledLabel);
-			SingletonHolder014.Invoke(Holder083.Apply(this), titleLabel);
-			SingletonHolder014.Invoke(Holder083.Apply(this), itemList);
+			this.AutoScaleMode = (
+					System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(32668);
+			this.Controls.Add(styledLabel);
+			this.Controls.Add(titleLabel);
+			this.Controls.Add(itemList);
 			PairHolder139.Apply(this, StringResources.ReadString(36399));
 			SingletonHolder100.Apply(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(
 					32672), EmbeddedResource.ReadInt32(32676)));
-			Holder0772.Apply(this, new System.EventHandler(
-					HandleLoad));
+			this.Load += new System.EventHandler(
+					HandleLoad);
 			Holder043.Apply(this, EmbeddedResource.ReadInt32(
 					32680) != 0);
-			SingletonHolder022.Apply(this);
+			this.PerformLayout();
 		}
 		#endregion
 	}

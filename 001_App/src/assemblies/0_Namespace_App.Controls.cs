@@ -7,17 +7,17 @@ namespace App.Controls
 		public CustomStatusStrip()
 		{
 			this.ThemedRenderer = new ThemedToolStripRenderer();
-			InstanceHolder095.Invoke(this, EmbeddedResource.ReadInt32(15752) != 0);
+			this.SizingGrip = EmbeddedResource.ReadInt32(15752) != 0;
 		}
 		public ThemedToolStripRenderer ThemedRenderer
 		{
 			get
 			{
-				return StatusStateCaster.Cast(SingletonHolder097.Invoke(this));
+				return StatusStateCaster.Cast(this.Renderer);
 			}
 			set
 			{
-				ContentSetter.Invoke(this, value);
+				this.Renderer = value;
 			}
 		}
 	}
@@ -40,7 +40,7 @@ namespace App.Controls
 			string text = StringResources.ReadString(397);
 			System.Drawing.Font font = SingletonHolder016.Invoke(StringResources.ReadString(400), EmbeddedResource.ReadSingle(15808), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(15812));
 			System.Drawing.SolidBrush brush = DefaultHolder043.Invoke(SingletonHolder001.Invoke());
-			System.Drawing.RectangleF bounds = InstanceHolder003.Invoke(new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15816), EmbeddedResource.ReadInt32(15820), PairHolder025.Invoke(this), EmbeddedResource.ReadInt32(15824)));
+			System.Drawing.RectangleF bounds = InstanceHolder003.Invoke(new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15816), EmbeddedResource.ReadInt32(15820), this.Width, EmbeddedResource.ReadInt32(15824)));
 			System.Drawing.StringFormat format = SingletonSlot03.Invoke();
 			HorizontalAlignmentSetter.Run(format, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(15828));
 			SingletonHolder134.Run(format, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(15832));
@@ -66,7 +66,7 @@ namespace App.Controls
 			string text = StringResources.ReadString(372);
 			System.Drawing.Font font = SingletonHolder016.Invoke(StringResources.ReadString(375), EmbeddedResource.ReadSingle(15912), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(15916));
 			System.Drawing.SolidBrush brush = DefaultHolder043.Invoke(SingletonHolder001.Invoke());
-			System.Drawing.RectangleF bounds = InstanceHolder003.Invoke(new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15920), EmbeddedResource.ReadInt32(15924), PairHolder025.Invoke(this), EmbeddedResource.ReadInt32(15928)));
+			System.Drawing.RectangleF bounds = InstanceHolder003.Invoke(new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15920), EmbeddedResource.ReadInt32(15924), this.Width, EmbeddedResource.ReadInt32(15928)));
 			System.Drawing.StringFormat format = SingletonSlot03.Invoke();
 			HorizontalAlignmentSetter.Run(format, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(15932));
 			SingletonHolder134.Run(format, (System.Drawing.StringAlignment)EmbeddedResource.ReadInt32(15936));

@@ -2,6 +2,7 @@ namespace App.Controls
 {
 	using System;
 	using System.Windows.Forms;
+	using System.Net.Json;
 	
 	public sealed partial class MainForm2 : System.Windows.Forms.Form
 	{
@@ -9,11 +10,11 @@ namespace App.Controls
 		{
 			string barcodes = "";
 			
-			for(int index = 0; index < SingletonHolder087.Invoke(InstanceHolder028.Count(columnList)); index += 1)
+			for(int index = 0; index < columnList.Items.Count; index += 1)
 			{
-				if(index != Holder090.Invoke(columnList))
+				if(index != columnList.SelectedIndex)
 				{
-					barcodes = Appender.Format(barcodes, JsonValueReader.Unbox(InstanceHolder007.Invoke(InstanceHolder028.Count(columnList), index)), ";");
+					barcodes = barcodes + Convert.ToString(columnList.Items[index]) + ";";
 				}
 			}
 			
@@ -22,31 +23,31 @@ namespace App.Controls
 			request.Append(StringResources.ReadString(10326) + Config.FooterText);
 			request.Append(StringResources.ReadString(10714) + barcodes);
 			
-			string response = NativeHelpers.PostForm((NativeHelpers.ConfigKey)EmbeddedResource.ReadInt32(28096), JsonValueReader.Unbox(request));
+			string response = NativeHelpers.PostForm((NativeHelpers.ConfigKey)EmbeddedResource.ReadInt32(28096), Convert.ToString(request));
 			
 			try {
-				System.Net.Json.JsonObject json = InstanceHolder0892.Invoke(SingletonSlot31.Invoke(), response);
+				System.Net.Json.JsonObject json = new JsonTextParser().Parse(response);
 				System.Net.Json.JsonUtility.GenerateIndentedJsonText = true;
 				System.Net.Json.JsonObjectCollection fields = JsonObjectCollectionCaster.Cast(json);
-				bool success = BoolUnboxer.UnboxTo(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(fields, "result")));
-				string message = StringCaster.CastTo(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(fields, "message")));
+				bool success = (bool)fields["result"].GetValue();
+				string message = (string)fields["message"].GetValue();
 				
 				if (success)
 				{
-					Holder130.Invoke(InstanceHolder028.Count(columnList));
+					columnList.Items.Clear();
 					ResetFields(null, System.EventArgs.Empty);
 					Config.FallbackText = barcodes;
 					
 				}
 				else {
 					
-					System.Windows.Forms.DialogResult result = Holder1122.Invoke(new CountdownDialog("도선점 스캔오류:", message, "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.Invoke(this)), EmbeddedResource.ReadInt32(28104)));
+					System.Windows.Forms.DialogResult result = new CountdownDialog("도선점 스캔오류:", message, "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(28104)).ShowDialog();
 				}
 			}
 			catch(Exception ex) {
 				
-				SingletonHolder017.Invoke(JsonValueReader.Unbox(ex));
-				System.Windows.Forms.DialogResult result = Holder1122.Invoke(new CountdownDialog("도선점 스캔오류:", "정상적인 데이터가 수집되지 않았습니다.", "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.Invoke(this)), EmbeddedResource.ReadInt32(28108)));
+				Console.WriteLine(Convert.ToString(ex));
+				System.Windows.Forms.DialogResult result = new CountdownDialog("도선점 스캔오류:", "정상적인 데이터가 수집되지 않았습니다.", "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(28108)).ShowDialog();
 			}
 			
 		}
@@ -55,7 +56,7 @@ namespace App.Controls
 		{
 			
 			PairHolder010.Write(formatComboBox,"선원번호 검색");
-			InstanceHolder0373.Invoke(detailBox,true);
+			detailBox.Enabled = true;
 			PairHolder010.Write(lineValue,InstanceHolder1232.Invoke(columnList));
 			
 		}
@@ -70,9 +71,9 @@ namespace App.Controls
 		private void ResetFields(object sender, System.EventArgs e)
 		{
 			PairHolder010.Write(formatComboBox,"선원찾기");
-			InstanceHolder0373.Invoke(detailBox,true);
+			detailBox.Enabled = true;
 			PairHolder010.Write(lineValue,"");
-			bool focused = PairHolder001.Invoke(lineValue);
+			bool focused = lineValue.Focus();
 			
 		}
 		
@@ -102,29 +103,29 @@ namespace App.Controls
 		
 		private void OnItemSelected(object sender, int index, object item)
 		{
-			SingletonHolder017.Invoke("onSelect");
-			ToggleControl control = ExplicitCasterC.CastTo(item);
+			Console.WriteLine("onSelect");
+			ToggleControl control = (ToggleControl)item;
 			PairHolder010.Write(inputBox, control.Caption);
 			InstanceHolder0962.Invoke(inputBox, control.Value);
 			PairHolder010.Write(descriptionBox, control.Detail);
-			InstanceHolder0373.Invoke(messageBox, true);
+			messageBox.Enabled = true;
 			PairHolder010.Write(pathItem,"선원번호 검색");
 			
 		}
 		
 		private void OnClearClicked(object sender, System.EventArgs e)
 		{
-			SingletonHolder017.Invoke("");
+			Console.WriteLine("");
 		}
 		
 		private void OnItemChanged(object sender, int index, object item)
 		{
-			SingletonHolder017.Invoke("도선사 이력번호 검색 : onSelect");
-			ToggleControl control = ExplicitCasterC.CastTo(item);
+			Console.WriteLine("도선사 이력번호 검색 : onSelect");
+			ToggleControl control = (ToggleControl)item;
 			PairHolder010.Write(inputBox, control.Caption);
 			InstanceHolder0962.Invoke(inputBox, control.Value);
 			PairHolder010.Write(descriptionBox, control.Detail);
-			InstanceHolder0373.Invoke(messageBox, true);
+			messageBox.Enabled = true;
 			PairHolder010.Write(pathItem,"선원번호 검색");
 			
 		}
@@ -144,7 +145,7 @@ namespace App.Controls
 			if(Holder042.Invoke(InstanceHolder1232.Invoke(pathBox), ""))
 			{
 				
-				bool focused = PairHolder001.Invoke(pathBox);
+				bool focused = pathBox.Focus();
 				return;
 				
 			}
@@ -152,7 +153,7 @@ namespace App.Controls
 			if(Holder042.Invoke(InstanceHolder1232.Invoke(authorBox), ""))
 			{
 				
-				bool focused = PairHolder001.Invoke(authorBox);
+				bool focused = authorBox.Focus();
 				return;
 				
 			}
@@ -164,34 +165,34 @@ namespace App.Controls
 			request.Append(StringResources.ReadString(10979));
 			request.Append(StringResources.ReadString(11008));
 			
-			string response = NativeHelpers.HttpGet(JsonValueReader.Unbox(request));
+			string response = NativeHelpers.HttpGet(Convert.ToString(request));
 			
 			try {
-				System.Net.Json.JsonObject json = InstanceHolder0892.Invoke(SingletonSlot31.Invoke(), response);
+				System.Net.Json.JsonObject json = new JsonTextParser().Parse(response);
 				System.Net.Json.JsonUtility.GenerateIndentedJsonText = true;
 				System.Net.Json.JsonObjectCollection fields = JsonObjectCollectionCaster.Cast(json);
-				string resultCode = StringCaster.CastTo(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(fields, "result")));
-				string message = StringCaster.CastTo(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(fields, StringResources.ReadString(11058))));
+				string resultCode = (string)fields["result"].GetValue();
+				string message = (string)fields[StringResources.ReadString(11058)].GetValue();
 				
 				if (Holder042.Invoke(resultCode, "f"))
 				{
-					System.Net.Json.JsonObjectCollection data = JsonObjectCollectionCaster.Cast(SingletonSlot55.Invoke(fields, "data"));
+					System.Net.Json.JsonObjectCollection data = JsonObjectCollectionCaster.Cast(fields["data"]);
 					
-					PairHolder010.Write(nameLabel2, StringCaster.CastTo(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(data, "DES"))));
-					PairHolder010.Write(dateLabel, StringCaster.CastTo(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(data, "OPR_NM"))));
-					PairHolder010.Write(lengthLabel, StringCaster.CastTo(InstanceHolder1362.Invoke(SingletonSlot55.Invoke(data, "OPR_HP"))));
+					PairHolder010.Write(nameLabel2, (string)data["DES"].GetValue());
+					PairHolder010.Write(dateLabel, (string)data["OPR_NM"].GetValue());
+					PairHolder010.Write(lengthLabel, (string)data["OPR_HP"].GetValue());
 				}
 				else {
 					PairHolder010.Write(nameLabel2, "");
 					PairHolder010.Write(dateLabel,"");
 					PairHolder010.Write(lengthLabel,"");
-					System.Windows.Forms.DialogResult result = Holder1122.Invoke(new CountdownDialog("결과조회:", message, "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.Invoke(this)), EmbeddedResource.ReadInt32(28140)));
+					System.Windows.Forms.DialogResult result = new CountdownDialog("결과조회:", message, "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(28140)).ShowDialog();
 				}
 				
 			}
 			catch (Exception ex) {
-				SingletonHolder017.Invoke(JsonValueReader.Unbox(ex));
-				System.Windows.Forms.DialogResult result = Holder1122.Invoke(new CountdownDialog("결과조회:", "정상적인 데이터가 수집되지 않았습니다.", "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(ComponentAccess.Invoke(this)), EmbeddedResource.ReadInt32(28144)));
+				Console.WriteLine(Convert.ToString(ex));
+				System.Windows.Forms.DialogResult result = new CountdownDialog("결과조회:", "정상적인 데이터가 수집되지 않았습니다.", "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(28144)).ShowDialog();
 			}
 		}
 		

@@ -183,7 +183,7 @@ namespace App.Controls
             SetStyle((ControlStyles)EmbeddedResource.ReadInt32(15724), EmbeddedResource.ReadInt32(15728) != 0);
             _showHatch = EmbeddedResource.ReadInt32(15732) != 0;
             SingletonHolder100.c04e16e0f50954e4fe1f53b413f4fd7b7(this, new Size(EmbeddedResource.ReadInt32(15736), EmbeddedResource.ReadInt32(15740)));
-            SingletonSlot20.c4f653922da54f81d81994f96bfc6935b(this, new Size(EmbeddedResource.ReadInt32(15744), EmbeddedResource.ReadInt32(15748)));
+            this.MinimumSize = new Size(EmbeddedResource.ReadInt32(15744), EmbeddedResource.ReadInt32(15748));
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
@@ -265,12 +265,12 @@ namespace App.Controls
             _thumbPath?.Dispose();
             _thumbPath = RoundedRectanglePaths.CreateRoundedPath(_thumbRect, EmbeddedResource.ReadInt32(15672));
             _thumbBrush?.Dispose();
-            _thumbBrush = new LinearGradientBrush(ClientRectangle, SingletonHolder030.c04e16e0f50954e4fe1f53b413f4fd7b7(), SingletonHolder030.c04e16e0f50954e4fe1f53b413f4fd7b7(), EmbeddedResource.ReadSingle(15676));
+            _thumbBrush = new LinearGradientBrush(ClientRectangle, SystemColors.Control, SystemColors.Control, EmbeddedResource.ReadSingle(15676));
             graphics.FillPath(_thumbBrush, _thumbPath);
             graphics.DrawPath(new Pen(Color.FromArgb(EmbeddedResource.ReadInt32(15680), EmbeddedResource.ReadInt32(15684), EmbeddedResource.ReadInt32(15688))), _thumbPath);
 
             if (_showValue)
-                graphics.DrawString(InstanceHolder123.c04e16e0f50954e4fe1f53b413f4fd7b7(Fraction), Font, InstanceHolder027.c04e16e0f50954e4fe1f53b413f4fd7b7(), EmbeddedResource.ReadSingle(15692), EmbeddedResource.ReadSingle(15696));
+                graphics.DrawString(Convert.ToString(Fraction), Font, Brushes.Black, EmbeddedResource.ReadSingle(15692), EmbeddedResource.ReadSingle(15696));
         }
     }
 }

@@ -36,7 +36,7 @@ namespace App.Controls
         {
             SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(780), EmbeddedResource.ReadInt32(784) != 0);
             this.buffer = new Bitmap(EmbeddedResource.ReadInt32(788), EmbeddedResource.ReadInt32(792));
-            this.BufferGraphics = InstanceHolder099.Invoke(this.buffer);
+            this.BufferGraphics = Graphics.FromImage(this.buffer);
         }
 
         public void SetDrawingStyles()
@@ -47,7 +47,7 @@ namespace App.Controls
 
         protected sealed override void OnPaint(PaintEventArgs e)
         {
-            if (PairHolder025.Invoke(this) == 0 || Holder079.Invoke(this) == 0)
+            if (this.Width == 0 || this.Height == 0)
             {
                 return;
             }
@@ -57,14 +57,14 @@ namespace App.Controls
 
         protected override void OnSizeChanged(EventArgs e)
         {
-            if (PairHolder025.Invoke(this) != 0)
+            if (this.Width != 0)
             {
-                if (Holder079.Invoke(this) != 0)
+                if (this.Height != 0)
                 {
                     this.BufferGraphics?.Dispose();
                     this.buffer?.Dispose();
-                    this.buffer = BitmapFactory.Invoke(PairHolder025.Invoke(this), Holder079.Invoke(this));
-                    this.BufferGraphics = InstanceHolder099.Invoke(this.buffer);
+                    this.buffer = new Bitmap(this.Width, this.Height);
+                    this.BufferGraphics = Graphics.FromImage(this.buffer);
                     SingletonHolder144.Invoke(this);
                 }
             }
@@ -77,23 +77,23 @@ namespace App.Controls
             {
                 return;
             }
-            GraphicsLineDrawer.Call(this.buffer, SingletonSlot59.Invoke(ref bounds), Holder113.Invoke(ref bounds), color);
-            GraphicsLineDrawer.Call(this.buffer, SingletonSlot59.Invoke(ref bounds) + (SingletonHolder128.Invoke(ref bounds) - EmbeddedResource.ReadInt32(740)), Holder113.Invoke(ref bounds), color);
-            GraphicsLineDrawer.Call(this.buffer, SingletonSlot59.Invoke(ref bounds), Holder113.Invoke(ref bounds) + (Holder1102.Invoke(ref bounds) - EmbeddedResource.ReadInt32(744)), color);
-            GraphicsLineDrawer.Call(this.buffer, SingletonSlot59.Invoke(ref bounds) + (SingletonHolder128.Invoke(ref bounds) - EmbeddedResource.ReadInt32(748)), Holder113.Invoke(ref bounds) + (Holder1102.Invoke(ref bounds) - EmbeddedResource.ReadInt32(752)), color);
+            this.buffer.SetPixel(bounds.X, bounds.Y, color);
+            this.buffer.SetPixel(bounds.X + (bounds.Width - EmbeddedResource.ReadInt32(740)), bounds.Y, color);
+            this.buffer.SetPixel(bounds.X, bounds.Y + (bounds.Height - EmbeddedResource.ReadInt32(744)), color);
+            this.buffer.SetPixel(bounds.X + (bounds.Width - EmbeddedResource.ReadInt32(748)), bounds.Y + (bounds.Height - EmbeddedResource.ReadInt32(752)), color);
         }
 
         protected void DrawBevel(Pen outerPen, Pen innerPen, Rectangle bounds)
         {
-            Holder066.Call(this.BufferGraphics, outerPen, SingletonSlot59.Invoke(ref bounds), Holder113.Invoke(ref bounds), SingletonHolder128.Invoke(ref bounds) - EmbeddedResource.ReadInt32(756), Holder1102.Invoke(ref bounds) - EmbeddedResource.ReadInt32(760));
-            Holder066.Call(this.BufferGraphics, innerPen, SingletonSlot59.Invoke(ref bounds) + EmbeddedResource.ReadInt32(764), Holder113.Invoke(ref bounds) + EmbeddedResource.ReadInt32(768), SingletonHolder128.Invoke(ref bounds) - EmbeddedResource.ReadInt32(772), Holder1102.Invoke(ref bounds) - EmbeddedResource.ReadInt32(776));
+            this.BufferGraphics.DrawRectangle(outerPen, bounds.X, bounds.Y, bounds.Width - EmbeddedResource.ReadInt32(756), bounds.Height - EmbeddedResource.ReadInt32(760));
+            this.BufferGraphics.DrawRectangle(innerPen, bounds.X + EmbeddedResource.ReadInt32(764), bounds.Y + EmbeddedResource.ReadInt32(768), bounds.Width - EmbeddedResource.ReadInt32(772), bounds.Height - EmbeddedResource.ReadInt32(776));
         }
 
         protected void FillGradient(Color startColor, Color endColor, int x, int y, int width, int height, float angle)
         {
             this.gradientBounds = new Rectangle(x, y, width, height);
-            this.gradientBrush = Holder030.Invoke(this.gradientBounds, startColor, endColor, angle);
-            RectangleFiller.Call(this.BufferGraphics, this.gradientBrush, this.gradientBounds);
+            this.gradientBrush = new LinearGradientBrush(this.gradientBounds, startColor, endColor, angle);
+            this.BufferGraphics.FillRectangle(this.gradientBrush, this.gradientBounds);
         }
         // METHOD AKHIR
     }

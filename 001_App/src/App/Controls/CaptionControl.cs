@@ -15,6 +15,6 @@ public sealed class CaptionControl : Control
 	{
 		InstanceHolder0342.Invoke(this, e);
 		using Pen line = DefaultHolder052.Invoke(Holder0872.Invoke(250, 250, 250));
-		Holder0542.Execute(Holder0112.Execute(e), line, 0, 0, PairHolder025.Invoke(this), 1);
+		Holder0542.Execute(Holder0112.Execute(e), line, 0, 0, this.Width, 1);
 	}
 }

@@ -39,29 +39,29 @@ namespace App.Controls
 		private static PointF GetImageLocation(StringFormat format, SizeF areaSize, SizeF contentSize)
 		{
 			PointF location = default(PointF);
-			PointFDefaulter.SetDefault(ref location);
-			switch (Holder104.c4f653922da54f81d81994f96bfc6935b(format))
+			location = default(PointF);
+			switch (format.Alignment)
 			{
 			case StringAlignment.Center:
-				Holder023.c04e16e0f50954e4fe1f53b413f4fd7b7(ref location, InstanceHolder1032.c04e16e0f50954e4fe1f53b413f4fd7b7((SizeFHeightAccessor.c04e16e0f50954e4fe1f53b413f4fd7b7(ref areaSize) - SizeFHeightAccessor.c04e16e0f50954e4fe1f53b413f4fd7b7(ref contentSize)) / EmbeddedResource.ReadSingle(10380)));
+				location.X = Math.Abs((areaSize.Width - contentSize.Width) / EmbeddedResource.ReadSingle(10380));
 				break;
 			case StringAlignment.Near:
-				Holder023.c04e16e0f50954e4fe1f53b413f4fd7b7(ref location, EmbeddedResource.ReadSingle(10384));
+				location.X = EmbeddedResource.ReadSingle(10384);
 				break;
 			case StringAlignment.Far:
-				Holder023.c04e16e0f50954e4fe1f53b413f4fd7b7(ref location, SizeFHeightAccessor.c04e16e0f50954e4fe1f53b413f4fd7b7(ref areaSize) - SizeFHeightAccessor.c04e16e0f50954e4fe1f53b413f4fd7b7(ref contentSize) - EmbeddedResource.ReadSingle(10388));
+				location.X = areaSize.Width - contentSize.Width - EmbeddedResource.ReadSingle(10388);
 				break;
 			}
-			switch (StringFormatLineAlignmentGetter.c4f653922da54f81d81994f96bfc6935b(format))
+			switch (format.LineAlignment)
 			{
 			case StringAlignment.Center:
-				SingletonHolder077.c04e16e0f50954e4fe1f53b413f4fd7b7(ref location, InstanceHolder1032.c04e16e0f50954e4fe1f53b413f4fd7b7((SingletonHolder057.c04e16e0f50954e4fe1f53b413f4fd7b7(ref areaSize) - SingletonHolder057.c04e16e0f50954e4fe1f53b413f4fd7b7(ref contentSize)) / EmbeddedResource.ReadSingle(10392)));
+				location.Y = Math.Abs((areaSize.Height - contentSize.Height) / EmbeddedResource.ReadSingle(10392));
 				break;
 			case StringAlignment.Near:
-				SingletonHolder077.c04e16e0f50954e4fe1f53b413f4fd7b7(ref location, EmbeddedResource.ReadSingle(10396));
+				location.Y = EmbeddedResource.ReadSingle(10396);
 				break;
 			case StringAlignment.Far:
-				SingletonHolder077.c04e16e0f50954e4fe1f53b413f4fd7b7(ref location, SingletonHolder057.c04e16e0f50954e4fe1f53b413f4fd7b7(ref areaSize) - SingletonHolder057.c04e16e0f50954e4fe1f53b413f4fd7b7(ref contentSize) - EmbeddedResource.ReadSingle(10400));
+				location.Y = areaSize.Height - contentSize.Height - EmbeddedResource.ReadSingle(10400);
 				break;
 			}
 			return location;
@@ -141,7 +141,7 @@ namespace App.Controls
 				}
 				else
 				{
-					imageSize = Holder057.c4f653922da54f81d81994f96bfc6935b(value);
+					imageSize = value.Size;
 				}
 				image = value;
 				SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
@@ -224,27 +224,27 @@ namespace App.Controls
 
 		protected override void OnResize(EventArgs e)
 		{
-			if (PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this) > EmbeddedResource.ReadInt32(10524))
+			if (this.Width > EmbeddedResource.ReadInt32(10524))
 			{
-				if (Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this) > EmbeddedResource.ReadInt32(10528))
+				if (this.Height > EmbeddedResource.ReadInt32(10528))
 				{
 					shapePath?.Dispose();
 					normalBrush?.Dispose();
 					pressedBrush?.Dispose();
 					pressedBorderBrush?.Dispose();
 					pressedPen?.Dispose();
-					shapePath = GraphicsPathFactory.c04e16e0f50954e4fe1f53b413f4fd7b7();
-					textRectangle = new Rectangle(EmbeddedResource.ReadInt32(10532), EmbeddedResource.ReadInt32(10536), PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this));
-					normalBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10540), EmbeddedResource.ReadInt32(10544), PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10548), EmbeddedResource.ReadInt32(10552), EmbeddedResource.ReadInt32(10556)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10560), EmbeddedResource.ReadInt32(10564), EmbeddedResource.ReadInt32(10568)), EmbeddedResource.ReadSingle(10572));
-					pressedBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10576), EmbeddedResource.ReadInt32(10580), PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10584), EmbeddedResource.ReadInt32(10588), EmbeddedResource.ReadInt32(10592)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10596), EmbeddedResource.ReadInt32(10600), EmbeddedResource.ReadInt32(10604)), EmbeddedResource.ReadSingle(10608));
-					pressedBorderBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10612), EmbeddedResource.ReadInt32(10616), PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10620), EmbeddedResource.ReadInt32(10624), EmbeddedResource.ReadInt32(10628)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10632), EmbeddedResource.ReadInt32(10636), EmbeddedResource.ReadInt32(10640)), EmbeddedResource.ReadSingle(10644));
-					pressedPen = DefaultHolder135.c04e16e0f50954e4fe1f53b413f4fd7b7(pressedBorderBrush);
+					shapePath = new GraphicsPath();
+					textRectangle = new Rectangle(EmbeddedResource.ReadInt32(10532), EmbeddedResource.ReadInt32(10536), this.Width, this.Height);
+					normalBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10540), EmbeddedResource.ReadInt32(10544), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10548), EmbeddedResource.ReadInt32(10552), EmbeddedResource.ReadInt32(10556)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10560), EmbeddedResource.ReadInt32(10564), EmbeddedResource.ReadInt32(10568)), EmbeddedResource.ReadSingle(10572));
+					pressedBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10576), EmbeddedResource.ReadInt32(10580), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10584), EmbeddedResource.ReadInt32(10588), EmbeddedResource.ReadInt32(10592)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10596), EmbeddedResource.ReadInt32(10600), EmbeddedResource.ReadInt32(10604)), EmbeddedResource.ReadSingle(10608));
+					pressedBorderBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10612), EmbeddedResource.ReadInt32(10616), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10620), EmbeddedResource.ReadInt32(10624), EmbeddedResource.ReadInt32(10628)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10632), EmbeddedResource.ReadInt32(10636), EmbeddedResource.ReadInt32(10640)), EmbeddedResource.ReadSingle(10644));
+					pressedPen = new Pen(pressedBorderBrush);
 					GraphicsPath path = shapePath;
-					PathArcAdder.c4f653922da54f81d81994f96bfc6935b(path, EmbeddedResource.ReadInt32(10648), EmbeddedResource.ReadInt32(10652), EmbeddedResource.ReadInt32(10656), EmbeddedResource.ReadInt32(10660), EmbeddedResource.ReadSingle(10664), EmbeddedResource.ReadSingle(10668));
-					PathArcAdder.c4f653922da54f81d81994f96bfc6935b(path, PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this) - EmbeddedResource.ReadInt32(10672), EmbeddedResource.ReadInt32(10676), EmbeddedResource.ReadInt32(10680), EmbeddedResource.ReadInt32(10684), EmbeddedResource.ReadSingle(10688), EmbeddedResource.ReadSingle(10692));
-					PathArcAdder.c4f653922da54f81d81994f96bfc6935b(path, PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this) - EmbeddedResource.ReadInt32(10696), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this) - EmbeddedResource.ReadInt32(10700), EmbeddedResource.ReadInt32(10704), EmbeddedResource.ReadInt32(10708), EmbeddedResource.ReadSingle(10712), EmbeddedResource.ReadSingle(10716));
-					PathArcAdder.c4f653922da54f81d81994f96bfc6935b(path, EmbeddedResource.ReadInt32(10720), Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this) - EmbeddedResource.ReadInt32(10724), EmbeddedResource.ReadInt32(10728), EmbeddedResource.ReadInt32(10732), EmbeddedResource.ReadSingle(10736), EmbeddedResource.ReadSingle(10740));
-					InstanceHolder056.c4f653922da54f81d81994f96bfc6935b(path);
+					path.AddArc(EmbeddedResource.ReadInt32(10648), EmbeddedResource.ReadInt32(10652), EmbeddedResource.ReadInt32(10656), EmbeddedResource.ReadInt32(10660), EmbeddedResource.ReadSingle(10664), EmbeddedResource.ReadSingle(10668));
+					path.AddArc(this.Width - EmbeddedResource.ReadInt32(10672), EmbeddedResource.ReadInt32(10676), EmbeddedResource.ReadInt32(10680), EmbeddedResource.ReadInt32(10684), EmbeddedResource.ReadSingle(10688), EmbeddedResource.ReadSingle(10692));
+					path.AddArc(this.Width - EmbeddedResource.ReadInt32(10696), this.Height - EmbeddedResource.ReadInt32(10700), EmbeddedResource.ReadInt32(10704), EmbeddedResource.ReadInt32(10708), EmbeddedResource.ReadSingle(10712), EmbeddedResource.ReadSingle(10716));
+					path.AddArc(EmbeddedResource.ReadInt32(10720), this.Height - EmbeddedResource.ReadInt32(10724), EmbeddedResource.ReadInt32(10728), EmbeddedResource.ReadInt32(10732), EmbeddedResource.ReadSingle(10736), EmbeddedResource.ReadSingle(10740));
+					path.CloseFigure();
 				}
 			}
 			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
@@ -255,16 +255,16 @@ namespace App.Controls
 		{
 			Graphics graphics = Holder0112.c4f653922da54f81d81994f96bfc6935b(e);
 			Holder095.c4f653922da54f81d81994f96bfc6935b(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(10744));
-			PointF pointF = GetImageLocation(GetStringFormat(ImageAlign), SingletonHolder119.c04e16e0f50954e4fe1f53b413f4fd7b7(Holder0122.c04e16e0f50954e4fe1f53b413f4fd7b7(this)), SingletonHolder119.c04e16e0f50954e4fe1f53b413f4fd7b7(ImageSize));
+			PointF pointF = GetImageLocation(GetStringFormat(ImageAlign), SingletonHolder119.c04e16e0f50954e4fe1f53b413f4fd7b7(this.Size), SingletonHolder119.c04e16e0f50954e4fe1f53b413f4fd7b7(ImageSize));
 			int state = mouseState;
 			if (state == 0)
 			{
-				InstanceHolder069.c4f653922da54f81d81994f96bfc6935b(graphics, normalBrush, shapePath);
-				InstanceHolder020.c4f653922da54f81d81994f96bfc6935b(graphics, normalPen, shapePath);
+				graphics.FillPath(normalBrush, shapePath);
+				graphics.DrawPath(normalPen, shapePath);
 				if (Image == null)
 				{
 					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
-					Font font = PairHolder004.c4f653922da54f81d81994f96bfc6935b(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
 					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
 					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
@@ -275,14 +275,14 @@ namespace App.Controls
 				else
 				{
 					Image drawnImage = image;
-					float x = InstanceHolder054.c04e16e0f50954e4fe1f53b413f4fd7b7(ref pointF);
-					float y = PointYReader.c04e16e0f50954e4fe1f53b413f4fd7b7(ref pointF);
+					float x = pointF.X;
+					float y = pointF.Y;
 					Size size = ImageSize;
-					float width = DefaultHolder138.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size);
+					float width = size.Width;
 					size = ImageSize;
-					Holder0932.c4f653922da54f81d81994f96bfc6935b(graphics, drawnImage, x, y, width, Holder103.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size));
+					graphics.DrawImage(drawnImage, x, y, width, size.Height);
 					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
-					Font font = PairHolder004.c4f653922da54f81d81994f96bfc6935b(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
 					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
 					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
@@ -293,12 +293,12 @@ namespace App.Controls
 			}
 			else if (state == EmbeddedResource.ReadInt32(10748))
 			{
-				InstanceHolder069.c4f653922da54f81d81994f96bfc6935b(graphics, pressedBrush, shapePath);
-				InstanceHolder020.c4f653922da54f81d81994f96bfc6935b(graphics, pressedPen, shapePath);
+				graphics.FillPath(pressedBrush, shapePath);
+				graphics.DrawPath(pressedPen, shapePath);
 				if (Image == null)
 				{
 					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
-					Font font = PairHolder004.c4f653922da54f81d81994f96bfc6935b(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
 					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
 					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
@@ -309,14 +309,14 @@ namespace App.Controls
 				else
 				{
 					Image drawnImage = image;
-					float x = InstanceHolder054.c04e16e0f50954e4fe1f53b413f4fd7b7(ref pointF);
-					float y = PointYReader.c04e16e0f50954e4fe1f53b413f4fd7b7(ref pointF);
+					float x = pointF.X;
+					float y = pointF.Y;
 					Size size = ImageSize;
-					float width = DefaultHolder138.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size);
+					float width = size.Width;
 					size = ImageSize;
-					Holder0932.c4f653922da54f81d81994f96bfc6935b(graphics, drawnImage, x, y, width, Holder103.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size));
+					graphics.DrawImage(drawnImage, x, y, width, size.Height);
 					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
-					Font font = PairHolder004.c4f653922da54f81d81994f96bfc6935b(this);
+					Font font = this.Font;
 					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
 					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
 					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();

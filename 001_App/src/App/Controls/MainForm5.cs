@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System;
 using System.Drawing;
 using System.Timers;
+using System.ComponentModel;
 
 namespace App.Controls {
 	public sealed class MainForm5 : System.Windows.Forms.Form  {
@@ -28,21 +29,21 @@ namespace App.Controls {
 		private System.Windows.Forms.Timer replayTimer ;
 		public  MainForm5 () {
 			InitializeComponent () ;
-			InstanceHolder0763.Invoke(replayTimer,EmbeddedResource.ReadInt32(33552) != 0) ;
+			replayTimer.Enabled = EmbeddedResource.ReadInt32(33552) != 0;
 		}
 		private  void OnCancelClick(object sender ,System.EventArgs e ) {
-			InstanceHolder0763.Invoke(replayTimer,EmbeddedResource.ReadInt32(32696) != 0) ;
+			replayTimer.Enabled = EmbeddedResource.ReadInt32(32696) != 0;
 			NativeHelpers.CloseAllMedia () ;
-			PairHolder028.Call(this) ;
+			this.Close();
 		}
 		private  void OnSoundPictureClick(object sender ,System.EventArgs e ) {
 			Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32700) != 0) ;
-			string tag = JsonValueReader.Unbox(InstanceHolder0873.Invoke(PictureBoxCaster.Cast(sender))) ;
+			string tag = Convert.ToString(PictureBoxCaster.Cast(sender).Tag) ;
 			SelectSound (tag) ;
-			InstanceHolder0763.Invoke(replayTimer,EmbeddedResource.ReadInt32(32704) != 0) ;
+			replayTimer.Enabled = EmbeddedResource.ReadInt32(32704) != 0;
 		}
 		private  void SelectSound(string tag ) {
-			InstanceHolder0763.Invoke(replayTimer,EmbeddedResource.ReadInt32(32708) != 0) ;
+			replayTimer.Enabled = EmbeddedResource.ReadInt32(32708) != 0;
 			System.Drawing.Point location ;
 			int x ;
 			if(Holder042.Call(tag ,StringResources.ReadString(4))) {
@@ -51,7 +52,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture1) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32716)));
+					location.Y - EmbeddedResource.ReadInt32(32716)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32720) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36428) );
@@ -61,7 +62,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture2) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32728)));
+					location.Y - EmbeddedResource.ReadInt32(32728)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32732) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36433) );
@@ -71,7 +72,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture3) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32740)));
+					location.Y - EmbeddedResource.ReadInt32(32740)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32744) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36440) );
@@ -81,7 +82,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture4) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32752)));
+					location.Y - EmbeddedResource.ReadInt32(32752)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32756) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36447) );
@@ -91,7 +92,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture5) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32764)));
+					location.Y - EmbeddedResource.ReadInt32(32764)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32768) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36454) );
@@ -107,36 +108,36 @@ namespace App.Controls {
 			SelectSound (NativeHelpers.ReadIniValue (
 				StringResources.ReadString(36107) ,StringResources.ReadString(36463) ,
 				StringResources.ReadString(10))) ;
-			enableOption.Checked = InstanceHolder0872.Call(NativeHelpers.ReadIniValue(
+			enableOption.Checked = Convert.ToBoolean(NativeHelpers.ReadIniValue(
 				StringResources.ReadString(36107) ,StringResources.ReadString(36118) ,
 				StringResources.ReadString(36135))) ;
 		}
 		private  void OnSaveClick(object sender ,System.EventArgs e ) {
-			InstanceHolder0763.Invoke(replayTimer,EmbeddedResource.ReadInt32(32772) != 0) ;
+			replayTimer.Enabled = EmbeddedResource.ReadInt32(32772) != 0;
 			NativeHelpers.CloseAllMedia() ;
 			NativeHelpers.WriteIniValue (StringResources.ReadString(36107) ,
 			StringResources.ReadString(36463) ,
-			JsonValueReader.Unbox(InstanceHolder0873.Invoke(selectionMarker)) ,
+			Convert.ToString(selectionMarker.Tag) ,
 			EmbeddedResource.ReadInt32(32776) != 0) ;
 			string section = StringResources.ReadString(36107) ;
 			string key = StringResources.ReadString(36118) ;
 			bool enabled = enableOption.Checked ;
 			NativeHelpers.WriteIniValue (section ,
 			key ,
-			SingletonHolder051.Read( ref enabled) ,EmbeddedResource.ReadInt32(32780) != 0) ;
-			Config.DefaultLabel = JsonValueReader.Unbox(InstanceHolder0873.Invoke(selectionMarker)) ;
+			enabled.ToString() ,EmbeddedResource.ReadInt32(32780) != 0) ;
+			Config.DefaultLabel = Convert.ToString(selectionMarker.Tag) ;
 			Config.IsEnabled = enableOption.Checked ;
 		}
 		private  void OnSelectionMarkerClick(object sender ,System.EventArgs e ) {
 		}
 		private  void OnCloseClick(object sender ,System.EventArgs e ) {
-			InstanceHolder0763.Invoke(replayTimer,EmbeddedResource.ReadInt32(32784) != 0) ;
+			replayTimer.Enabled = EmbeddedResource.ReadInt32(32784) != 0;
 			NativeHelpers.CloseAllMedia() ;
-			PairHolder028.Call(this) ;
+			this.Close();
 		}
 		private  void OnReplayTimerTick(object sender ,System.EventArgs e ) {
 			NativeHelpers.CloseAllMedia () ;
-			string tag = JsonValueReader.Unbox(InstanceHolder0873.Invoke(selectionMarker)) ;
+			string tag = Convert.ToString(selectionMarker.Tag) ;
 			System.Drawing.Point location ;
 			int x ;
 			if(Holder042.Call(tag ,StringResources.ReadString(4))) {
@@ -145,7 +146,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture1) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32792)));
+					location.Y - EmbeddedResource.ReadInt32(32792)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32796) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36428) );
@@ -155,7 +156,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture2) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32804)));
+					location.Y - EmbeddedResource.ReadInt32(32804)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32808) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36433) );
@@ -165,7 +166,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture3) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32816)));
+					location.Y - EmbeddedResource.ReadInt32(32816)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32820) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36440) );
@@ -175,7 +176,7 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture4) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32828)));
+					location.Y - EmbeddedResource.ReadInt32(32828)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32832) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36447) );
@@ -185,14 +186,14 @@ namespace App.Controls {
 				location = PairHolder073.Invoke(soundPicture5) ;
 				LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(x ,
-					InstanceHolder0642.Call( ref location) - EmbeddedResource.ReadInt32(32840)));
+					location.Y - EmbeddedResource.ReadInt32(32840)));
 				Holder100.Invoke(selectionMarker,EmbeddedResource.ReadInt32(32844) != 0) ;
 				NativeHelpers.PlayMedia (StringResources.ReadString(36144) ,
 				StringResources.ReadString(36454) );
 			}
 		}
 		private  void OnFormClosed(object sender ,System.Windows.Forms.FormClosedEventArgs e ) {
-			InstanceHolder0763.Invoke(replayTimer,EmbeddedResource.ReadInt32(32848) != 0) ;
+			replayTimer.Enabled = EmbeddedResource.ReadInt32(32848) != 0;
 			NativeHelpers.CloseAllMedia() ;
 		}
 		protected  override void Dispose(bool disposing ) {
@@ -204,58 +205,58 @@ namespace App.Controls {
 			InstanceHolder105.Call(this ,disposing );
 		} 
 		private  void InitializeComponent() {
-			components = Holder080.Call () ;
-			var resources = DefaultHolder035.Call(InstanceHolder1052.Call(TypeHandleProviderB.GetTypeHandle ()));
-			replayTimer = DefaultHolder088.Call(components) ;
+			components = new Container() ;
+			var resources = new ComponentResourceManager(Type.GetTypeFromHandle(typeof(MainForm5).TypeHandle));
+			replayTimer = new System.Windows.Forms.Timer(components) ;
 			contentPanel = new ContentPanel () ;
 			soundLabel1 = Holder110.Call () ;
 			soundLabel2 = Holder110.Call () ;
 			soundLabel3 = Holder110.Call () ;
 			soundLabel4 = Holder110.Call () ;
 			soundLabel5 = Holder110.Call () ;
-			selectionMarker = DefaultHolder005.Call () ;
-			soundPicture5 = DefaultHolder005.Call () ;
-			soundPicture4 = DefaultHolder005.Call () ;
-			soundPicture3 = DefaultHolder005.Call () ;
-			soundPicture2 = DefaultHolder005.Call () ;
-			soundPicture1 = DefaultHolder005.Call () ;
+			selectionMarker = new PictureBox() ;
+			soundPicture5 = new PictureBox() ;
+			soundPicture4 = new PictureBox() ;
+			soundPicture3 = new PictureBox() ;
+			soundPicture2 = new PictureBox() ;
+			soundPicture1 = new PictureBox() ;
 			headerLabel = Holder110.Call () ;
 			enableOption = new OptionBox () ;
 			closeButton = new ActionButton () ;
 			saveButton = new CellStyle () ;
 			cancelButton = new CellStyle () ;
 			noteLabel = Holder110.Call () ;
-			Holder065.Invoke(contentPanel) ;
-			InstanceHolder0912.Invoke(selectionMarker) ;
-			InstanceHolder0912.Invoke(soundPicture5) ;
-			InstanceHolder0912.Invoke(soundPicture4) ;
-			InstanceHolder0912.Invoke(soundPicture3) ;
-			InstanceHolder0912.Invoke(soundPicture2) ;
-			InstanceHolder0912.Invoke(soundPicture1) ;
-			Holder065.Call(this) ;
-			SingletonHolder046.Invoke(replayTimer,EmbeddedResource.ReadInt32(32852)) ;
-			InstanceHolder0592.Invoke(replayTimer,new System.EventHandler(OnReplayTimerTick)) ;
+			contentPanel.SuspendLayout();
+			((ISupportInitialize)selectionMarker).BeginInit();
+			((ISupportInitialize)soundPicture5).BeginInit();
+			((ISupportInitialize)soundPicture4).BeginInit();
+			((ISupportInitialize)soundPicture3).BeginInit();
+			((ISupportInitialize)soundPicture2).BeginInit();
+			((ISupportInitialize)soundPicture1).BeginInit();
+			this.SuspendLayout();
+			replayTimer.Interval = EmbeddedResource.ReadInt32(32852);
+			replayTimer.Tick += new System.EventHandler(OnReplayTimerTick);
 			Holder073.Invoke(contentPanel,SingletonHolder045.Call()) ;
 			contentPanel.FillColor = SingletonHolder045.Call() ;
 			contentPanel.BorderColor = Holder135.Call() ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundLabel1) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundLabel2) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundLabel3) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundLabel4) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundLabel5) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,selectionMarker) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundPicture5) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundPicture4) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundPicture3) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundPicture2) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,soundPicture1) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,headerLabel) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,enableOption) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,closeButton) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,saveButton) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,cancelButton) ;
-			SingletonHolder014.Invoke(Holder083.Invoke(contentPanel) ,noteLabel) ;
-			SingletonHolder088.Invoke(contentPanel,(System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(32856)) ;
+			contentPanel.Controls.Add(soundLabel1);
+			contentPanel.Controls.Add(soundLabel2);
+			contentPanel.Controls.Add(soundLabel3);
+			contentPanel.Controls.Add(soundLabel4);
+			contentPanel.Controls.Add(soundLabel5);
+			contentPanel.Controls.Add(selectionMarker);
+			contentPanel.Controls.Add(soundPicture5);
+			contentPanel.Controls.Add(soundPicture4);
+			contentPanel.Controls.Add(soundPicture3);
+			contentPanel.Controls.Add(soundPicture2);
+			contentPanel.Controls.Add(soundPicture1);
+			contentPanel.Controls.Add(headerLabel);
+			contentPanel.Controls.Add(enableOption);
+			contentPanel.Controls.Add(closeButton);
+			contentPanel.Controls.Add(saveButton);
+			contentPanel.Controls.Add(cancelButton);
+			contentPanel.Controls.Add(noteLabel);
+			contentPanel.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(32856);
 			contentPanel.HeaderColor =Holder0872.Call( EmbeddedResource.ReadInt32(32860) ,
 				EmbeddedResource.ReadInt32(32864) ,
 				EmbeddedResource.ReadInt32(32868) );
@@ -273,7 +274,7 @@ namespace App.Controls {
 			InstanceHolder077.Invoke(contentPanel,EmbeddedResource.ReadInt32(32896)) ;
 			PairHolder010.Write(contentPanel ,StringResources.ReadString(36508) ) ;
 			SingletonSlot63.Invoke(contentPanel ,new System.EventHandler(OnContentPanelClick)) ;
-			InstanceHolder0042.Invoke(soundLabel1,EmbeddedResource.ReadInt32(32900) != 0) ;
+			soundLabel1.AutoSize = EmbeddedResource.ReadInt32(32900) != 0;
 			SingletonHolder005.Invoke(soundLabel1 ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(32904) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32908) ,
@@ -289,7 +290,7 @@ namespace App.Controls {
 					EmbeddedResource.ReadInt32(32932) ) ) ;
 			InstanceHolder077.Invoke(soundLabel1,EmbeddedResource.ReadInt32(32936)) ;
 			PairHolder010.Write(soundLabel1 ,StringResources.ReadString(36517) ) ;
-			InstanceHolder0042.Invoke(soundLabel2,EmbeddedResource.ReadInt32(32940) != 0) ;
+			soundLabel2.AutoSize = EmbeddedResource.ReadInt32(32940) != 0;
 			SingletonHolder005.Invoke(soundLabel2 ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(32944) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32948) ,
@@ -305,7 +306,7 @@ namespace App.Controls {
 					EmbeddedResource.ReadInt32(32972) ) ) ;
 			InstanceHolder077.Invoke(soundLabel2,EmbeddedResource.ReadInt32(32976)) ;
 			PairHolder010.Write(soundLabel2 ,StringResources.ReadString(36526) ) ;
-			InstanceHolder0042.Invoke(soundLabel3,EmbeddedResource.ReadInt32(32980) != 0) ;
+			soundLabel3.AutoSize = EmbeddedResource.ReadInt32(32980) != 0;
 			SingletonHolder005.Invoke(soundLabel3 ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(32984) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32988) ,
@@ -321,7 +322,7 @@ namespace App.Controls {
 					EmbeddedResource.ReadInt32(33012) ) ) ;
 			InstanceHolder077.Invoke(soundLabel3,EmbeddedResource.ReadInt32(33016)) ;
 			PairHolder010.Write(soundLabel3 ,StringResources.ReadString(36531) ) ;
-			InstanceHolder0042.Invoke(soundLabel4,EmbeddedResource.ReadInt32(33020) != 0) ;
+			soundLabel4.AutoSize = EmbeddedResource.ReadInt32(33020) != 0;
 			SingletonHolder005.Invoke(soundLabel4 ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(33024) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(33028) ,
@@ -337,7 +338,7 @@ namespace App.Controls {
 					EmbeddedResource.ReadInt32(33052) ) ) ;
 			InstanceHolder077.Invoke(soundLabel4,EmbeddedResource.ReadInt32(33056)) ;
 			PairHolder010.Write(soundLabel4 ,StringResources.ReadString(36536) ) ;
-			InstanceHolder0042.Invoke(soundLabel5,EmbeddedResource.ReadInt32(33060) != 0) ;
+			soundLabel5.AutoSize = EmbeddedResource.ReadInt32(33060) != 0;
 			SingletonHolder005.Invoke(soundLabel5 ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(33064) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(33068) ,
@@ -353,7 +354,7 @@ namespace App.Controls {
 					EmbeddedResource.ReadInt32(33092) ) ) ;
 			InstanceHolder077.Invoke(soundLabel5,EmbeddedResource.ReadInt32(33096)) ;
 			PairHolder010.Write(soundLabel5 ,StringResources.ReadString(36541) ) ;
-			Holder0342.Invoke(selectionMarker,SingletonHolder050.Call()) ;
+			selectionMarker.Image = ImageResources.select;
 			LocationSetter.Invoke(selectionMarker ,
 				new System.Drawing.Point(EmbeddedResource.ReadInt32(33100) ,
 					EmbeddedResource.ReadInt32(33104) ) ) ;
@@ -361,13 +362,12 @@ namespace App.Controls {
 			SingletonHolder100.Invoke(selectionMarker ,
 				new System.Drawing.Size(EmbeddedResource.ReadInt32(33108) ,
 					EmbeddedResource.ReadInt32(33112) ) ) ;
-			Holder1312.Invoke(selectionMarker ,(System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33116)) ;
-			SingletonHolder089.Invoke(selectionMarker ,EmbeddedResource.ReadInt32(33120)) ;
-			InstanceHolder104.Invoke(selectionMarker ,EmbeddedResource.ReadInt32(33124) != 0) ;
+			selectionMarker.SizeMode = (System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33116);
+			selectionMarker.TabIndex = EmbeddedResource.ReadInt32(33120);
+			selectionMarker.TabStop = EmbeddedResource.ReadInt32(33124) != 0;
 			SingletonSlot63.Invoke(selectionMarker ,new System.EventHandler(OnSelectionMarkerClick)) ;
 			Holder073.Invoke(soundPicture5,DefaultColorProvider.Call()) ;
-			Holder0342.Invoke(soundPicture5,ImageCaster.CastTo(
-				SingletonHolder084.Invoke(resources ,StringResources.ReadString(36563) ) ) ) ;
+			soundPicture5.Image = (Image)resources.GetObject(StringResources.ReadString(36563));
 			LocationSetter.Invoke(soundPicture5 ,
 				new System.Drawing.Point(EmbeddedResource.ReadInt32(33128) ,
 					EmbeddedResource.ReadInt32(33132) ) ) ;
@@ -375,14 +375,13 @@ namespace App.Controls {
 			SingletonHolder100.Invoke(soundPicture5 ,
 				new System.Drawing.Size(EmbeddedResource.ReadInt32(33136) ,
 					EmbeddedResource.ReadInt32(33140) ) ) ;
-			Holder1312.Invoke(soundPicture5 ,(System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33144)) ;
-			SingletonHolder089.Invoke(soundPicture5 ,EmbeddedResource.ReadInt32(33148)) ;
-			InstanceHolder104.Invoke(soundPicture5 ,EmbeddedResource.ReadInt32(33152) != 0) ;
+			soundPicture5.SizeMode = (System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33144);
+			soundPicture5.TabIndex = EmbeddedResource.ReadInt32(33148);
+			soundPicture5.TabStop = EmbeddedResource.ReadInt32(33152) != 0;
 			InstanceHolder0962.Invoke(soundPicture5 ,StringResources.ReadString(12375) ) ;
 			SingletonSlot63.Invoke(soundPicture5 ,new System.EventHandler(OnSoundPictureClick)) ;
 			Holder073.Invoke(soundPicture4,DefaultColorProvider.Call()) ;
-			Holder0342.Invoke(soundPicture4,ImageCaster.CastTo(
-				SingletonHolder084.Invoke(resources ,StringResources.ReadString(36605) ) ) ) ;
+			soundPicture4.Image = (Image)resources.GetObject(StringResources.ReadString(36605));
 			LocationSetter.Invoke(soundPicture4 ,
 				new System.Drawing.Point(EmbeddedResource.ReadInt32(33156) ,
 					EmbeddedResource.ReadInt32(33160) ) ) ;
@@ -390,14 +389,13 @@ namespace App.Controls {
 			SingletonHolder100.Invoke(soundPicture4 ,
 				new System.Drawing.Size(EmbeddedResource.ReadInt32(33164) ,
 					EmbeddedResource.ReadInt32(33168) ) ) ;
-			Holder1312.Invoke(soundPicture4 ,(System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33172)) ;
-			SingletonHolder089.Invoke(soundPicture4 ,EmbeddedResource.ReadInt32(33176)) ;
-			InstanceHolder104.Invoke(soundPicture4 ,EmbeddedResource.ReadInt32(33180) != 0) ;
+			soundPicture4.SizeMode = (System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33172);
+			soundPicture4.TabIndex = EmbeddedResource.ReadInt32(33176);
+			soundPicture4.TabStop = EmbeddedResource.ReadInt32(33180) != 0;
 			InstanceHolder0962.Invoke(soundPicture4 ,StringResources.ReadString(13) ) ;
 			SingletonSlot63.Invoke(soundPicture4 ,new System.EventHandler(OnSoundPictureClick)) ;
 			Holder073.Invoke(soundPicture3,DefaultColorProvider.Call()) ;
-			Holder0342.Invoke(soundPicture3,ImageCaster.CastTo(
-				SingletonHolder084.Invoke(resources ,StringResources.ReadString(36647) ) ) ) ;
+			soundPicture3.Image = (Image)resources.GetObject(StringResources.ReadString(36647));
 			LocationSetter.Invoke(soundPicture3 ,
 				new System.Drawing.Point(EmbeddedResource.ReadInt32(33184) ,
 					EmbeddedResource.ReadInt32(33188) ) ) ;
@@ -405,14 +403,13 @@ namespace App.Controls {
 			SingletonHolder100.Invoke(soundPicture3 ,
 				new System.Drawing.Size(EmbeddedResource.ReadInt32(33192) ,
 					EmbeddedResource.ReadInt32(33196) ) ) ;
-			Holder1312.Invoke(soundPicture3 ,(System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33200)) ;
-			SingletonHolder089.Invoke(soundPicture3 ,EmbeddedResource.ReadInt32(33204)) ;
-			InstanceHolder104.Invoke(soundPicture3 ,EmbeddedResource.ReadInt32(33208) != 0) ;
+			soundPicture3.SizeMode = (System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33200);
+			soundPicture3.TabIndex = EmbeddedResource.ReadInt32(33204);
+			soundPicture3.TabStop = EmbeddedResource.ReadInt32(33208) != 0;
 			InstanceHolder0962.Invoke(soundPicture3 ,StringResources.ReadString(10) ) ;
 			SingletonSlot63.Invoke(soundPicture3 ,new System.EventHandler(OnSoundPictureClick)) ;
 			Holder073.Invoke(soundPicture2,DefaultColorProvider.Call()) ;
-			Holder0342.Invoke(soundPicture2,ImageCaster.CastTo(
-				SingletonHolder084.Invoke(resources ,StringResources.ReadString(36689) ) ) ) ;
+			soundPicture2.Image = (Image)resources.GetObject(StringResources.ReadString(36689));
 			LocationSetter.Invoke(soundPicture2 ,
 				new System.Drawing.Point(EmbeddedResource.ReadInt32(33212) ,
 					EmbeddedResource.ReadInt32(33216) ) ) ;
@@ -420,14 +417,13 @@ namespace App.Controls {
 			SingletonHolder100.Invoke(soundPicture2 ,
 				new System.Drawing.Size(EmbeddedResource.ReadInt32(33220) ,
 					EmbeddedResource.ReadInt32(33224) ) ) ;
-			Holder1312.Invoke(soundPicture2 ,(System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33228)) ;
-			SingletonHolder089.Invoke(soundPicture2 ,EmbeddedResource.ReadInt32(33232)) ;
-			InstanceHolder104.Invoke(soundPicture2 ,EmbeddedResource.ReadInt32(33236) != 0) ;
+			soundPicture2.SizeMode = (System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33228);
+			soundPicture2.TabIndex = EmbeddedResource.ReadInt32(33232);
+			soundPicture2.TabStop = EmbeddedResource.ReadInt32(33236) != 0;
 			InstanceHolder0962.Invoke(soundPicture2 ,StringResources.ReadString(7) ) ;
 			SingletonSlot63.Invoke(soundPicture2 ,new System.EventHandler(OnSoundPictureClick)) ;
 			Holder073.Invoke(soundPicture1,DefaultColorProvider.Call()) ;
-			Holder0342.Invoke(soundPicture1,ImageCaster.CastTo(
-				SingletonHolder084.Invoke(resources ,StringResources.ReadString(36731) ) ) ) ;
+			soundPicture1.Image = (Image)resources.GetObject(StringResources.ReadString(36731));
 			LocationSetter.Invoke(soundPicture1 ,
 				new System.Drawing.Point(EmbeddedResource.ReadInt32(33240) ,
 					EmbeddedResource.ReadInt32(33244) ) ) ;
@@ -435,12 +431,12 @@ namespace App.Controls {
 			SingletonHolder100.Invoke(soundPicture1 ,
 				new System.Drawing.Size(EmbeddedResource.ReadInt32(33248) ,
 					EmbeddedResource.ReadInt32(33252) ) ) ;
-			Holder1312.Invoke(soundPicture1 ,(System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33256)) ;
-			SingletonHolder089.Invoke(soundPicture1 ,EmbeddedResource.ReadInt32(33260)) ;
-			InstanceHolder104.Invoke(soundPicture1 ,EmbeddedResource.ReadInt32(33264) != 0) ;
+			soundPicture1.SizeMode = (System.Windows.Forms.PictureBoxSizeMode)EmbeddedResource.ReadInt32(33256);
+			soundPicture1.TabIndex = EmbeddedResource.ReadInt32(33260);
+			soundPicture1.TabStop = EmbeddedResource.ReadInt32(33264) != 0;
 			InstanceHolder0962.Invoke(soundPicture1 ,StringResources.ReadString(4) ) ;
 			SingletonSlot63.Invoke(soundPicture1 ,new System.EventHandler(OnSoundPictureClick)) ;
-			InstanceHolder0042.Invoke(headerLabel,EmbeddedResource.ReadInt32(33268) != 0) ;
+			headerLabel.AutoSize = EmbeddedResource.ReadInt32(33268) != 0;
 			SingletonHolder005.Invoke(headerLabel ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(33272) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(33276) ,
@@ -458,7 +454,7 @@ namespace App.Controls {
 			PairHolder010.Write(headerLabel ,StringResources.ReadString(36773) ) ;
 			Holder073.Invoke(enableOption,DefaultColorProvider.Call()) ;
 			enableOption.Checked = EmbeddedResource.ReadInt32(33308) != 0 ;
-			InstanceHolder0953.AddSetter(enableOption ,InstanceHolder0702.Call () ) ;
+			enableOption.Cursor = Cursors.Hand;
 			SingletonHolder005.Invoke(enableOption ,SingletonHolder058.Call(StringResources.ReadString(400) ,
 				EmbeddedResource.ReadSingle(33312) ) ) ;
 			LocationSetter.Invoke(enableOption ,
@@ -495,7 +491,7 @@ namespace App.Controls {
 			SingletonSlot63.Invoke(closeButton,new System.EventHandler(OnCloseClick)) ;
 			Holder073.Invoke(saveButton,DefaultColorProvider.Call()) ;
 			saveButton.FillColor = DefaultHolder033.Call () ;
-			InstanceHolder0953.AddSetter(saveButton ,InstanceHolder0702.Call () ) ;
+			saveButton.Cursor = Cursors.Hand;
 			SingletonHolder005.Invoke(saveButton ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(33392) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(33396) ,
@@ -516,8 +512,8 @@ namespace App.Controls {
 				EmbeddedResource.ReadInt32(33440) );
 			SingletonSlot63.Invoke(saveButton,new System.EventHandler(OnSaveClick)) ;
 			Holder073.Invoke(cancelButton,DefaultColorProvider.Call()) ;
-			cancelButton.FillColor = SingletonHolder044.Call () ;
-			InstanceHolder0953.AddSetter(cancelButton ,InstanceHolder0702.Call () ) ;
+			cancelButton.FillColor = Color.Gray ;
+			cancelButton.Cursor = Cursors.Hand;
 			SingletonHolder005.Invoke(cancelButton ,InstanceHolder1082.Call(StringResources.ReadString(36476) ,
 				EmbeddedResource.ReadSingle(33444) ,
 				(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(33448) ,
@@ -537,7 +533,7 @@ namespace App.Controls {
 				EmbeddedResource.ReadInt32(33488) ,
 				EmbeddedResource.ReadInt32(33492) );
 			SingletonSlot63.Invoke(cancelButton,new System.EventHandler(OnCancelClick)) ;
-			Holder073.Invoke(noteLabel,InstanceHolder138.Call()) ;
+			Holder073.Invoke(noteLabel,Color.White) ;
 			LocationSetter.Invoke(noteLabel ,
 				new System.Drawing.Point(EmbeddedResource.ReadInt32(33496) ,
 					EmbeddedResource.ReadInt32(33500) ) ) ;
@@ -547,28 +543,27 @@ namespace App.Controls {
 					EmbeddedResource.ReadInt32(33508) ) ) ;
 			InstanceHolder077.Invoke(noteLabel,EmbeddedResource.ReadInt32(33512)) ;
 			PairHolder010.Write(noteLabel ,StringResources.ReadString(9637) ) ;
-			Holder0892.Call(this ,(System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(33516) ) ;
-			ClientSizeSetter.Call(this ,
-				new System.Drawing.Size(EmbeddedResource.ReadInt32(33520) ,
-					EmbeddedResource.ReadInt32(33524) ) ) ;
-			SingletonHolder014.Invoke(Holder083.Call(this ) ,contentPanel) ;
-			BorderStyleSetter2.Call(this ,(System.Windows.Forms.FormBorderStyle)EmbeddedResource.ReadInt32(33528) ) ;
+			this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(33516);
+			this.ClientSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(33520) ,
+					EmbeddedResource.ReadInt32(33524) );
+			this.Controls.Add(contentPanel);
+			this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)EmbeddedResource.ReadInt32(33528);
 			PairHolder139.Call(this ,StringResources.ReadString(36928) ) ;
-			MaximizeBoxSetter.Call(this ,EmbeddedResource.ReadInt32(33532) != 0 ) ;
-			SingletonHolder048.Call(this ,EmbeddedResource.ReadInt32(33536) != 0 ) ;
-			Holder063.Call(this ,(System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(33540) ) ;
+			this.MaximizeBox = EmbeddedResource.ReadInt32(33532) != 0;
+			this.MinimizeBox = EmbeddedResource.ReadInt32(33536) != 0;
+			this.StartPosition = (System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(33540);
 			PairHolder010.Write(this ,StringResources.ReadString(36928) ) ;
-			Holder007.Call(this ,SingletonSlot54.Call()) ;
-			DefaultHolder029.Call(this ,new System.Windows.Forms.FormClosedEventHandler(OnFormClosed)) ;
-			Holder046.Call(this ,new System.EventHandler(OnFormLoad)) ;
+			this.TransparencyKey = Color.Fuchsia;
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(OnFormClosed);
+			this.Load += new System.EventHandler(OnFormLoad);
 			Holder043.Invoke(contentPanel,EmbeddedResource.ReadInt32(33544) != 0) ;
-			SingletonHolder022.Invoke(contentPanel);
-			SingletonSlot24.Invoke(selectionMarker);
-			SingletonSlot24.Invoke(soundPicture5);
-			SingletonSlot24.Invoke(soundPicture4);
-			SingletonSlot24.Invoke(soundPicture3);
-			SingletonSlot24.Invoke(soundPicture2);
-			SingletonSlot24.Invoke(soundPicture1);
+			contentPanel.PerformLayout();
+			((ISupportInitialize)selectionMarker).EndInit();
+			((ISupportInitialize)soundPicture5).EndInit();
+			((ISupportInitialize)soundPicture4).EndInit();
+			((ISupportInitialize)soundPicture3).EndInit();
+			((ISupportInitialize)soundPicture2).EndInit();
+			((ISupportInitialize)soundPicture1).EndInit();
 			Holder043.Call(this ,EmbeddedResource.ReadInt32(33548) != 0 ) ;
 		}
 	}

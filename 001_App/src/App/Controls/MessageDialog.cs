@@ -14,43 +14,43 @@ public Label MessageLabel;
 public MessageDialog(string caption, int screenMode){
 InitializeComponent();
 PairHolder010.Write(this, caption);
-Screen[] screens=SingletonHolder127.c04e16e0f50954e4fe1f53b413f4fd7b7();
+Screen[] screens=Screen.AllScreens;
 Screen screen=Holder0722.ActiveScreen;
 if(screenMode==0){
 screen=screens[EmbeddedResource.ReadInt32(29884)];
 }else{
 screen=screens[EmbeddedResource.ReadInt32(29888)];
 }
-Holder063.c04e16e0f50954e4fe1f53b413f4fd7b7(this, (FormStartPosition)EmbeddedResource.ReadInt32(29892));
-Rectangle screenBounds=ScreenBounds.c4f653922da54f81d81994f96bfc6935b(screen);
-int screenLeft=RectLeftGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(ref screenBounds);
-screenBounds=ScreenBounds.c4f653922da54f81d81994f96bfc6935b(screen);
-int x=screenLeft+(SingletonHolder128.c04e16e0f50954e4fe1f53b413f4fd7b7(ref screenBounds)-PairHolder025.c04e16e0f50954e4fe1f53b413f4fd7b7(this))/EmbeddedResource.ReadInt32(29896);
-screenBounds=ScreenBounds.c4f653922da54f81d81994f96bfc6935b(screen);
-int screenTop=InstanceHolder0622.c04e16e0f50954e4fe1f53b413f4fd7b7(ref screenBounds);
-screenBounds=ScreenBounds.c4f653922da54f81d81994f96bfc6935b(screen);
-SingletonHolder125.c04e16e0f50954e4fe1f53b413f4fd7b7(this, new System.Drawing.Point(x,screenTop+(Holder1102.c04e16e0f50954e4fe1f53b413f4fd7b7(ref screenBounds)-Holder079.c04e16e0f50954e4fe1f53b413f4fd7b7(this))/EmbeddedResource.ReadInt32(29900)));
+this.StartPosition = (FormStartPosition)EmbeddedResource.ReadInt32(29892);
+Rectangle screenBounds=screen.WorkingArea;
+int screenLeft=screenBounds.Left;
+screenBounds=screen.WorkingArea;
+int x=screenLeft+(screenBounds.Width-this.Width)/EmbeddedResource.ReadInt32(29896);
+screenBounds=screen.WorkingArea;
+int screenTop=screenBounds.Top;
+screenBounds=screen.WorkingArea;
+this.Location = new System.Drawing.Point(x,screenTop+(screenBounds.Height-this.Height)/EmbeddedResource.ReadInt32(29900));
 DoubleBufferSetter.c4f653922da54f81d81994f96bfc6935b(this, EmbeddedResource.ReadInt32(29904)!=0);
 SingletonHolder008.c04e16e0f50954e4fe1f53b413f4fd7b7(this, (System.Windows.Forms.ControlStyles)EmbeddedResource.ReadInt32(29908), EmbeddedResource.ReadInt32(29912)!=0);
 }
 protected override void OnPaint(PaintEventArgs e){
 Rectangle area=new Rectangle();
-Size size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-int width=DefaultHolder138.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size);
-size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-InstanceHolder074.c04e16e0f50954e4fe1f53b413f4fd7b7(ref area,width,Holder103.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size),EmbeddedResource.ReadInt32(29352),EmbeddedResource.ReadInt32(29356));
+Size size=this.ClientSize;
+int width=size.Width;
+size=this.ClientSize;
+area = new Rectangle(width, size.Height, EmbeddedResource.ReadInt32(29352), EmbeddedResource.ReadInt32(29356));
 int headerLeft=EmbeddedResource.ReadInt32(29360);
 int headerTop=EmbeddedResource.ReadInt32(29364);
-size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-InstanceHolder074.c04e16e0f50954e4fe1f53b413f4fd7b7(ref area,headerLeft,headerTop,DefaultHolder138.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size),EmbeddedResource.ReadInt32(29368));
-RectangleFiller.c4f653922da54f81d81994f96bfc6935b(Holder0112.c4f653922da54f81d81994f96bfc6935b(e),SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),area);
+size=this.ClientSize;
+area = new Rectangle(headerLeft, headerTop, size.Width, EmbeddedResource.ReadInt32(29368));
+RectangleFiller.c4f653922da54f81d81994f96bfc6935b(Holder0112.c4f653922da54f81d81994f96bfc6935b(e),Brushes.Black,area);
 int frameLeft=EmbeddedResource.ReadInt32(29372);
 int frameTop=EmbeddedResource.ReadInt32(29376);
-size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-int frameWidth=DefaultHolder138.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size)-EmbeddedResource.ReadInt32(29380);
-size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-InstanceHolder074.c04e16e0f50954e4fe1f53b413f4fd7b7(ref area,frameLeft,frameTop,frameWidth,Holder103.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size)-EmbeddedResource.ReadInt32(29384));
-InstanceHolder065.c4f653922da54f81d81994f96bfc6935b(Holder0112.c4f653922da54f81d81994f96bfc6935b(e),DefaultHolder135.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7()),area);
+size=this.ClientSize;
+int frameWidth=size.Width-EmbeddedResource.ReadInt32(29380);
+size=this.ClientSize;
+area = new Rectangle(frameLeft, frameTop, frameWidth, size.Height-EmbeddedResource.ReadInt32(29384));
+InstanceHolder065.c4f653922da54f81d81994f96bfc6935b(Holder0112.c4f653922da54f81d81994f96bfc6935b(e),new Pen(Brushes.Black),area);
 using System.Drawing.Font captionFont=SingletonHolder016.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(9548),EmbeddedResource.ReadSingle(29388),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29392));
 System.Drawing.Graphics graphics=Holder0112.c4f653922da54f81d81994f96bfc6935b(e);
 string text=InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
@@ -58,21 +58,21 @@ System.Drawing.Font textFont=captionFont;
 using System.Drawing.SolidBrush brush=DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29396),EmbeddedResource.ReadInt32(29400),EmbeddedResource.ReadInt32(29404)));
 int textLeft=EmbeddedResource.ReadInt32(29408);
 int textTop=EmbeddedResource.ReadInt32(29412);
-size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-int textWidth=DefaultHolder138.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size)-EmbeddedResource.ReadInt32(29416);
-size=ClientSizeGetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-Holder0312.c4f653922da54f81d81994f96bfc6935b(graphics,text,textFont,brush,InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(textLeft,textTop,textWidth,Holder103.c04e16e0f50954e4fe1f53b413f4fd7b7(ref size)-EmbeddedResource.ReadInt32(29420))),ShapeStyles.StartFormat);
+size=this.ClientSize;
+int textWidth=size.Width-EmbeddedResource.ReadInt32(29416);
+size=this.ClientSize;
+Holder0312.c4f653922da54f81d81994f96bfc6935b(graphics,text,textFont,brush,InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(textLeft,textTop,textWidth,size.Height-EmbeddedResource.ReadInt32(29420))),ShapeStyles.StartFormat);
 }
 void CloseButton_Click(object sender,System.EventArgs e){
-InstanceHolder0072.c04e16e0f50954e4fe1f53b413f4fd7b7(this, (System.Windows.Forms.DialogResult)EmbeddedResource.ReadInt32(29424));
+this.DialogResult = (System.Windows.Forms.DialogResult)EmbeddedResource.ReadInt32(29424);
 }
 void MessageDialog_Load(object sender,System.EventArgs e){
 }
 void OptionButton_Click(object sender,System.EventArgs e){
 FlatButtonPainter button=ToolbarStateCaster.Cast(sender);
-InstanceHolder0962.c04e16e0f50954e4fe1f53b413f4fd7b7(this, InstanceHolder0873.c4f653922da54f81d81994f96bfc6935b(button));
+InstanceHolder0962.c04e16e0f50954e4fe1f53b413f4fd7b7(this, button.Tag);
 InstanceHolder0962.c4f653922da54f81d81994f96bfc6935b(MessageLabel,InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(button));
-InstanceHolder0072.c04e16e0f50954e4fe1f53b413f4fd7b7(this, (System.Windows.Forms.DialogResult)EmbeddedResource.ReadInt32(29428));
+this.DialogResult = (System.Windows.Forms.DialogResult)EmbeddedResource.ReadInt32(29428);
 }
 protected override void Dispose(bool disposing){
 if(disposing){
@@ -91,7 +91,7 @@ optionButton4=new FlatButtonPainter();
 optionButton5=new FlatButtonPainter();
 optionButton6=new FlatButtonPainter();
 MessageLabel=Holder110.c04e16e0f50954e4fe1f53b413f4fd7b7();
-Holder065.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+this.SuspendLayout();
 Holder072.c4f653922da54f81d81994f96bfc6935b(closeButton, (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(29432));
 Holder073.c4f653922da54f81d81994f96bfc6935b(closeButton,SingletonHolder045.c04e16e0f50954e4fe1f53b413f4fd7b7());
 closeButton.cd5155297fb603c06bfd90e98a65f1199=Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29436),EmbeddedResource.ReadInt32(29440),EmbeddedResource.ReadInt32(29444));
@@ -104,7 +104,7 @@ PairHolder010.Write(closeButton,StringResources.ReadString(9875));
 closeButton.c5da6a3adf08d70c4a3ca9ff4b619acd6=Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29472),EmbeddedResource.ReadInt32(29476),EmbeddedResource.ReadInt32(29480));
 SingletonSlot63.c4f653922da54f81d81994f96bfc6935b(closeButton,new System.EventHandler(CloseButton_Click));
 Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton1,Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29484),EmbeddedResource.ReadInt32(29488),EmbeddedResource.ReadInt32(29492)));
-InstanceHolder0953.AddSetter(optionButton1,InstanceHolder0702.c04e16e0f50954e4fe1f53b413f4fd7b7());
+optionButton1.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton1,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29496),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29500),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29504),(byte)EmbeddedResource.ReadInt32(29508)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton1,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
 optionButton1.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
@@ -117,7 +117,7 @@ InstanceHolder0962.c4f653922da54f81d81994f96bfc6935b(optionButton1,StringResourc
 PairHolder010.Write(optionButton1,StringResources.ReadString(12320));
 SingletonSlot63.c4f653922da54f81d81994f96bfc6935b(optionButton1,new System.EventHandler(OptionButton_Click));
 Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton2,Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29536),EmbeddedResource.ReadInt32(29540),EmbeddedResource.ReadInt32(29544)));
-InstanceHolder0953.AddSetter(optionButton2,InstanceHolder0702.c04e16e0f50954e4fe1f53b413f4fd7b7());
+optionButton2.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton2,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29548),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29552),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29556),(byte)EmbeddedResource.ReadInt32(29560)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton2,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
 optionButton2.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
@@ -130,7 +130,7 @@ InstanceHolder0962.c4f653922da54f81d81994f96bfc6935b(optionButton2,StringResourc
 PairHolder010.Write(optionButton2,StringResources.ReadString(12333));
 SingletonSlot63.c4f653922da54f81d81994f96bfc6935b(optionButton2,new System.EventHandler(OptionButton_Click));
 Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton3,Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29588),EmbeddedResource.ReadInt32(29592),EmbeddedResource.ReadInt32(29596)));
-InstanceHolder0953.AddSetter(optionButton3,InstanceHolder0702.c04e16e0f50954e4fe1f53b413f4fd7b7());
+optionButton3.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton3,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29600),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29604),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29608),(byte)EmbeddedResource.ReadInt32(29612)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton3,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
 optionButton3.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
@@ -143,7 +143,7 @@ InstanceHolder0962.c4f653922da54f81d81994f96bfc6935b(optionButton3,StringResourc
 PairHolder010.Write(optionButton3,StringResources.ReadString(12352));
 SingletonSlot63.c4f653922da54f81d81994f96bfc6935b(optionButton3,new System.EventHandler(OptionButton_Click));
 Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton4,Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29640),EmbeddedResource.ReadInt32(29644),EmbeddedResource.ReadInt32(29648)));
-InstanceHolder0953.AddSetter(optionButton4,InstanceHolder0702.c04e16e0f50954e4fe1f53b413f4fd7b7());
+optionButton4.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton4,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29652),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29656),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29660),(byte)EmbeddedResource.ReadInt32(29664)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton4,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
 optionButton4.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
@@ -156,7 +156,7 @@ InstanceHolder0962.c4f653922da54f81d81994f96bfc6935b(optionButton4,StringResourc
 PairHolder010.Write(optionButton4,StringResources.ReadString(12361));
 SingletonSlot63.c4f653922da54f81d81994f96bfc6935b(optionButton4,new System.EventHandler(OptionButton_Click));
 Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton5,Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29692),EmbeddedResource.ReadInt32(29696),EmbeddedResource.ReadInt32(29700)));
-InstanceHolder0953.AddSetter(optionButton5,InstanceHolder0702.c04e16e0f50954e4fe1f53b413f4fd7b7());
+optionButton5.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton5,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29704),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29708),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29712),(byte)EmbeddedResource.ReadInt32(29716)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton5,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
 optionButton5.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
@@ -169,7 +169,7 @@ InstanceHolder0962.c4f653922da54f81d81994f96bfc6935b(optionButton5,StringResourc
 PairHolder010.Write(optionButton5,StringResources.ReadString(12370));
 SingletonSlot63.c4f653922da54f81d81994f96bfc6935b(optionButton5,new System.EventHandler(OptionButton_Click));
 Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton6,Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(29744),EmbeddedResource.ReadInt32(29748),EmbeddedResource.ReadInt32(29752)));
-InstanceHolder0953.AddSetter(optionButton6,InstanceHolder0702.c04e16e0f50954e4fe1f53b413f4fd7b7());
+optionButton6.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton6,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29756),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29760),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29764),(byte)EmbeddedResource.ReadInt32(29768)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton6,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
 optionButton6.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
@@ -181,33 +181,33 @@ InstanceHolder077.c4f653922da54f81d81994f96bfc6935b(optionButton6,EmbeddedResour
 InstanceHolder0962.c4f653922da54f81d81994f96bfc6935b(optionButton6,StringResources.ReadString(12375));
 PairHolder010.Write(optionButton6,StringResources.ReadString(12378));
 SingletonSlot63.c4f653922da54f81d81994f96bfc6935b(optionButton6,new System.EventHandler(OptionButton_Click));
-InstanceHolder0042.c4f653922da54f81d81994f96bfc6935b(MessageLabel,EmbeddedResource.ReadInt32(29796)!=0);
+MessageLabel.AutoSize = EmbeddedResource.ReadInt32(29796)!=0;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(MessageLabel,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29800),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29804),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29808),(byte)EmbeddedResource.ReadInt32(29812)));
 LocationSetter.c4f653922da54f81d81994f96bfc6935b(MessageLabel, new System.Drawing.Point(EmbeddedResource.ReadInt32(29816), EmbeddedResource.ReadInt32(29820)));
 PairHolder139.c4f653922da54f81d81994f96bfc6935b(MessageLabel,StringResources.ReadString(12393));
 SingletonHolder100.c4f653922da54f81d81994f96bfc6935b(MessageLabel,new System.Drawing.Size(EmbeddedResource.ReadInt32(29824),EmbeddedResource.ReadInt32(29828)));
 InstanceHolder077.c4f653922da54f81d81994f96bfc6935b(MessageLabel,EmbeddedResource.ReadInt32(29832));
 PairHolder010.Write(MessageLabel,StringResources.ReadString(12426));
-InstanceHolder087.c04e16e0f50954e4fe1f53b413f4fd7b7(this,new System.Drawing.SizeF(EmbeddedResource.ReadSingle(29836),EmbeddedResource.ReadSingle(29840)));
-Holder0892.c04e16e0f50954e4fe1f53b413f4fd7b7(this, (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(29844));
-ClientSizeSetter.c04e16e0f50954e4fe1f53b413f4fd7b7(this,new System.Drawing.Size(EmbeddedResource.ReadInt32(29848),EmbeddedResource.ReadInt32(29852)));
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),MessageLabel);
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),optionButton5);
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),optionButton6);
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),optionButton4);
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),optionButton3);
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),optionButton2);
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),optionButton1);
-SingletonHolder014.c4f653922da54f81d81994f96bfc6935b(Holder083.c04e16e0f50954e4fe1f53b413f4fd7b7(this),closeButton);
-BorderStyleSetter2.c04e16e0f50954e4fe1f53b413f4fd7b7(this, (FormBorderStyle)EmbeddedResource.ReadInt32(29856));
-SingletonHolder035.c4f653922da54f81d81994f96bfc6935b(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(29860), EmbeddedResource.ReadInt32(29864)));
-SingletonSlot20.c4f653922da54f81d81994f96bfc6935b(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(29868), EmbeddedResource.ReadInt32(29872)));
+this.AutoScaleDimensions = new System.Drawing.SizeF(EmbeddedResource.ReadSingle(29836),EmbeddedResource.ReadSingle(29840));
+this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(29844);
+this.ClientSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(29848),EmbeddedResource.ReadInt32(29852));
+this.Controls.Add(MessageLabel);
+this.Controls.Add(optionButton5);
+this.Controls.Add(optionButton6);
+this.Controls.Add(optionButton4);
+this.Controls.Add(optionButton3);
+this.Controls.Add(optionButton2);
+this.Controls.Add(optionButton1);
+this.Controls.Add(closeButton);
+this.FormBorderStyle = (FormBorderStyle)EmbeddedResource.ReadInt32(29856);
+this.MaximumSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(29860), EmbeddedResource.ReadInt32(29864));
+this.MinimumSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(29868), EmbeddedResource.ReadInt32(29872));
 PairHolder139.c04e16e0f50954e4fe1f53b413f4fd7b7(this,StringResources.ReadString(12459));
 PairHolder010.Write(this,StringResources.ReadString(12459));
-InstanceHolder030.c04e16e0f50954e4fe1f53b413f4fd7b7(this,EmbeddedResource.ReadInt32(29876)!=0);
-Holder046.c04e16e0f50954e4fe1f53b413f4fd7b7(this,new System.EventHandler(MessageDialog_Load));
+this.TopMost = EmbeddedResource.ReadInt32(29876)!=0;
+this.Load += new System.EventHandler(MessageDialog_Load);
 Holder043.c04e16e0f50954e4fe1f53b413f4fd7b7(this, EmbeddedResource.ReadInt32(29880)!=0);
-SingletonHolder022.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+this.PerformLayout();
 }
 }
 }

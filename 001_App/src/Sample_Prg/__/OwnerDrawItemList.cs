@@ -16,14 +16,13 @@ namespace App.Controls
             graphics = Holder0112.Invoke(e);
             Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24408)
                );
-            InstanceHolder0222.Invoke(graphics, (TextRenderingHint)EmbeddedResource.ReadInt32(24412)
-               );
-            SingletonHolder083.Invoke(graphics, Holder048.Invoke(SingletonSlot28.Get(this)));
+            graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(24412);
+            graphics.Clear(this.Parent.BackColor);
             int index = EmbeddedResource.ReadInt32(24416);
-            while (index <= SingletonSlot21.Invoke(InstanceHolder0112.Get(this)) - EmbeddedResource.ReadInt32(24492))
+            while (index <= this.TabPages.Count - EmbeddedResource.ReadInt32(24492))
             {
-                itemBounds = ItemLookup.Get(this, index);
-                if (SingletonHolder107.Get(this) == index)
+                itemBounds = this.GetTabRect(index);
+                if (this.SelectedIndex == index)
                 {
                     Brush selectedBackBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1839)));
                     try
@@ -35,27 +34,20 @@ namespace App.Controls
                                );
                             try
                             {
-                                RectangleFiller.Invoke(graphics, selectedBackBrush, new Rectangle(SingletonSlot59.Get(ref itemBounds
-                                   )
+                                graphics.FillRectangle(selectedBackBrush, new Rectangle(itemBounds.X
                                    + EmbeddedResource.ReadInt32(24424)
-                                   , Holder113.Get(ref itemBounds
-                                   )
+                                   , itemBounds.Y
                                    - EmbeddedResource.ReadInt32(24428)
-                                   , SingletonHolder128.Get(ref itemBounds
-                                   )
-                                   , Holder1102.Get(ref itemBounds
-                                   )
+                                   , itemBounds.Width
+                                   , itemBounds.Height
                                    + EmbeddedResource.ReadInt32(24432)
                                    ));
-                                GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Get(this), index)), selectedFont, SingletonSlot65.Invoke(selectedTextBrush), new Rectangle(
-                                   SingletonSlot59.Get(ref itemBounds)
+                                GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(this.TabPages[index]), selectedFont, ((SolidBrush)selectedTextBrush).Color, new Rectangle(
+                                   itemBounds.X
                                    + EmbeddedResource.ReadInt32(24436)
-                                   , Holder113.Get(ref itemBounds
-                                   )
-                                   , SingletonHolder128.Get(ref itemBounds
-                                   )
-                                   , Holder1102.Get(ref itemBounds
-                               )));
+                                   , itemBounds.Y
+                                   , itemBounds.Width
+                                   , itemBounds.Height));
                             }
                             finally
                             {
@@ -85,14 +77,11 @@ namespace App.Controls
                     Brush accentBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1794)));
                     try
                     {
-                        RectangleFiller.Invoke(graphics, accentBrush, new Rectangle(SingletonSlot59.Get(ref itemBounds
-                           )
+                        graphics.FillRectangle(accentBrush, new Rectangle(itemBounds.X
                            + EmbeddedResource.ReadInt32(24444)
-                           , Holder113.Get(ref itemBounds
-                           )
+                           , itemBounds.Y
                            + EmbeddedResource.ReadInt32(24448)
-                           , SingletonHolder128.Get(ref itemBounds
-                           )
+                           , itemBounds.Width
                            - EmbeddedResource.ReadInt32(24452)
                            , EmbeddedResource.ReadInt32(24456)
                            ));
@@ -114,15 +103,11 @@ namespace App.Controls
                            );
                         try
                         {
-                            GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Get(this), index)), font, SingletonSlot65.Invoke(textBrush), new Rectangle(SingletonSlot59.Get(ref itemBounds
-                               )
+                            GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(this.TabPages[index]), font, ((SolidBrush)textBrush).Color, new Rectangle(itemBounds.X
                                + EmbeddedResource.ReadInt32(24464)
-                               , Holder113.Get(ref itemBounds
-                               )
-                               , SingletonHolder128.Get(ref itemBounds
-                               )
-                               , Holder1102.Get(ref itemBounds
-                           )));
+                               , itemBounds.Y
+                               , itemBounds.Width
+                               , itemBounds.Height));
                         }
                         finally
                         {
@@ -152,27 +137,20 @@ namespace App.Controls
                                );
                             try
                             {
-                                RectangleFiller.Invoke(graphics, hotBackBrush, new Rectangle(SingletonSlot59.Get(ref hotItemBounds
-                                   )
+                                graphics.FillRectangle(hotBackBrush, new Rectangle(hotItemBounds.X
                                    + EmbeddedResource.ReadInt32(24472)
-                                   , Holder113.Get(ref hotItemBounds
-                                   )
+                                   , hotItemBounds.Y
                                    - EmbeddedResource.ReadInt32(24476)
-                                   , SingletonHolder128.Get(ref hotItemBounds
-                                   )
-                                   , Holder1102.Get(ref hotItemBounds
-                                   )
+                                   , hotItemBounds.Width
+                                   , hotItemBounds.Height
                                    + EmbeddedResource.ReadInt32(24480)
                                    ));
-                                GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Get(this), HotItemIndex)), hotFont, SingletonSlot65.Invoke(hotTextBrush), new Rectangle(
-                                   SingletonSlot59.Get(ref hotItemBounds)
+                                GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(this.TabPages[HotItemIndex]), hotFont, ((SolidBrush)hotTextBrush).Color, new Rectangle(
+                                   hotItemBounds.X
                                    + EmbeddedResource.ReadInt32(24484)
-                                   , Holder113.Get(ref hotItemBounds
-                                   )
-                                   , SingletonHolder128.Get(ref hotItemBounds
-                                   )
-                                   , Holder1102.Get(ref hotItemBounds
-                               )));
+                                   , hotItemBounds.Y
+                                   , hotItemBounds.Width
+                                   , hotItemBounds.Height));
                             }
                             finally
                             {
@@ -200,12 +178,10 @@ namespace App.Controls
                 }
                 index += EmbeddedResource.ReadInt32(24488);
             }
-            Pen borderPen = Holder106.Get(GdiFactory.ColorFromName(StringResources.ReadString(321)), EmbeddedResource.ReadSingle(24496)
-               );
+            Pen borderPen = new Pen(GdiFactory.ColorFromName(StringResources.ReadString(321)), EmbeddedResource.ReadSingle(24496));
             try
             {
-                Holder0542.Invoke(graphics, borderPen, EmbeddedResource.ReadInt32(24500), EmbeddedResource.ReadInt32(24504), PairHolder025.Get(this) - EmbeddedResource.ReadInt32(24508), EmbeddedResource.ReadInt32(24512)
-                   );
+                graphics.DrawLine(borderPen, EmbeddedResource.ReadInt32(24500), EmbeddedResource.ReadInt32(24504), this.Width - EmbeddedResource.ReadInt32(24508), EmbeddedResource.ReadInt32(24512));
             }
             finally
             {

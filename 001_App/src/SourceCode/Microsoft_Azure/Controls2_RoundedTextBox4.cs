@@ -38,7 +38,7 @@ namespace App.Controls
 			SingletonHolder008.Invoke(this, ControlStyles.AllPaintingInWmPaint | ControlStyles.SupportsTransparentBackColor, true);
 			SingletonHolder008.Invoke(this, ControlStyles.ResizeRedraw, true);
 			InitializeInnerTextBox();
-			SingletonHolder014.Write(Holder083.Invoke(this), InnerTextBox);
+			this.Controls.Add(InnerTextBox);
 			_borderPen = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(12056), EmbeddedResource.ReadInt32(12060), EmbeddedResource.ReadInt32(12064)));
 			_backBrush = new SolidBrush(SingletonHolder045.Invoke());
 			Holder073.Write(this, DefaultColorProvider.Invoke());
@@ -71,7 +71,7 @@ namespace App.Controls
 			set
 			{
 				_maxLength = value;
-				InstanceHolder052.Write(InnerTextBox, MaxLength);
+				InnerTextBox.MaxLength = MaxLength;
 				SingletonHolder144.Invoke(this);
 			}
 		}
@@ -84,7 +84,7 @@ namespace App.Controls
 			}
 			set
 			{
-				ReadOnlyApplier.Write(InnerTextBox, value);
+				InnerTextBox.ReadOnly = value;
 				_readOnly = value;
 				SingletonHolder144.Invoke(this);
 			}
@@ -101,7 +101,7 @@ namespace App.Controls
 				_useSystemPasswordChar = value;
 				if (InnerTextBox != null)
 				{
-					Holder094.Write(InnerTextBox, value);
+					InnerTextBox.UseSystemPasswordChar = value;
 				}
 			}
 		}
@@ -117,14 +117,14 @@ namespace App.Controls
 				_multiline = value;
 				if (InnerTextBox != null)
 				{
-					SingletonHolder033.Write(InnerTextBox, value);
+					InnerTextBox.Multiline = value;
 					if (value)
 					{
-						Holder0262.Write(InnerTextBox, Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11832));
+						InnerTextBox.Height = this.Height - EmbeddedResource.ReadInt32(11832);
 					}
 					else
 					{
-						Holder0262.Invoke(this, Holder079.Write(InnerTextBox) + EmbeddedResource.ReadInt32(11836));
+						this.Height = InnerTextBox.Height + EmbeddedResource.ReadInt32(11836);
 					}
 				}
 			}
@@ -144,7 +144,7 @@ namespace App.Controls
 				}
 				else
 				{
-					_imageSize = Holder057.Write(value);
+					_imageSize = value.Size;
 				}
 				_image = value;
 				if (Image == null)
@@ -189,7 +189,7 @@ namespace App.Controls
 		protected override void OnFontChanged(EventArgs e)
 		{
 			SingletonHolder086.Invoke(this, e);
-			SingletonHolder005.Write(InnerTextBox, PairHolder004.Write(this));
+			SingletonHolder005.Write(InnerTextBox, this.Font);
 		}
 
 		protected override void OnPaintBackground(PaintEventArgs e)
@@ -199,18 +199,18 @@ namespace App.Controls
 
 		private void InnerTextBox_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (KeyCombinationChecker.Write(e))
+			if (e.Control)
 			{
-				if (KeyCodeGetter.Write(e) == Keys.A)
+				if (e.KeyCode == Keys.A)
 				{
-					InstanceHolder0753.Write(InnerTextBox);
-					InstanceHolder093.Write(e, true);
+					InnerTextBox.SelectAll();
+					e.SuppressKeyPress = true;
 				}
 			}
-			if (KeyCombinationChecker.Write(e) && KeyCodeGetter.Write(e) == Keys.C)
+			if (e.Control && e.KeyCode == Keys.C)
 			{
-				InstanceHolder0452.Write(InnerTextBox);
-				InstanceHolder093.Write(e, true);
+				InnerTextBox.Copy();
+				e.SuppressKeyPress = true;
 			}
 		}
 
@@ -219,25 +219,25 @@ namespace App.Controls
 			PairHolder050.Invoke(this, e);
 			if (_multiline)
 			{
-				Holder0262.Write(InnerTextBox, Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11872));
+				InnerTextBox.Height = this.Height - EmbeddedResource.ReadInt32(11872);
 			}
 			else
 			{
-				Holder0262.Invoke(this, Holder079.Write(InnerTextBox) + EmbeddedResource.ReadInt32(11876));
+				this.Height = InnerTextBox.Height + EmbeddedResource.ReadInt32(11876);
 			}
-			_shape = GraphicsPathFactory.Invoke();
+			_shape = new GraphicsPath();
 			GraphicsPath path = _shape;
-			PathArcAdder.Write(path, EmbeddedResource.ReadInt32(11880), EmbeddedResource.ReadInt32(11884), EmbeddedResource.ReadInt32(11888), EmbeddedResource.ReadInt32(11892), EmbeddedResource.ReadSingle(11896), EmbeddedResource.ReadSingle(11900));
-			PathArcAdder.Write(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11904), EmbeddedResource.ReadInt32(11908), EmbeddedResource.ReadInt32(11912), EmbeddedResource.ReadInt32(11916), EmbeddedResource.ReadSingle(11920), EmbeddedResource.ReadSingle(11924));
-			PathArcAdder.Write(path, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(11928), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11932), EmbeddedResource.ReadInt32(11936), EmbeddedResource.ReadInt32(11940), EmbeddedResource.ReadSingle(11944), EmbeddedResource.ReadSingle(11948));
-			PathArcAdder.Write(path, EmbeddedResource.ReadInt32(11952), Holder079.Invoke(this) - EmbeddedResource.ReadInt32(11956), EmbeddedResource.ReadInt32(11960), EmbeddedResource.ReadInt32(11964), EmbeddedResource.ReadSingle(11968), EmbeddedResource.ReadSingle(11972));
-			InstanceHolder056.Write(path);
+			path.AddArc(EmbeddedResource.ReadInt32(11880), EmbeddedResource.ReadInt32(11884), EmbeddedResource.ReadInt32(11888), EmbeddedResource.ReadInt32(11892), EmbeddedResource.ReadSingle(11896), EmbeddedResource.ReadSingle(11900));
+			path.AddArc(this.Width - EmbeddedResource.ReadInt32(11904), EmbeddedResource.ReadInt32(11908), EmbeddedResource.ReadInt32(11912), EmbeddedResource.ReadInt32(11916), EmbeddedResource.ReadSingle(11920), EmbeddedResource.ReadSingle(11924));
+			path.AddArc(this.Width - EmbeddedResource.ReadInt32(11928), this.Height - EmbeddedResource.ReadInt32(11932), EmbeddedResource.ReadInt32(11936), EmbeddedResource.ReadInt32(11940), EmbeddedResource.ReadSingle(11944), EmbeddedResource.ReadSingle(11948));
+			path.AddArc(EmbeddedResource.ReadInt32(11952), this.Height - EmbeddedResource.ReadInt32(11956), EmbeddedResource.ReadInt32(11960), EmbeddedResource.ReadInt32(11964), EmbeddedResource.ReadSingle(11968), EmbeddedResource.ReadSingle(11972));
+			path.CloseFigure();
 		}
 
 		protected override void OnGotFocus(EventArgs e)
 		{
 			SingletonSlot22.Invoke(this, e);
-			bool focused = PairHolder001.Write(InnerTextBox);
+			bool focused = InnerTextBox.Focus();
 		}
 
 		public void InitializeInnerTextBox()
@@ -245,41 +245,41 @@ namespace App.Controls
 			TextBox textBox = InnerTextBox;
 			LocationSetter.Write(textBox, new Point(6, 5));
 			PairHolder010.Write(textBox, string.Empty);
-			InstanceHolder0623.Write(textBox, BorderStyle.None);
-			Holder062.Write(textBox, HorizontalAlignment.Left);
+			textBox.BorderStyle = BorderStyle.None;
+			textBox.TextAlign = HorizontalAlignment.Left;
 			SingletonHolder005.Write(textBox, SingletonHolder058.Invoke(StringResources.ReadString(227), EmbeddedResource.ReadSingle(11992)));
-			ReadOnlyApplier.Write(textBox, ReadOnly);
-			SingletonHolder033.Write(textBox, true);
-			InstanceHolder079.Write(InnerTextBox, InnerTextBox_KeyDown);
-			TextChangedEventAdder.Write(InnerTextBox, InnerTextBox_TextChanged);
+			textBox.ReadOnly = ReadOnly;
+			textBox.Multiline = true;
+			InnerTextBox.KeyDown += InnerTextBox_KeyDown;
+			InnerTextBox.TextChanged += InnerTextBox_TextChanged;
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			InstanceHolder0342.Invoke(this, e);
-			Bitmap bitmap = BitmapFactory.Invoke(PairHolder025.Invoke(this), Holder079.Invoke(this));
-			Graphics graphics = InstanceHolder099.Invoke(bitmap);
+			Bitmap bitmap = new Bitmap(this.Width, this.Height);
+			Graphics graphics = Graphics.FromImage(bitmap);
 			Holder095.Write(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(12000));
 			if (Image == null)
 			{
-				TextBoxTopSetter.Write(InnerTextBox, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(12004));
+				InnerTextBox.Width = this.Width - EmbeddedResource.ReadInt32(12004);
 			}
 			else
 			{
-				TextBoxTopSetter.Write(InnerTextBox, PairHolder025.Invoke(this) - EmbeddedResource.ReadInt32(12008));
+				InnerTextBox.Width = this.Width - EmbeddedResource.ReadInt32(12008);
 			}
-			Holder062.Write(InnerTextBox, TextAlign);
-			ReadOnlyApplier.Write(InnerTextBox, ReadOnly);
+			InnerTextBox.TextAlign = TextAlign;
+			InnerTextBox.ReadOnly = ReadOnly;
 			SingletonHolder083.Write(graphics, DefaultColorProvider.Invoke());
-			InstanceHolder069.Write(graphics, _backBrush, _shape);
-			InstanceHolder020.Write(graphics, _borderPen, _shape);
+			graphics.FillPath(_backBrush, _shape);
+			graphics.DrawPath(_borderPen, _shape);
 			if (Image != null)
 			{
-				ImageDrawer.Write(graphics, _image, EmbeddedResource.ReadInt32(12012), EmbeddedResource.ReadInt32(12016), EmbeddedResource.ReadInt32(12020), EmbeddedResource.ReadInt32(12024));
+				graphics.DrawImage(_image, EmbeddedResource.ReadInt32(12012), EmbeddedResource.ReadInt32(12016), EmbeddedResource.ReadInt32(12020), EmbeddedResource.ReadInt32(12024));
 			}
 			Holder0792.Write(Holder0112.Write(e), bitmap, EmbeddedResource.ReadInt32(12028), EmbeddedResource.ReadInt32(12032));
-			GraphicsDisposer.Write(graphics);
-			Holder089.Write(bitmap);
+			graphics.Dispose();
+			bitmap.Dispose();
 		}
 	}
 }

@@ -11,13 +11,13 @@ namespace App.Controls
         {
             graphics = Holder0112.Invoke(e);
             Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24252));
-            InstanceHolder0222.Invoke(graphics, (TextRenderingHint)EmbeddedResource.ReadInt32(24256));
-            SingletonHolder083.Invoke(graphics, GdiFactory.ParseColor(StringResources.ReadString(1749)));
+            graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(24256);
+            graphics.Clear(GdiFactory.ParseColor(StringResources.ReadString(1749)));
             int a = EmbeddedResource.ReadInt32(24260);
-            while (a <= SingletonSlot21.Invoke(InstanceHolder0112.Call(this)) - EmbeddedResource.ReadInt32(24404))
+            while (a <= this.TabPages.Count - EmbeddedResource.ReadInt32(24404))
             {
-                itemBounds = ItemLookup.Call(this, a);
-                if (SingletonHolder107.Call(this) == a)
+                itemBounds = this.GetTabRect(a);
+                if (this.SelectedIndex == a)
                 {
                     SolidBrush b = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1764)));
                     try
@@ -28,8 +28,8 @@ namespace App.Controls
                             Font d = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24264));
                             try
                             {
-                                RectangleFiller.Invoke(graphics, b, new Rectangle(SingletonSlot59.Call(ref itemBounds) - EmbeddedResource.ReadInt32(24268), Holder113.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24272), SingletonHolder128.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24276), Holder1102.Call(ref itemBounds) - EmbeddedResource.ReadInt32(24280)));
-                                InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Call(this), a)), d, c, InstanceHolder002.Call(new Point(SingletonSlot59.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24284), Holder113.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24288))));
+                                graphics.FillRectangle(b, new Rectangle(itemBounds.X - EmbeddedResource.ReadInt32(24268), itemBounds.Y + EmbeddedResource.ReadInt32(24272), itemBounds.Width + EmbeddedResource.ReadInt32(24276), itemBounds.Height - EmbeddedResource.ReadInt32(24280)));
+                                InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(this.TabPages[a]), d, c, InstanceHolder002.Call(new Point(itemBounds.X + EmbeddedResource.ReadInt32(24284), itemBounds.Y + EmbeddedResource.ReadInt32(24288))));
                             }
                             finally
                             {
@@ -58,7 +58,7 @@ namespace App.Controls
                     SolidBrush f = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1794)));
                     try
                     {
-                        RectangleFiller.Invoke(graphics, f, new Rectangle(SingletonSlot59.Call(ref itemBounds) - EmbeddedResource.ReadInt32(24296), Holder113.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24300), EmbeddedResource.ReadInt32(24304), Holder1102.Call(ref itemBounds) - EmbeddedResource.ReadInt32(24308)));
+                        graphics.FillRectangle(f, new Rectangle(itemBounds.X - EmbeddedResource.ReadInt32(24296), itemBounds.Y + EmbeddedResource.ReadInt32(24300), EmbeddedResource.ReadInt32(24304), itemBounds.Height - EmbeddedResource.ReadInt32(24308)));
                     }
                     finally
                     {
@@ -76,7 +76,7 @@ namespace App.Controls
                         Font h = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24312));
                         try
                         {
-                            InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Call(this), a)), h, g, InstanceHolder002.Call(new Point(SingletonSlot59.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24316), Holder113.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24320))));
+                            InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(this.TabPages[a]), h, g, InstanceHolder002.Call(new Point(itemBounds.X + EmbeddedResource.ReadInt32(24316), itemBounds.Y + EmbeddedResource.ReadInt32(24320))));
                         }
                         finally
                         {
@@ -94,11 +94,11 @@ namespace App.Controls
                         }
                     }
                 }
-                if (InstanceHolder008.Call(this) != null)
+                if (this.ImageList != null)
                 {
-                    if (InstanceHolder0113.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Call(this), a)) >= EmbeddedResource.ReadInt32(24324))
+                    if (this.TabPages[a].ImageIndex >= EmbeddedResource.ReadInt32(24324))
                     {
-                        SingletonSlot30.Invoke(graphics, ImageFetcher.Invoke(Holder1372.Invoke(InstanceHolder008.Call(this)), InstanceHolder0113.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Call(this), a))), new Rectangle(SingletonSlot59.Call(ref itemBounds) + EmbeddedResource.ReadInt32(24328), Holder113.Call(ref itemBounds) + (Holder1102.Call(ref itemBounds) / EmbeddedResource.ReadInt32(24332) - EmbeddedResource.ReadInt32(24336)), EmbeddedResource.ReadInt32(24340), EmbeddedResource.ReadInt32(24344)));
+                        graphics.DrawImage(this.ImageList.Images[this.TabPages[a].ImageIndex], new Rectangle(itemBounds.X + EmbeddedResource.ReadInt32(24328), itemBounds.Y + (itemBounds.Height / EmbeddedResource.ReadInt32(24332) - EmbeddedResource.ReadInt32(24336)), EmbeddedResource.ReadInt32(24340), EmbeddedResource.ReadInt32(24344)));
                     }
                 }
                 if (IsHovering)
@@ -112,8 +112,8 @@ namespace App.Controls
                             Font k = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24348));
                             try
                             {
-                                RectangleFiller.Invoke(graphics, i, new Rectangle(SingletonSlot59.Call(ref hoverBounds) - EmbeddedResource.ReadInt32(24352), Holder113.Call(ref hoverBounds) + EmbeddedResource.ReadInt32(24356), SingletonHolder128.Call(ref hoverBounds) + EmbeddedResource.ReadInt32(24360), Holder1102.Call(ref hoverBounds) - EmbeddedResource.ReadInt32(24364)));
-                                InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Call(this), HoverIndex)), k, j, InstanceHolder002.Call(new Point(SingletonSlot59.Call(ref hoverBounds) + EmbeddedResource.ReadInt32(24368), Holder113.Call(ref hoverBounds) + EmbeddedResource.ReadInt32(24372))));
+                                graphics.FillRectangle(i, new Rectangle(hoverBounds.X - EmbeddedResource.ReadInt32(24352), hoverBounds.Y + EmbeddedResource.ReadInt32(24356), hoverBounds.Width + EmbeddedResource.ReadInt32(24360), hoverBounds.Height - EmbeddedResource.ReadInt32(24364)));
+                                InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(this.TabPages[HoverIndex]), k, j, InstanceHolder002.Call(new Point(hoverBounds.X + EmbeddedResource.ReadInt32(24368), hoverBounds.Y + EmbeddedResource.ReadInt32(24372))));
                             }
                             finally
                             {
@@ -138,11 +138,11 @@ namespace App.Controls
                             Holder1132.Invoke(i);
                         }
                     }
-                    if (InstanceHolder008.Call(this) != null)
+                    if (this.ImageList != null)
                     {
-                        if (InstanceHolder0113.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Call(this), HoverIndex)) >= EmbeddedResource.ReadInt32(24376))
+                        if (this.TabPages[HoverIndex].ImageIndex >= EmbeddedResource.ReadInt32(24376))
                         {
-                            SingletonSlot30.Invoke(graphics, ImageFetcher.Invoke(Holder1372.Invoke(InstanceHolder008.Call(this)), InstanceHolder0113.Invoke(ItemAccessor.Invoke(InstanceHolder0112.Call(this), HoverIndex))), new Rectangle(SingletonSlot59.Call(ref hoverBounds) + EmbeddedResource.ReadInt32(24380), Holder113.Call(ref hoverBounds) + (Holder1102.Call(ref hoverBounds) / EmbeddedResource.ReadInt32(24384) - EmbeddedResource.ReadInt32(24388)), EmbeddedResource.ReadInt32(24392), EmbeddedResource.ReadInt32(24396)));
+                            graphics.DrawImage(this.ImageList.Images[this.TabPages[HoverIndex].ImageIndex], new Rectangle(hoverBounds.X + EmbeddedResource.ReadInt32(24380), hoverBounds.Y + (hoverBounds.Height / EmbeddedResource.ReadInt32(24384) - EmbeddedResource.ReadInt32(24388)), EmbeddedResource.ReadInt32(24392), EmbeddedResource.ReadInt32(24396)));
                         }
                     }
                 }

@@ -109,11 +109,11 @@ namespace App.Controls
         {
             add
             {
-                this.pickedHandler = (PickedHandler)SingletonSlot46.Combine(this.pickedHandler, value);
+                this.pickedHandler = (PickedHandler)Delegate.Combine(this.pickedHandler, value);
             }
             remove
             {
-                this.pickedHandler = (PickedHandler)DelegateRemover.Remove(this.pickedHandler, value);
+                this.pickedHandler = (PickedHandler)Delegate.Remove(this.pickedHandler, value);
             }
         }
 
@@ -121,11 +121,11 @@ namespace App.Controls
         {
             add
             {
-                this.deselectedHandler = (DeselectedHandler)SingletonSlot46.Combine(this.deselectedHandler, value);
+                this.deselectedHandler = (DeselectedHandler)Delegate.Combine(this.deselectedHandler, value);
             }
             remove
             {
-                this.deselectedHandler = (DeselectedHandler)DelegateRemover.Remove(this.deselectedHandler, value);
+                this.deselectedHandler = (DeselectedHandler)Delegate.Remove(this.deselectedHandler, value);
             }
         }
 
@@ -133,11 +133,11 @@ namespace App.Controls
         {
             add
             {
-                this.resetHandler = (ResetHandler)SingletonSlot46.Combine(this.resetHandler, value);
+                this.resetHandler = (ResetHandler)Delegate.Combine(this.resetHandler, value);
             }
             remove
             {
-                this.resetHandler = (ResetHandler)DelegateRemover.Remove(this.resetHandler, value);
+                this.resetHandler = (ResetHandler)Delegate.Remove(this.resetHandler, value);
             }
         }
 
@@ -145,11 +145,11 @@ namespace App.Controls
         {
             add
             {
-                this.actionHandler = (ActionHandler)SingletonSlot46.Combine(this.actionHandler, value);
+                this.actionHandler = (ActionHandler)Delegate.Combine(this.actionHandler, value);
             }
             remove
             {
-                this.actionHandler = (ActionHandler)DelegateRemover.Remove(this.actionHandler, value);
+                this.actionHandler = (ActionHandler)Delegate.Remove(this.actionHandler, value);
             }
         }
 
@@ -162,7 +162,7 @@ namespace App.Controls
             set
             {
                 this.image = value;
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -175,7 +175,7 @@ namespace App.Controls
             set
             {
                 PairHolder010.Write(this.totalLabel, value);
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -188,7 +188,7 @@ namespace App.Controls
             set
             {
                 PairHolder010.Write(this.paymentLabel, value);
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -201,7 +201,7 @@ namespace App.Controls
             set
             {
                 this.titleText = value;
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -214,7 +214,7 @@ namespace App.Controls
             set
             {
                 this.subTitleText = value;
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -227,7 +227,7 @@ namespace App.Controls
             set
             {
                 PairHolder010.Write(this.dateLabel, value);
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -240,7 +240,7 @@ namespace App.Controls
             set
             {
                 PairHolder010.Write(this.shopNameLabel, value);
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -258,30 +258,30 @@ namespace App.Controls
                 if (Holder042.Invoke(value, StringResources.ReadString(16)))
                 {
                     Holder100.Call(this.actionButton, EmbeddedResource.ReadInt32(43000) != 0);
-                    InstanceHolder0373.Call(this.actionButton, EmbeddedResource.ReadInt32(43004) != 0);
-                    Holder0342.Call(this.statusPicture, PendingImageProvider.Invoke());
+                    this.actionButton.Enabled = EmbeddedResource.ReadInt32(43004) != 0;
+                    this.statusPicture.Image = ImageResources.icon_alarm;
                 }
                 else if (Holder042.Invoke(value, StringResources.ReadString(25)))
                 {
-                    Holder0342.Call(this.statusPicture, InstanceHolder0842.Invoke());
-                    InstanceHolder0373.Call(this.actionButton, EmbeddedResource.ReadInt32(43008) != 0);
+                    this.statusPicture.Image = ImageResources.icon_deliver;
+                    this.actionButton.Enabled = EmbeddedResource.ReadInt32(43008) != 0;
                 }
                 else if (Holder042.Invoke(value, StringResources.ReadString(34)))
                 {
-                    InstanceHolder0373.Call(this.actionButton, EmbeddedResource.ReadInt32(43012) != 0);
-                    Holder0342.Call(this.statusPicture, InstanceHolder0842.Invoke());
+                    this.actionButton.Enabled = EmbeddedResource.ReadInt32(43012) != 0;
+                    this.statusPicture.Image = ImageResources.icon_deliver;
                 }
                 else if (Holder042.Invoke(value, StringResources.ReadString(41)))
                 {
-                    InstanceHolder0373.Call(this.actionButton, EmbeddedResource.ReadInt32(43016) != 0);
-                    Holder0342.Call(this.statusPicture, InstanceHolder0842.Invoke());
+                    this.actionButton.Enabled = EmbeddedResource.ReadInt32(43016) != 0;
+                    this.statusPicture.Image = ImageResources.icon_deliver;
                 }
                 else if (Holder042.Invoke(value, StringResources.ReadString(50)))
                 {
-                    InstanceHolder0373.Call(this.actionButton, EmbeddedResource.ReadInt32(43020) != 0);
-                    Holder0342.Call(this.statusPicture, Holder002.Invoke());
+                    this.actionButton.Enabled = EmbeddedResource.ReadInt32(43020) != 0;
+                    this.statusPicture.Image = ImageResources.icon_order_cencel;
                 }
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -294,7 +294,7 @@ namespace App.Controls
             set
             {
                 this.detailText = value;
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -307,7 +307,7 @@ namespace App.Controls
             set
             {
                 PairHolder010.Write(this.addressLabel, value);
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -320,7 +320,7 @@ namespace App.Controls
             set
             {
                 PairHolder010.Write(this.itemCountLabel, value);
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -430,7 +430,7 @@ namespace App.Controls
             set
             {
                 this.selected = value;
-                SingletonSlot12.Call(this);
+                this.Refresh();
             }
         }
 
@@ -907,7 +907,7 @@ namespace App.Controls
                 this.Selected = EmbeddedResource.ReadInt32(43072) != 0;
                 if (this.pickedHandler != null)
                 {
-                    Holder119.Call(this.pickedHandler, this);
+                    this.pickedHandler(this);
                 }
             }
         }
@@ -915,20 +915,20 @@ namespace App.Controls
         public void HandleMouseDown(object sender, MouseEventArgs e)
         {
             this.pressState = (PressState)EmbeddedResource.ReadInt32(43076);
-            SingletonSlot12.Call(this);
+            this.Refresh();
         }
 
         public void HandleMouseEnter(object sender, EventArgs e)
         {
             this.hoverState = (HoverState)EmbeddedResource.ReadInt32(43080);
-            Holder1252.Call(this.hoverTimer);
-            SingletonSlot12.Call(this);
+            this.hoverTimer.Start();
+            this.Refresh();
         }
 
         public void HandleMouseUp(object sender, MouseEventArgs e)
         {
             this.pressState = (PressState)EmbeddedResource.ReadInt32(43084);
-            SingletonSlot12.Call(this);
+            this.Refresh();
         }
 
         private void DrawContent(Graphics graphics)
@@ -936,20 +936,17 @@ namespace App.Controls
             RectangleF recF = default(RectangleF);
             Color color = default(Color);
 
-            RectangleFDefaulter.SetDefault(ref recF);
+            recF = default(RectangleF);
             InstanceHolder0712.Call(SingletonSlot03.Invoke(), (StringTrimming)EmbeddedResource.ReadInt32(43360));
             int inset = EmbeddedResource.ReadInt32(43364);
 
-            Holder075.Invoke(ref recF,
-                EmbeddedResource.ReadSingle(43368), EmbeddedResource.ReadSingle(43372),
-                EmbeddedResource.ReadSingle(43376), EmbeddedResource.ReadSingle(43380));
-            SingletonHolder085.Call(graphics, SingletonHolder120.Invoke(), recF);
-            SingletonHolder085.Call(graphics, DefaultHolder125.Invoke(),
-                new RectangleF(
-                    SingletonHolder102.Invoke(ref recF) + inset,
-                    SingletonHolder113.Invoke(ref recF) + inset,
-                    RectangleWidthGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43384),
-                    RectangleHeightGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43388)));
+            recF = new RectangleF(EmbeddedResource.ReadSingle(43368), EmbeddedResource.ReadSingle(43372), EmbeddedResource.ReadSingle(43376), EmbeddedResource.ReadSingle(43380));
+            graphics.FillRectangle(Brushes.Black, recF);
+            graphics.FillRectangle(Brushes.White, new RectangleF(
+                    recF.X + inset,
+                    recF.Y + inset,
+                    recF.Width - inset * EmbeddedResource.ReadInt32(43384),
+                    recF.Height - inset * EmbeddedResource.ReadInt32(43388)));
             Font font1 = InstanceHolder1082.Invoke(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43392),
@@ -957,10 +954,10 @@ namespace App.Controls
                 (GraphicsUnit)EmbeddedResource.ReadInt32(43400),
                 (byte)EmbeddedResource.ReadInt32(43404));
 
-            if (Holder105.Call(this.TotalText, StringResources.ReadString(12567)))
+            if (this.TotalText == StringResources.ReadString(12567))
             {
                 this.DrawAlignedText(
-                    InstanceHolder112.Format(StringResources.ReadString(40694), this.titleText, StringResources.ReadString(486), this.subTitleText),
+                    string.Concat(StringResources.ReadString(40694), this.titleText, StringResources.ReadString(486), this.subTitleText),
                     graphics,
                     (HorizontalAlignment)EmbeddedResource.ReadInt32(43408),
                     Holder135.Invoke(),
@@ -971,7 +968,7 @@ namespace App.Controls
             else
             {
                 this.DrawAlignedText(
-                    SingletonHolder133.Concat(StringResources.ReadString(40694), this.titleText),
+                    string.Concat(StringResources.ReadString(40694), this.titleText),
                     graphics,
                     (HorizontalAlignment)EmbeddedResource.ReadInt32(43416),
                     Holder135.Invoke(),
@@ -980,7 +977,7 @@ namespace App.Controls
                     font1);
             }
 
-            ColorDefaulter.SetDefault(ref color);
+            color = default(Color);
             string currentStatus = this.Status;
             if (Holder042.Invoke(currentStatus, StringResources.ReadString(16)))
             {
@@ -988,11 +985,11 @@ namespace App.Controls
             }
             else if (Holder042.Invoke(currentStatus, StringResources.ReadString(25)))
             {
-                color = SingletonSlot11.Invoke();
+                color = Color.DodgerBlue;
             }
             else if (Holder042.Invoke(currentStatus, StringResources.ReadString(34)))
             {
-                color = SingletonSlot43.Invoke();
+                color = Color.Gray;
             }
             else if (Holder042.Invoke(currentStatus, StringResources.ReadString(41)))
             {
@@ -1000,21 +997,18 @@ namespace App.Controls
             }
             else if (Holder042.Invoke(currentStatus, StringResources.ReadString(50)))
             {
-                color = SingletonSlot43.Invoke();
+                color = Color.Gray;
             }
 
             SolidBrush solidBrush = DefaultHolder043.Invoke(color);
 
-            Holder075.Invoke(ref recF,
-                EmbeddedResource.ReadSingle(43424), EmbeddedResource.ReadSingle(43428),
-                EmbeddedResource.ReadSingle(43432), EmbeddedResource.ReadSingle(43436));
-            SingletonHolder085.Call(graphics, SingletonHolder120.Invoke(), recF);
-            SingletonHolder085.Call(graphics, solidBrush,
-                new RectangleF(
-                    SingletonHolder102.Invoke(ref recF) + inset,
-                    SingletonHolder113.Invoke(ref recF) + inset,
-                    RectangleWidthGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43440),
-                    RectangleHeightGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43444)));
+            recF = new RectangleF(EmbeddedResource.ReadSingle(43424), EmbeddedResource.ReadSingle(43428), EmbeddedResource.ReadSingle(43432), EmbeddedResource.ReadSingle(43436));
+            graphics.FillRectangle(Brushes.Black, recF);
+            graphics.FillRectangle(solidBrush, new RectangleF(
+                    recF.X + inset,
+                    recF.Y + inset,
+                    recF.Width - inset * EmbeddedResource.ReadInt32(43440),
+                    recF.Height - inset * EmbeddedResource.ReadInt32(43444)));
             font1 = InstanceHolder1082.Invoke(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43448),
@@ -1030,16 +1024,14 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(43468),
                 font1);
 
-            Holder075.Invoke(ref recF,
-                EmbeddedResource.ReadSingle(43472), EmbeddedResource.ReadSingle(43476),
-                EmbeddedResource.ReadSingle(43480), EmbeddedResource.ReadSingle(43484));
-            SingletonHolder085.Call(graphics, SingletonHolder120.Invoke(), recF);
+            recF = new RectangleF(EmbeddedResource.ReadSingle(43472), EmbeddedResource.ReadSingle(43476), EmbeddedResource.ReadSingle(43480), EmbeddedResource.ReadSingle(43484));
+            graphics.FillRectangle(Brushes.Black, recF);
             SingletonHolder085.Call(graphics, DefaultHolder043.Invoke(DefaultHolder033.Invoke()),
                 new RectangleF(
-                    SingletonHolder102.Invoke(ref recF) + inset,
-                    SingletonHolder113.Invoke(ref recF) + inset,
-                    RectangleWidthGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43488),
-                    RectangleHeightGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43492)));
+                    recF.X + inset,
+                    recF.Y + inset,
+                    recF.Width - inset * EmbeddedResource.ReadInt32(43488),
+                    recF.Height - inset * EmbeddedResource.ReadInt32(43492)));
             font1 = InstanceHolder1082.Invoke(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43496),
@@ -1055,16 +1047,14 @@ namespace App.Controls
                 EmbeddedResource.ReadInt32(43516),
                 font1);
 
-            Holder075.Invoke(ref recF,
-                EmbeddedResource.ReadSingle(43520), EmbeddedResource.ReadSingle(43524),
-                EmbeddedResource.ReadSingle(43528), EmbeddedResource.ReadSingle(43532));
-            SingletonHolder085.Call(graphics, SingletonHolder120.Invoke(), recF);
+            recF = new RectangleF(EmbeddedResource.ReadSingle(43520), EmbeddedResource.ReadSingle(43524), EmbeddedResource.ReadSingle(43528), EmbeddedResource.ReadSingle(43532));
+            graphics.FillRectangle(Brushes.Black, recF);
             SingletonHolder085.Call(graphics, DefaultHolder043.Invoke(SingletonHolder045.Invoke()),
                 new RectangleF(
-                    SingletonHolder102.Invoke(ref recF) + inset,
-                    SingletonHolder113.Invoke(ref recF) + inset,
-                    RectangleWidthGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43536),
-                    RectangleHeightGetter.Invoke(ref recF) - inset * EmbeddedResource.ReadInt32(43540)));
+                    recF.X + inset,
+                    recF.Y + inset,
+                    recF.Width - inset * EmbeddedResource.ReadInt32(43536),
+                    recF.Height - inset * EmbeddedResource.ReadInt32(43540)));
             font1 = InstanceHolder1082.Invoke(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43544),
@@ -1072,10 +1062,10 @@ namespace App.Controls
                 (GraphicsUnit)EmbeddedResource.ReadInt32(43552),
                 (byte)EmbeddedResource.ReadInt32(43556));
             this.DrawAlignedText(
-                Holder0532.Invoke(this),
+                this.Text,
                 graphics,
                 (HorizontalAlignment)EmbeddedResource.ReadInt32(43560),
-                DefaultHolder093.Invoke(),
+                Color.Black,
                 recF,
                 EmbeddedResource.ReadInt32(43564),
                 font1);
@@ -1112,48 +1102,29 @@ namespace App.Controls
                         Font font)
         {
             StringFormat stringFormat = SingletonSlot03.Invoke();
-            InstanceHolder0712.Call(stringFormat, (StringTrimming)EmbeddedResource.ReadInt32(43572));
+            stringFormat.Trimming = (StringTrimming)EmbeddedResource.ReadInt32(43572);
             StringFormat stringFormat2 = stringFormat;
             Size size;
-            SizeF preferredSize = Holder025.Call(graphics, text, font);
-            size = InstanceHolder080.Invoke(ref preferredSize);
+            SizeF preferredSize = graphics.MeasureString(text, font);
+            size = preferredSize.ToSize();
             SolidBrush solidBrush = DefaultHolder043.Invoke(color);
 
             switch (alignment)
             {
                 case HorizontalAlignment.Left:
-                    Holder1092.Call(
-                        graphics,
-                        text,
-                        font,
-                        solidBrush,
-                        offsetX,
-                        Holder079.Invoke(this) / EmbeddedResource.ReadInt32(43576)
-                            - Holder103.Invoke(ref size) / EmbeddedResource.ReadInt32(43580) + offsetY);
+                    graphics.DrawString(text, font, solidBrush, offsetX, this.Height / EmbeddedResource.ReadInt32(43576)
+                            - size.Height / EmbeddedResource.ReadInt32(43580) + offsetY);
                     break;
                 case HorizontalAlignment.Right:
-                    Holder1092.Call(
-                        graphics,
-                        text,
-                        font,
-                        solidBrush,
-                        PairHolder025.Invoke(this) - DefaultHolder138.Invoke(ref size) - offsetX,
-                        Holder079.Invoke(this) / EmbeddedResource.ReadInt32(43584)
-                            - Holder103.Invoke(ref size) / EmbeddedResource.ReadInt32(43588) + offsetY);
+                    graphics.DrawString(text, font, solidBrush, this.Width - size.Width - offsetX, this.Height / EmbeddedResource.ReadInt32(43584)
+                            - size.Height / EmbeddedResource.ReadInt32(43588) + offsetY);
                     break;
                 case HorizontalAlignment.Center:
-                    InstanceHolder109.Call(
-                        graphics,
-                        text,
-                        font,
-                        solidBrush,
-                        SingletonHolder102.Invoke(ref bounds)
-                            + RectangleWidthGetter.Invoke(ref bounds) / EmbeddedResource.ReadSingle(43592)
-                            - DefaultHolder138.Invoke(ref size) / EmbeddedResource.ReadInt32(43596) + offsetX,
-                        SingletonHolder113.Invoke(ref bounds)
-                            + RectangleHeightGetter.Invoke(ref bounds) / EmbeddedResource.ReadSingle(43600)
-                            - Holder103.Invoke(ref size) / EmbeddedResource.ReadInt32(43604) + offsetY,
-                        stringFormat2);
+                    graphics.DrawString(text, font, solidBrush, bounds.X
+                            + bounds.Width / EmbeddedResource.ReadSingle(43592)
+                            - size.Width / EmbeddedResource.ReadInt32(43596) + offsetX, bounds.Y
+                            + bounds.Height / EmbeddedResource.ReadSingle(43600)
+                            - size.Height / EmbeddedResource.ReadInt32(43604) + offsetY, stringFormat2);
                     break;
             }
         }
@@ -1167,17 +1138,17 @@ namespace App.Controls
 
         private void HandleTimerTick(object sender, EventArgs e)
         {
-            Point location = SingletonHolder039.Invoke();
-            Point value = InstanceHolder136.Invoke(this, location);
+            Point location = Control.MousePosition;
+            Point value = this.PointToClient(location);
 
             if (InstanceHolder0752.Invoke(ref value) < EmbeddedResource.ReadInt32(43608)
-                | InstanceHolder0642.Invoke(ref value) < EmbeddedResource.ReadInt32(43612)
-                | InstanceHolder0752.Invoke(ref value) > PairHolder025.Invoke(this)
-                | InstanceHolder0642.Invoke(ref value) > Holder079.Invoke(this))
+                | value.Y < EmbeddedResource.ReadInt32(43612)
+                | InstanceHolder0752.Invoke(ref value) > this.Width
+                | value.Y > this.Height)
             {
-                SingletonSlot76.Call(this.hoverTimer);
+                this.hoverTimer.Stop();
                 this.hoverState = (HoverState)EmbeddedResource.ReadInt32(43616);
-                SingletonSlot12.Call(this);
+                this.Refresh();
 
                 return;
             }
@@ -1190,7 +1161,7 @@ namespace App.Controls
             this.Selected = EmbeddedResource.ReadInt32(43624) != 0;
             if (this.deselectedHandler != null)
             {
-                Holder013.Call(this.deselectedHandler, this, e);
+                this.deselectedHandler.Invoke(this, e);
             }
         }
 
@@ -1199,7 +1170,7 @@ namespace App.Controls
             this.Selected = EmbeddedResource.ReadInt32(43628) != 0;
             if (this.resetHandler != null)
             {
-                Holder012.Call(this.resetHandler, this, e);
+                this.resetHandler.Invoke(this, e);
             }
         }
 
@@ -1212,7 +1183,7 @@ namespace App.Controls
             {
                 if (this.actionHandler != null)
                 {
-                    Holder115.Call(this.actionHandler, this, e);
+                    this.actionHandler(this, e);
                 }
             }
         }
@@ -1243,11 +1214,10 @@ namespace App.Controls
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {
-            this.components = Holder080.Invoke();
-            ComponentResourceManager resources = DefaultHolder035.Invoke(
-                InstanceHolder1052.Invoke(DeviceItemTypeHandleProvider.GetTypeHandle()));
-            this.imageList = SingletonSlot52.Invoke(this.components);
-            this.hoverTimer = DefaultHolder088.Invoke(this.components);
+            this.components = new System.ComponentModel.Container();
+            ComponentResourceManager resources = new ComponentResourceManager(Type.GetTypeFromHandle(DeviceItemTypeHandleProvider.GetTypeHandle()));
+            this.imageList = new ImageList(this.components);
+            this.hoverTimer = new Timer(this.components);
             this.headerLabel = Holder110.Invoke();
             this.dateLabel = Holder110.Invoke();
             this.shopNameLabel = Holder110.Invoke();
@@ -1258,21 +1228,19 @@ namespace App.Controls
             this.deliveryLabel = Holder110.Invoke();
             this.paymentLabel = Holder110.Invoke();
             this.footerLabel = Holder110.Invoke();
-            this.statusPicture = DefaultHolder005.Invoke();
-            this.actionButton = InstanceHolder120.Invoke();
-            InstanceHolder0912.Call(this.statusPicture);
-            Holder065.Invoke(this);
+            this.statusPicture = new PictureBox();
+            this.actionButton = new Button();
+            ((ISupportInitialize)this.statusPicture).BeginInit();
+            this.SuspendLayout();
 
             // imageList
-            InstanceHolder128.Call(this.imageList,
-                ImageListStreamerCaster.Cast(SingletonHolder084.Call(resources, StringResources.ReadString(47881))));
+            this.imageList.ImageStream = ImageListStreamerCaster.Cast(resources.GetObject(StringResources.ReadString(47881)));
             InstanceHolder1342.Call(this.imageList, DefaultColorProvider.Invoke());
-            InstanceHolder1283.Call(Holder1372.Call(this.imageList),
-                EmbeddedResource.ReadInt32(43636), StringResources.ReadString(47926));
+            this.imageList.Images.SetKeyName(EmbeddedResource.ReadInt32(43636), StringResources.ReadString(47926));
 
             // hoverTimer
-            SingletonHolder046.Call(this.hoverTimer, EmbeddedResource.ReadInt32(43640));
-            InstanceHolder0592.Call(this.hoverTimer, new EventHandler(this.HandleTimerTick));
+            this.hoverTimer.Interval = EmbeddedResource.ReadInt32(43640);
+            this.hoverTimer.Tick += new EventHandler(this.HandleTimerTick);
 
             // headerLabel
             Holder072.Call(this.headerLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43644));
@@ -1452,22 +1420,22 @@ namespace App.Controls
 
             // statusPicture
             Holder072.Call(this.statusPicture, (AnchorStyles)EmbeddedResource.ReadInt32(44068));
-            InstanceHolder0953.AddSetter(this.statusPicture, InstanceHolder0702.Invoke());
-            Holder0342.Call(this.statusPicture, Holder002.Invoke());
+            this.statusPicture.Cursor = Cursors.Hand;
+            this.statusPicture.Image = ImageResources.icon_order_cencel;
             LocationSetter.Call(this.statusPicture,
                 new Point(EmbeddedResource.ReadInt32(44072), EmbeddedResource.ReadInt32(44076)));
             PairHolder139.Call(this.statusPicture, StringResources.ReadString(48390));
             SingletonHolder100.Call(this.statusPicture,
                 new Size(EmbeddedResource.ReadInt32(44080), EmbeddedResource.ReadInt32(44084)));
-            Holder1312.Call(this.statusPicture, (PictureBoxSizeMode)EmbeddedResource.ReadInt32(44088));
-            SingletonHolder089.Call(this.statusPicture, EmbeddedResource.ReadInt32(44092));
-            InstanceHolder104.Call(this.statusPicture, EmbeddedResource.ReadInt32(44096) != 0);
+            this.statusPicture.SizeMode = (PictureBoxSizeMode)EmbeddedResource.ReadInt32(44088);
+            this.statusPicture.TabIndex = EmbeddedResource.ReadInt32(44092);
+            this.statusPicture.TabStop = EmbeddedResource.ReadInt32(44096) != 0;
             SingletonSlot63.Call(this.statusPicture, new EventHandler(this.HandlePictureClick));
 
             // actionButton
-            Holder073.Call(this.actionButton, DefaultHolder105.Invoke());
-            InstanceHolder0953.AddSetter(this.actionButton, InstanceHolder0702.Invoke());
-            Holder019.Call(this.actionButton, (FlatStyle)EmbeddedResource.ReadInt32(44100));
+            Holder073.Call(this.actionButton, Color.WhiteSmoke);
+            this.actionButton.Cursor = Cursors.Hand;
+            this.actionButton.FlatStyle = (FlatStyle)EmbeddedResource.ReadInt32(44100);
             SingletonHolder005.Call(this.actionButton, SingletonHolder016.Invoke(
                 StringResources.ReadString(9548), EmbeddedResource.ReadSingle(44104),
                 (FontStyle)EmbeddedResource.ReadInt32(44108)));
@@ -1478,44 +1446,43 @@ namespace App.Controls
                 new Size(EmbeddedResource.ReadInt32(44120), EmbeddedResource.ReadInt32(44124)));
             InstanceHolder077.Call(this.actionButton, EmbeddedResource.ReadInt32(44128));
             PairHolder010.Write(this.actionButton, StringResources.ReadString(10027));
-            EnabledSetter.Call(this.actionButton, EmbeddedResource.ReadInt32(44132) != 0);
+            this.actionButton.Enabled = EmbeddedResource.ReadInt32(44132) != 0;
             Holder100.Call(this.actionButton, EmbeddedResource.ReadInt32(44136) != 0);
             SingletonSlot63.Call(this.actionButton, new EventHandler(this.HandleActionButtonClick));
 
             // OrderSummaryPanel
-            InstanceHolder087.Invoke(this,
-                new SizeF(EmbeddedResource.ReadSingle(44140), EmbeddedResource.ReadSingle(44144)));
-            Holder0892.Invoke(this, (AutoScaleMode)EmbeddedResource.ReadInt32(44148));
-            SingletonHolder014.Call(Holder083.Invoke(this), this.actionButton);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.footerLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.paymentLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.deliveryLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.itemCountLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.totalLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.addressLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.customerLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.shopNameLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.dateLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.headerLabel);
-            SingletonHolder014.Call(Holder083.Invoke(this), this.statusPicture);
+            this.AutoScaleDimensions = new SizeF(EmbeddedResource.ReadSingle(44140), EmbeddedResource.ReadSingle(44144));
+            this.AutoScaleMode = (AutoScaleMode)EmbeddedResource.ReadInt32(44148);
+            this.Controls.Add(this.actionButton);
+            this.Controls.Add(this.footerLabel);
+            this.Controls.Add(this.paymentLabel);
+            this.Controls.Add(this.deliveryLabel);
+            this.Controls.Add(this.itemCountLabel);
+            this.Controls.Add(this.totalLabel);
+            this.Controls.Add(this.addressLabel);
+            this.Controls.Add(this.customerLabel);
+            this.Controls.Add(this.shopNameLabel);
+            this.Controls.Add(this.dateLabel);
+            this.Controls.Add(this.headerLabel);
+            this.Controls.Add(this.statusPicture);
             DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(44152) != 0);
             SingletonHolder005.Call(this, InstanceHolder1082.Invoke(
                 StringResources.ReadString(48440), EmbeddedResource.ReadSingle(44156),
                 (FontStyle)EmbeddedResource.ReadInt32(44160), (GraphicsUnit)EmbeddedResource.ReadInt32(44164),
                 (byte)EmbeddedResource.ReadInt32(44168)));
-            InstanceHolder055.Invoke(this, new Padding(
+            this.Margin = new Padding(
                 EmbeddedResource.ReadInt32(44172), EmbeddedResource.ReadInt32(44176),
-                EmbeddedResource.ReadInt32(44180), EmbeddedResource.ReadInt32(44184)));
+                EmbeddedResource.ReadInt32(44180), EmbeddedResource.ReadInt32(44184));
             PairHolder139.Invoke(this, StringResources.ReadString(48469));
             SingletonHolder100.Invoke(this,
                 new Size(EmbeddedResource.ReadInt32(44188), EmbeddedResource.ReadInt32(44192)));
-            Holder0772.Invoke(this, new EventHandler(this.HandleLoad));
-            Holder0042.Invoke(this, new PaintEventHandler(this.HandlePaint));
-            InstanceHolder108.Invoke(this, new MouseEventHandler(this.HandleClick));
-            InstanceHolder084.Invoke(this, new MouseEventHandler(this.HandleMouseDown));
-            PairHolder119.Invoke(this, new EventHandler(this.HandleMouseEnter));
-            MouseUpSubscriber.Invoke(this, new MouseEventHandler(this.HandleMouseUp));
-            SingletonSlot24.Call(this.statusPicture);
+            this.Load += new EventHandler(this.HandleLoad);
+            this.Paint += new PaintEventHandler(this.HandlePaint);
+            this.MouseClick += new MouseEventHandler(this.HandleClick);
+            this.MouseDown += new MouseEventHandler(this.HandleMouseDown);
+            this.MouseEnter += new EventHandler(this.HandleMouseEnter);
+            this.MouseUp += new MouseEventHandler(this.HandleMouseUp);
+            ((ISupportInitialize)this.statusPicture).EndInit();
             Holder043.Invoke(this, EmbeddedResource.ReadInt32(44196) != 0);
         }
     }

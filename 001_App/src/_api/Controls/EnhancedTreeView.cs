@@ -64,33 +64,33 @@ namespace App.Controls
                 if (state == EmbeddedResource.ReadInt32(7280))
                 {
                     // Fill the node background
-                    e.Graphics.FillRectangle(SingletonHolder018.c04e16e0f50954e4fe1f53b413f4fd7b7(), focusRectangle);
+                    e.Graphics.FillRectangle(Brushes.Green, focusRectangle);
 
                     // Redraw the  text
                     using Font nodeFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7316));
-                    e.Graphics.DrawString(e.Node.Text, nodeFont, SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
+                    e.Graphics.DrawString(e.Node.Text, nodeFont, Brushes.Black,
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7320), focusRectangle.Y + EmbeddedResource.ReadInt32(7324), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
                 }
                 else if (state == EmbeddedResource.ReadInt32(7284))
                 {
                     // Fill the node background
-                    e.Graphics.FillRectangle(SingletonHolder018.c04e16e0f50954e4fe1f53b413f4fd7b7(), focusRectangle);
+                    e.Graphics.FillRectangle(Brushes.Green, focusRectangle);
 
                     // Redraw the  text
                     using Font nodeFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7304));
-                    e.Graphics.DrawString(e.Node.Text, nodeFont, SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7(),
+                    e.Graphics.DrawString(e.Node.Text, nodeFont, Brushes.Black,
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7308), focusRectangle.Y + EmbeddedResource.ReadInt32(7312), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
                 }
                 else if (state == EmbeddedResource.ReadInt32(7288))
                 {
                     // Fill the node background
-                    e.Graphics.FillRectangle(Holder117.c04e16e0f50954e4fe1f53b413f4fd7b7(), focusRectangle);
+                    e.Graphics.FillRectangle(Brushes.Red, focusRectangle);
 
                     // Redraw the  text
                     using Font nodeFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7292));
-                    e.Graphics.DrawString(e.Node.Text, nodeFont, Holder0882.c04e16e0f50954e4fe1f53b413f4fd7b7(),
+                    e.Graphics.DrawString(e.Node.Text, nodeFont, Brushes.LimeGreen,
                         new Rectangle(focusRectangle.X + EmbeddedResource.ReadInt32(7296), focusRectangle.Y + EmbeddedResource.ReadInt32(7300), focusRectangle.Width, focusRectangle.Height), ShapeStyles.StartFormat);
 
                 }
@@ -130,7 +130,7 @@ namespace App.Controls
             // Draw on the buffer without blinking.
             string szMessage = Text;
             using Font myFont = new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(7348));   // Prepare font for drawing.
-            Brush myBrush = SingletonHolder120.c04e16e0f50954e4fe1f53b413f4fd7b7();
+            Brush myBrush = Brushes.Black;
             Rectangle r = this.ClientRectangle;                  // Prepare the rectangle.
             int h1 = r.X + EmbeddedResource.ReadInt32(7352);
             r = this.ClientRectangle;                  // Reset the rect.

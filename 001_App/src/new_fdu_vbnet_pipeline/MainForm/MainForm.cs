@@ -6,14 +6,14 @@ namespace App.Controls
         {
             int cutLength = EmbeddedResource.ReadInt32(34936);
             int usedWidth = EmbeddedResource.ReadInt32(34940);
-            text = Holder1382.Pad(text, EmbeddedResource.ReadInt32(34944), (char)EmbeddedResource.ReadInt32(34948));
-            if (text == null || (Holder105.AreEqual("", text) || Holder105.AreEqual(StringResources.ReadString(40398), text)))
+            text = text.PadRight(EmbeddedResource.ReadInt32(34944), (char)EmbeddedResource.ReadInt32(34948));
+            if (text == null || ("" == text || StringResources.ReadString(40398) == text))
             {
                 text = "";
             }
             for (int length = SingletonHolder095.Length(text), position = EmbeddedResource.ReadInt32(34952); position <= length; position += EmbeddedResource.ReadInt32(34984))
             {
-                if (Holder125.CharCodeAt(text, position - EmbeddedResource.ReadInt32(34956)) > (EmbeddedResource.ReadInt32(34960)))
+                if (text[position - EmbeddedResource.ReadInt32(34956)] > (EmbeddedResource.ReadInt32(34960)))
                 {
                     if (width >= usedWidth + EmbeddedResource.ReadInt32(34964))
                     {
@@ -27,11 +27,11 @@ namespace App.Controls
                     cutLength += EmbeddedResource.ReadInt32(34980);
                 }
             }
-            return Holder0942.Slice(text, EmbeddedResource.ReadInt32(34988), cutLength);
+            return text.Substring(EmbeddedResource.ReadInt32(34988), cutLength);
         }
         public static string SkipLeadingChars(string text, int count)
         {
-            text = InstanceHolder1033.Pad(text, EmbeddedResource.ReadInt32(34992), (char)EmbeddedResource.ReadInt32(34996));
+            text = text.PadLeft(EmbeddedResource.ReadInt32(34992), (char)EmbeddedResource.ReadInt32(34996));
             if (count <= (SingletonHolder095.Length(text)))
             {
                 return Holder133.Remove(text, (SingletonHolder095.Length(text) - count));
@@ -42,12 +42,12 @@ namespace App.Controls
         private void DispatchMessage(object sender, int code, object item)
         {
             OrderSummaryPanel panel = DeviceItemCaster.Cast(item);
-            if (Holder105.Matches(panel.Command, StringResources.ReadString(12567)))
+            if (panel.Command == StringResources.ReadString(12567))
             {
                 SendReport(panel);
                 return;
             }
-            if (Holder105.Matches(panel.Command, StringResources.ReadString(12556)))
+            if (panel.Command == StringResources.ReadString(12556))
             {
                 SubmitReport(panel);
             }

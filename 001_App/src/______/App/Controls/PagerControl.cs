@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
+using System.Drawing;
 
 namespace App.Controls
 {
@@ -28,58 +29,58 @@ namespace App.Controls
 		{
 			add
 			{
-				pageClicked = (PageIndexHandler)SingletonSlot46.Combine(pageClicked, value);
+				pageClicked = (PageIndexHandler)Delegate.Combine(pageClicked, value);
 			}
 			remove
 			{
-				pageClicked = (PageIndexHandler)DelegateRemover.Remove(pageClicked, value);
+				pageClicked = (PageIndexHandler)Delegate.Remove(pageClicked, value);
 			}
 		}
 
 		public void AddPage(string Item1, string Item2, bool Item3)
 		{
 			SelectionPanel page = new SelectionPanel();
-			PairHolder139.Invoke(page, SingletonHolder133.Concat(StringResources.ReadString(36285), SingletonSlot53.Call(SingletonHolder054.Invoke(Holder083.Invoke(FlowPanel)) + EmbeddedResource.ReadInt32(32424))));
-			InstanceHolder055.Invoke(page, new Padding(EmbeddedResource.ReadInt32(32428)));
-			SingletonSlot23.Invoke(page, ActionCaster.Cast(SingletonSlot46.Combine(Holder0822.Invoke(page), new Action<object>(OnPageSelected))));
+			PairHolder139.Invoke(page, string.Concat(StringResources.ReadString(36285), Convert.ToString(FlowPanel.Controls.Count + EmbeddedResource.ReadInt32(32424))));
+			page.Margin = new Padding(EmbeddedResource.ReadInt32(32428));
+			page.SelectionChanged = ActionCaster.Cast(Delegate.Combine(page.SelectionChanged, new Action<object>(OnPageSelected)));
 			page.Caption = Item1;
 			page.Detail = Item2;
 			page.Marked = Item3;
 			SingletonSlot63.Invoke(page, new EventHandler(Page_Click));
-			SingletonHolder014.Invoke(Holder083.Invoke(FlowPanel), page);
+			FlowPanel.Controls.Add(page);
 			ArrangePages();
 		}
 
 		public void RemovePage(int Index)
 		{
-			SelectionPanel page = ExplicitCasterH.CastTo(InstanceHolder076.Invoke(Holder083.Invoke(FlowPanel), Index));
-			RemovePage(SinkItemWrapper.Invoke(page));
+			SelectionPanel page = (SelectionPanel)(object)FlowPanel.Controls[Index];
+			RemovePage(page.Name);
 		}
 
 		public SelectionPanel GetPage(int Index)
 		{
-			return ExplicitCasterH.CastTo(InstanceHolder076.Invoke(Holder083.Invoke(FlowPanel), Index));
+			return (SelectionPanel)(object)FlowPanel.Controls[Index];
 		}
 
 		public void RemovePage(string cid)
 		{
-			SelectionPanel page = ExplicitCasterH.CastTo(Holder0322.Invoke(Holder083.Invoke(FlowPanel), cid));
-			ControlRemover.Invoke(Holder083.Invoke(FlowPanel), page);
-			SingletonSlot23.Invoke(page, ActionCaster.Cast(DelegateRemover.Remove(Holder0822.Invoke(page), new Action<object>(OnPageSelected))));
-			EventDetacher.Invoke(page, new EventHandler(Page_Click));
-			Holder015.Invoke(page);
+			SelectionPanel page = (SelectionPanel)(object)FlowPanel.Controls[cid];
+			FlowPanel.Controls.Remove(page);
+			page.SelectionChanged = ActionCaster.Cast(Delegate.Remove(page.SelectionChanged, new Action<object>(OnPageSelected)));
+			page.Click -= new EventHandler(Page_Click);
+			page.Dispose();
 			ArrangePages();
 		}
 
 		public void ClearPages()
 		{
-			while (SingletonHolder054.Invoke(Holder083.Invoke(FlowPanel)) != 0)
+			while (FlowPanel.Controls.Count != 0)
 			{
-				SelectionPanel page = ExplicitCasterH.CastTo(InstanceHolder076.Invoke(Holder083.Invoke(FlowPanel), EmbeddedResource.ReadInt32(32432)));
-				ControlRemover.Invoke(Holder083.Invoke(FlowPanel), page);
-				SingletonSlot23.Invoke(page, ActionCaster.Cast(DelegateRemover.Remove(Holder0822.Invoke(page), new Action<object>(OnPageSelected))));
-				EventDetacher.Invoke(page, new EventHandler(Page_Click));
-				Holder015.Invoke(page);
+				SelectionPanel page = (SelectionPanel)(object)FlowPanel.Controls[EmbeddedResource.ReadInt32(32432)];
+				FlowPanel.Controls.Remove(page);
+				page.SelectionChanged = ActionCaster.Cast(Delegate.Remove(page.SelectionChanged, new Action<object>(OnPageSelected)));
+				page.Click -= new EventHandler(Page_Click);
+				page.Dispose();
 			}
 			selectedPage = SlotCarrier.Slot;
 		}
@@ -88,7 +89,7 @@ namespace App.Controls
 		{
 			get
 			{
-				return SingletonHolder054.Invoke(Holder083.Invoke(FlowPanel));
+				return FlowPanel.Controls.Count;
 			}
 		}
 
@@ -102,16 +103,16 @@ namespace App.Controls
 
 		private void ArrangePages()
 		{
-			if (SingletonHolder054.Invoke(Holder083.Invoke(FlowPanel)) > EmbeddedResource.ReadInt32(32436))
+			if (FlowPanel.Controls.Count > EmbeddedResource.ReadInt32(32436))
 			{
 				int num = EmbeddedResource.ReadInt32(32440);
-				while (num <= SingletonHolder054.Invoke(Holder083.Invoke(FlowPanel)) - EmbeddedResource.ReadInt32(32456))
+				while (num <= FlowPanel.Controls.Count - EmbeddedResource.ReadInt32(32456))
 				{
-					Control control = InstanceHolder076.Invoke(Holder083.Invoke(FlowPanel), num);
+					Control control = FlowPanel.Controls[num];
 					if (num == 0)
 					{
 						Holder072.Invoke(control, (AnchorStyles)EmbeddedResource.ReadInt32(32444));
-						TextBoxTopSetter.Invoke(control, PairHolder025.Invoke(FlowPanel) - SingletonHolder142.Call());
+						control.Width = FlowPanel.Width - SystemInformation.VerticalScrollBarWidth;
 					}
 					else
 					{
@@ -124,9 +125,9 @@ namespace App.Controls
 
 		public void HandleResize(object sender, EventArgs e)
 		{
-			if (InstanceHolder1312.Call(SingletonHolder054.Invoke(Holder083.Invoke(FlowPanel))))
+			if (Convert.ToBoolean(FlowPanel.Controls.Count))
 			{
-				TextBoxTopSetter.Invoke(InstanceHolder076.Invoke(Holder083.Invoke(FlowPanel), EmbeddedResource.ReadInt32(32460)), PairHolder025.Invoke(FlowPanel) - SingletonHolder142.Call());
+				FlowPanel.Controls[EmbeddedResource.ReadInt32(32460)].Width = FlowPanel.Width - SystemInformation.VerticalScrollBarWidth;
 			}
 		}
 
@@ -136,14 +137,14 @@ namespace App.Controls
 			{
 				selectedPage.Selected = EmbeddedResource.ReadInt32(32464) != 0;
 			}
-			selectedPage = ExplicitCasterH.CastTo(obj);
+			selectedPage = (SelectionPanel)obj;
 		}
 
 		private void Page_Click(object sender, EventArgs e)
 		{
 			if (pageClicked != null)
 			{
-				SingletonSlot16.Invoke(pageClicked, this, SingletonHolder118.Invoke(Holder083.Invoke(FlowPanel), SinkItemWrapper.Invoke(ExplicitCasterH.CastTo(sender))));
+				pageClicked(this, FlowPanel.Controls.IndexOfKey(((SelectionPanel)sender).Name));
 			}
 		}
 
@@ -158,7 +159,7 @@ namespace App.Controls
 			{
 				if (disposing && components != null)
 				{
-					SingletonHolder071.Invoke(components);
+					components.Dispose();
 				}
 			}
 			finally
@@ -170,24 +171,24 @@ namespace App.Controls
 		[DebuggerStepThrough]
 		private void InitializeComponent()
 		{
-			FlowPanel = InstanceHolder100.Call();
-			Holder065.Call(this);
-			AutoScrollSetter.Invoke(FlowPanel, EmbeddedResource.ReadInt32(32468) != 0);
-			SingletonHolder088.Invoke(FlowPanel, (DockStyle)EmbeddedResource.ReadInt32(32472));
-			InstanceHolder1042.Invoke(FlowPanel, (FlowDirection)EmbeddedResource.ReadInt32(32476));
+			FlowPanel = new FlowLayoutPanel();
+			this.SuspendLayout();
+			FlowPanel.AutoScroll = EmbeddedResource.ReadInt32(32468) != 0;
+			FlowPanel.Dock = (DockStyle)EmbeddedResource.ReadInt32(32472);
+			FlowPanel.FlowDirection = (FlowDirection)EmbeddedResource.ReadInt32(32476);
 			LocationSetter.Invoke(FlowPanel, new System.Drawing.Point(EmbeddedResource.ReadInt32(32480), EmbeddedResource.ReadInt32(32484)));
-			InstanceHolder055.Invoke(FlowPanel, new Padding(EmbeddedResource.ReadInt32(32488)));
+			FlowPanel.Margin = new Padding(EmbeddedResource.ReadInt32(32488));
 			PairHolder139.Invoke(FlowPanel, StringResources.ReadString(35864));
 			SingletonHolder100.Invoke(FlowPanel, new System.Drawing.Size(EmbeddedResource.ReadInt32(32492), EmbeddedResource.ReadInt32(32496)));
 			InstanceHolder077.Invoke(FlowPanel, EmbeddedResource.ReadInt32(32500));
-			Holder034.Invoke(FlowPanel, EmbeddedResource.ReadInt32(32504) != 0);
-			Holder0042.Invoke(FlowPanel, new PaintEventHandler(FlowPanel_Paint));
-			SingletonSlot09.Invoke(FlowPanel, new EventHandler(HandleResize));
-			Holder0892.Call(this, (AutoScaleMode)EmbeddedResource.ReadInt32(32508));
-			Holder073.Invoke(this, InstanceHolder057.Call());
-			SingletonHolder025.Call(this, (BorderStyle)EmbeddedResource.ReadInt32(32512));
-			SingletonHolder014.Invoke(Holder083.Call(this), FlowPanel);
-			InstanceHolder055.Call(this, new Padding(EmbeddedResource.ReadInt32(32516)));
+			FlowPanel.WrapContents = EmbeddedResource.ReadInt32(32504) != 0;
+			FlowPanel.Paint += new PaintEventHandler(FlowPanel_Paint);
+			FlowPanel.Resize += new EventHandler(HandleResize);
+			this.AutoScaleMode = (AutoScaleMode)EmbeddedResource.ReadInt32(32508);
+			Holder073.Invoke(this, Color.White);
+			this.BorderStyle = (BorderStyle)EmbeddedResource.ReadInt32(32512);
+			this.Controls.Add(FlowPanel);
+			this.Margin = new Padding(EmbeddedResource.ReadInt32(32516));
 			PairHolder139.Call(this, StringResources.ReadString(36306));
 			SingletonHolder100.Call(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(32520), EmbeddedResource.ReadInt32(32524)));
 			Holder043.Call(this, EmbeddedResource.ReadInt32(32528) != 0);

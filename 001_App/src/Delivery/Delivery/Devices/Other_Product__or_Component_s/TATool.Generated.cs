@@ -1,3 +1,6 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
 namespace App.Controls
 {
     public sealed class StatusDialog : global::System.Windows.Forms.Form
@@ -13,15 +16,15 @@ namespace App.Controls
         public StatusDialog()
         {
             this.InitializeComponent();
-            Holder063.Invoke(this, (global::System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(32412));
-            global::System.Drawing.Rectangle area = ScreenBounds.Apply(Holder1292.Invoke());
-            int right = SingletonHolder128.Invoke(ref area);
-            global::System.Drawing.Size size = PairHolder034.Invoke(this);
-            int x = right - DefaultHolder138.Invoke(ref size) - EmbeddedResource.ReadInt32(32416);
-            area = ScreenBounds.Apply(Holder1292.Invoke());
-            int bottom = Holder1102.Invoke(ref area);
-            size = PairHolder034.Invoke(this);
-            SingletonHolder125.Invoke(this, new global::System.Drawing.Point(x, bottom - Holder103.Invoke(ref size) * EmbeddedResource.ReadInt32(32420)));
+            this.StartPosition = (global::System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(32412);
+            global::System.Drawing.Rectangle area = Screen.PrimaryScreen.WorkingArea;
+            int right = area.Width;
+            global::System.Drawing.Size size = this.Size;
+            int x = right - size.Width - EmbeddedResource.ReadInt32(32416);
+            area = Screen.PrimaryScreen.WorkingArea;
+            int bottom = area.Height;
+            size = this.Size;
+            this.Location = new global::System.Drawing.Point(x, bottom - size.Height * EmbeddedResource.ReadInt32(32420));
         }
 
         private void StatusDialog_Load(global::System.Object sender, global::System.EventArgs e)
@@ -31,23 +34,23 @@ namespace App.Controls
 
         private void okButton_Click(global::System.Object sender, global::System.EventArgs e)
         {
-            InstanceHolder0763.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32296) != 0);
+            this.alertTimer.Enabled = EmbeddedResource.ReadInt32(32296) != 0;
             NativeHelpers.CloseAllMedia();
-            InstanceHolder0072.Invoke(this, (global::System.Windows.Forms.DialogResult)EmbeddedResource.ReadInt32(32300));
+            this.DialogResult = (global::System.Windows.Forms.DialogResult)EmbeddedResource.ReadInt32(32300);
         }
 
         private void alertTimer_Tick(global::System.Object sender, global::System.EventArgs e)
         {
-            if (InstanceHolder0872.Invoke(NativeHelpers.ReadIniValue(StringResources.ReadString(36107), StringResources.ReadString(36118), StringResources.ReadString(36135))))
+            if (Convert.ToBoolean(NativeHelpers.ReadIniValue(StringResources.ReadString(36107), StringResources.ReadString(36118), StringResources.ReadString(36135))))
             {
                 NativeHelpers.PlayMediaFile(StringResources.ReadString(36144));
             }
-            InstanceHolder0763.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32304) != 0);
+            this.alertTimer.Enabled = EmbeddedResource.ReadInt32(32304) != 0;
         }
 
         private void StatusDialog_FormClosed(global::System.Object sender, global::System.Windows.Forms.FormClosedEventArgs e)
         {
-            InstanceHolder0763.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32308) != 0);
+            this.alertTimer.Enabled = EmbeddedResource.ReadInt32(32308) != 0;
             NativeHelpers.CloseAllMedia();
         }
 
@@ -65,15 +68,15 @@ namespace App.Controls
 
         private void InitializeComponent()
         {
-            this.components = Holder080.Invoke();
-            this.alertTimer = DefaultHolder088.Invoke(this.components);
+            this.components = new Container();
+            this.alertTimer = new Timer(this.components);
             this.okButton = new FlatButtonPainter();
-            Holder065.Invoke(this);
-            SingletonHolder046.Apply(this.alertTimer, EmbeddedResource.ReadInt32(32312));
-            InstanceHolder0592.Apply(this.alertTimer, new global::System.EventHandler(this.alertTimer_Tick));
+            this.SuspendLayout();
+            this.alertTimer.Interval = EmbeddedResource.ReadInt32(32312);
+            this.alertTimer.Tick += new global::System.EventHandler(this.alertTimer_Tick);
             Holder073.Apply(this.okButton, Holder0872.Invoke(EmbeddedResource.ReadInt32(32316), EmbeddedResource.ReadInt32(32320), EmbeddedResource.ReadInt32(32324)));
-            InstanceHolder0953.AddSetter(this.okButton, InstanceHolder0702.Invoke());
-            SingletonHolder088.Apply(this.okButton, (global::System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(32328));
+            this.okButton.Cursor = Cursors.Hand;
+            this.okButton.Dock = (global::System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(32328);
             SingletonHolder005.Apply(this.okButton, InstanceHolder1082.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(32332), (global::System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32336), (global::System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(32340), (global::System.Byte)EmbeddedResource.ReadInt32(32344)));
             InstanceHolder101.Apply(this.okButton, Holder037.Invoke());
             this.okButton.ButtonImage = ThumbnailHolder.Thumbnail;
@@ -85,18 +88,18 @@ namespace App.Controls
             InstanceHolder0962.Apply(this.okButton, StringResources.ReadString(9863));
             PairHolder010.Write(this.okButton, StringResources.ReadString(36214));
             SingletonSlot63.Apply(this.okButton, new global::System.EventHandler(this.okButton_Click));
-            InstanceHolder087.Invoke(this, new global::System.Drawing.SizeF(EmbeddedResource.ReadSingle(32372), EmbeddedResource.ReadSingle(32376)));
-            Holder0892.Invoke(this, (global::System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(32380));
-            ClientSizeSetter.Invoke(this, new global::System.Drawing.Size(EmbeddedResource.ReadInt32(32384), EmbeddedResource.ReadInt32(32388)));
-            SingletonHolder014.Apply(Holder083.Invoke(this), this.okButton);
-            BorderStyleSetter2.Invoke(this, (global::System.Windows.Forms.FormBorderStyle)EmbeddedResource.ReadInt32(32392));
+            this.AutoScaleDimensions = new global::System.Drawing.SizeF(EmbeddedResource.ReadSingle(32372), EmbeddedResource.ReadSingle(32376));
+            this.AutoScaleMode = (global::System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(32380);
+            this.ClientSize = new global::System.Drawing.Size(EmbeddedResource.ReadInt32(32384), EmbeddedResource.ReadInt32(32388));
+            this.Controls.Add(this.okButton);
+            this.FormBorderStyle = (global::System.Windows.Forms.FormBorderStyle)EmbeddedResource.ReadInt32(32392);
             PairHolder139.Invoke(this, StringResources.ReadString(36247));
-            MaximizeBoxSetter.Invoke(this, EmbeddedResource.ReadInt32(32396) != 0);
-            SingletonHolder048.Invoke(this, EmbeddedResource.ReadInt32(32400) != 0);
+            this.MaximizeBox = EmbeddedResource.ReadInt32(32396) != 0;
+            this.MinimizeBox = EmbeddedResource.ReadInt32(32400) != 0;
             PairHolder010.Write(this, StringResources.ReadString(36272));
-            InstanceHolder030.Invoke(this, EmbeddedResource.ReadInt32(32404) != 0);
-            DefaultHolder029.Invoke(this, new global::System.Windows.Forms.FormClosedEventHandler(this.StatusDialog_FormClosed));
-            Holder046.Invoke(this, new global::System.EventHandler(this.StatusDialog_Load));
+            this.TopMost = EmbeddedResource.ReadInt32(32404) != 0;
+            this.FormClosed += new global::System.Windows.Forms.FormClosedEventHandler(this.StatusDialog_FormClosed);
+            this.Load += new global::System.EventHandler(this.StatusDialog_Load);
             Holder043.Invoke(this, EmbeddedResource.ReadInt32(32408) != 0);
         }
     }
