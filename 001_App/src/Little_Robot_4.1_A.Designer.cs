@@ -1,4 +1,6 @@
 using System.Windows.Forms;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 namespace App.Controls
 {
     internal sealed class GradientButtonPainter : PainterBase
@@ -15,23 +17,23 @@ namespace App.Controls
             {
                 case PainterBase.PaintState.Normal:
                     // Border Pen
-                    System.Drawing.Pen normalBorderPen = Holder106.Create(Holder0872.Create(EmbeddedResource.ReadInt32(1924), EmbeddedResource.ReadInt32(1928), EmbeddedResource.ReadInt32(1932)), EmbeddedResource.ReadSingle(1936));
+                    System.Drawing.Pen normalBorderPen = new Pen(Holder0872.Create(EmbeddedResource.ReadInt32(1924), EmbeddedResource.ReadInt32(1928), EmbeddedResource.ReadInt32(1932)), EmbeddedResource.ReadSingle(1936));
 
                     // Brush Gradient
-                    System.Drawing.Drawing2D.LinearGradientBrush normalBrush = InstanceHolder062.Create(this.ClientRectangle, Holder0872.Create(EmbeddedResource.ReadInt32(1940), EmbeddedResource.ReadInt32(1944), EmbeddedResource.ReadInt32(1948)), Holder0872.Create(EmbeddedResource.ReadInt32(1952), EmbeddedResource.ReadInt32(1956), EmbeddedResource.ReadInt32(1960)), (System.Drawing.Drawing2D.LinearGradientMode)EmbeddedResource.ReadInt32(1964));
+                    System.Drawing.Drawing2D.LinearGradientBrush normalBrush = new LinearGradientBrush(this.ClientRectangle, Holder0872.Create(EmbeddedResource.ReadInt32(1940), EmbeddedResource.ReadInt32(1944), EmbeddedResource.ReadInt32(1948)), Holder0872.Create(EmbeddedResource.ReadInt32(1952), EmbeddedResource.ReadInt32(1956), EmbeddedResource.ReadInt32(1960)), (System.Drawing.Drawing2D.LinearGradientMode)EmbeddedResource.ReadInt32(1964));
                     CanvasGraphics.FillPath(normalBrush, RoundedPathBuilder.CreateRoundedPath(this.ClientRectangle, EmbeddedResource.ReadInt32(1968)));
 
                     // Draw button (simple antialiased rectangle with text)
                     CanvasGraphics.DrawPath(normalBorderPen, RoundedPathBuilder.CreateRoundedPath(new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(1972), EmbeddedResource.ReadInt32(1976), this.Width - EmbeddedResource.ReadInt32(1980), this.Height - EmbeddedResource.ReadInt32(1984)), EmbeddedResource.ReadInt32(1988)));
-                    Holder0542.Invoke(CanvasGraphics, DefaultHolder052.Create(Holder0872.Create(EmbeddedResource.ReadInt32(1992), EmbeddedResource.ReadInt32(1996), EmbeddedResource.ReadInt32(2000))), EmbeddedResource.ReadInt32(2004), EmbeddedResource.ReadInt32(2008), this.Width - EmbeddedResource.ReadInt32(2012), EmbeddedResource.ReadInt32(2016));
+                    CanvasGraphics.DrawLine(new Pen(Holder0872.Create(EmbeddedResource.ReadInt32(1992), EmbeddedResource.ReadInt32(1996), EmbeddedResource.ReadInt32(2000))), EmbeddedResource.ReadInt32(2004), EmbeddedResource.ReadInt32(2008), this.Width - EmbeddedResource.ReadInt32(2012), EmbeddedResource.ReadInt32(2016));
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2020), Holder0872.Create(EmbeddedResource.ReadInt32(2024), EmbeddedResource.ReadInt32(2028), EmbeddedResource.ReadInt32(2032)), EmbeddedResource.ReadInt32(2036));
                     break;
                 case PainterBase.PaintState.Hover:
                     // Border Pen
-                    System.Drawing.Pen hoverBorderPen = Holder106.Create(Holder0872.Create(EmbeddedResource.ReadInt32(2040), EmbeddedResource.ReadInt32(2044), EmbeddedResource.ReadInt32(2048)), EmbeddedResource.ReadSingle(2052));
+                    System.Drawing.Pen hoverBorderPen = new Pen(Holder0872.Create(EmbeddedResource.ReadInt32(2040), EmbeddedResource.ReadInt32(2044), EmbeddedResource.ReadInt32(2048)), EmbeddedResource.ReadSingle(2052));
 
                     // Brush Gradient
-                    System.Drawing.Drawing2D.LinearGradientBrush hoverBrush = InstanceHolder062.Create(this.ClientRectangle, Holder0872.Create(EmbeddedResource.ReadInt32(2056), EmbeddedResource.ReadInt32(2060), EmbeddedResource.ReadInt32(2064)), Holder0872.Create(EmbeddedResource.ReadInt32(2068), EmbeddedResource.ReadInt32(2072), EmbeddedResource.ReadInt32(2076)), (System.Drawing.Drawing2D.LinearGradientMode)EmbeddedResource.ReadInt32(2080));
+                    System.Drawing.Drawing2D.LinearGradientBrush hoverBrush = new LinearGradientBrush(this.ClientRectangle, Holder0872.Create(EmbeddedResource.ReadInt32(2056), EmbeddedResource.ReadInt32(2060), EmbeddedResource.ReadInt32(2064)), Holder0872.Create(EmbeddedResource.ReadInt32(2068), EmbeddedResource.ReadInt32(2072), EmbeddedResource.ReadInt32(2076)), (System.Drawing.Drawing2D.LinearGradientMode)EmbeddedResource.ReadInt32(2080));
                     CanvasGraphics.FillPath(hoverBrush, RoundedPathBuilder.CreateRoundedPath(this.ClientRectangle, EmbeddedResource.ReadInt32(2084)));
 
                     // Draw button (simple antialiased rectangle with text)
@@ -40,15 +42,15 @@ namespace App.Controls
                     break;
                 case PainterBase.PaintState.Pressed:
                     // Border Pen
-                    System.Drawing.Pen pressedBorderPen = Holder106.Create(Holder0872.Create(EmbeddedResource.ReadInt32(2128), EmbeddedResource.ReadInt32(2132), EmbeddedResource.ReadInt32(2136)), EmbeddedResource.ReadSingle(2140));
+                    System.Drawing.Pen pressedBorderPen = new Pen(Holder0872.Create(EmbeddedResource.ReadInt32(2128), EmbeddedResource.ReadInt32(2132), EmbeddedResource.ReadInt32(2136)), EmbeddedResource.ReadSingle(2140));
 
                     // Brush Gradient
-                    System.Drawing.Drawing2D.LinearGradientBrush pressedBrush = InstanceHolder062.Create(this.ClientRectangle, Holder0872.Create(EmbeddedResource.ReadInt32(2144), EmbeddedResource.ReadInt32(2148), EmbeddedResource.ReadInt32(2152)), Holder0872.Create(EmbeddedResource.ReadInt32(2156), EmbeddedResource.ReadInt32(2160), EmbeddedResource.ReadInt32(2164)), (System.Drawing.Drawing2D.LinearGradientMode)EmbeddedResource.ReadInt32(2168));
+                    System.Drawing.Drawing2D.LinearGradientBrush pressedBrush = new LinearGradientBrush(this.ClientRectangle, Holder0872.Create(EmbeddedResource.ReadInt32(2144), EmbeddedResource.ReadInt32(2148), EmbeddedResource.ReadInt32(2152)), Holder0872.Create(EmbeddedResource.ReadInt32(2156), EmbeddedResource.ReadInt32(2160), EmbeddedResource.ReadInt32(2164)), (System.Drawing.Drawing2D.LinearGradientMode)EmbeddedResource.ReadInt32(2168));
                     CanvasGraphics.FillPath(pressedBrush, RoundedPathBuilder.CreateRoundedPath(this.ClientRectangle, EmbeddedResource.ReadInt32(2172)));
 
                     // Draw button (simple antialiased rectangle with text)
                     CanvasGraphics.DrawPath(pressedBorderPen, RoundedPathBuilder.CreateRoundedPath(new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(2176), EmbeddedResource.ReadInt32(2180), this.Width - EmbeddedResource.ReadInt32(2184), this.Height - EmbeddedResource.ReadInt32(2188)), EmbeddedResource.ReadInt32(2192)));
-                    Holder0542.Invoke(CanvasGraphics, DefaultHolder052.Create(Holder0872.Create(EmbeddedResource.ReadInt32(2196), EmbeddedResource.ReadInt32(2200), EmbeddedResource.ReadInt32(2204))), EmbeddedResource.ReadInt32(2208), EmbeddedResource.ReadInt32(2212), this.Width - EmbeddedResource.ReadInt32(2216), EmbeddedResource.ReadInt32(2220));
+                    CanvasGraphics.DrawLine(new Pen(Holder0872.Create(EmbeddedResource.ReadInt32(2196), EmbeddedResource.ReadInt32(2200), EmbeddedResource.ReadInt32(2204))), EmbeddedResource.ReadInt32(2208), EmbeddedResource.ReadInt32(2212), this.Width - EmbeddedResource.ReadInt32(2216), EmbeddedResource.ReadInt32(2220));
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2224), Holder0872.Create(EmbeddedResource.ReadInt32(2228), EmbeddedResource.ReadInt32(2232), EmbeddedResource.ReadInt32(2236)), EmbeddedResource.ReadInt32(2240));
                     break;
             }

@@ -19,15 +19,15 @@ namespace App.Controls
             switch (CurrentState)
             {
                 case PainterBase.PaintState.Normal:
-                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(this.BackColor), bounds);
+                    CanvasGraphics.FillRectangle(DefaultHolder043.Create(this.BackColor), bounds);
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2264), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2268));
                     break;
                 case PainterBase.PaintState.Hover:
-                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(HoverBackColor), bounds);
+                    CanvasGraphics.FillRectangle(DefaultHolder043.Create(HoverBackColor), bounds);
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2272), SingletonHolder045.Create(), EmbeddedResource.ReadInt32(2276));
                     break;
                 case PainterBase.PaintState.Pressed:
-                    RectangleFiller.Invoke(CanvasGraphics, DefaultHolder043.Create(this.BackColor), bounds);
+                    CanvasGraphics.FillRectangle(DefaultHolder043.Create(this.BackColor), bounds);
                     DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2280), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2284));
                     break;
             }

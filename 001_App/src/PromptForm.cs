@@ -39,7 +39,7 @@ namespace App.Controls
         {
             InitializeComponent();
             Screen[] screens = Screen.AllScreens;
-            Screen screen = Holder0722.ActiveScreen;
+            Screen screen = Screen.PrimaryScreen;
             if (screenIndex == 0)
             {
                 screen = screens[EmbeddedResource.ReadInt32(27296)];
@@ -207,7 +207,7 @@ namespace App.Controls
             resultButton.Cursor = Cursors.Hand;
             resultButton.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26628), (FontStyle)EmbeddedResource.ReadInt32(26632), (GraphicsUnit)EmbeddedResource.ReadInt32(26636), (byte)EmbeddedResource.ReadInt32(26640));
             resultButton.ForeColor = SingletonHolder045.Invoke();
-            resultButton.IconImage = ThumbnailHolder.Thumbnail;
+            resultButton.IconImage = null;
             resultButton.Location = new Point(EmbeddedResource.ReadInt32(26644), EmbeddedResource.ReadInt32(26648));
             resultButton.Name = StringResources.ReadString(9553);
             resultButton.Rounded = EmbeddedResource.ReadInt32(26652) != 0;
@@ -221,7 +221,7 @@ namespace App.Controls
             optionButton8.Cursor = Cursors.Hand;
             optionButton8.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26680), (FontStyle)EmbeddedResource.ReadInt32(26684), (GraphicsUnit)EmbeddedResource.ReadInt32(26688), (byte)EmbeddedResource.ReadInt32(26692));
             optionButton8.ForeColor = Holder037.Invoke();
-            optionButton8.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton8.IconImage = null;
             optionButton8.Location = new Point(EmbeddedResource.ReadInt32(26696), EmbeddedResource.ReadInt32(26700));
             optionButton8.Name = StringResources.ReadString(9577);
             optionButton8.Rounded = EmbeddedResource.ReadInt32(26704) != 0;
@@ -234,7 +234,7 @@ namespace App.Controls
             optionButton7.Cursor = Cursors.Hand;
             optionButton7.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26732), (FontStyle)EmbeddedResource.ReadInt32(26736), (GraphicsUnit)EmbeddedResource.ReadInt32(26740), (byte)EmbeddedResource.ReadInt32(26744));
             optionButton7.ForeColor = Holder037.Invoke();
-            optionButton7.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton7.IconImage = null;
             optionButton7.Location = new Point(EmbeddedResource.ReadInt32(26748), EmbeddedResource.ReadInt32(26752));
             optionButton7.Name = StringResources.ReadString(9596);
             optionButton7.Rounded = EmbeddedResource.ReadInt32(26756) != 0;
@@ -256,7 +256,7 @@ namespace App.Controls
             optionButton6.Cursor = Cursors.Hand;
             optionButton6.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26824), (FontStyle)EmbeddedResource.ReadInt32(26828), (GraphicsUnit)EmbeddedResource.ReadInt32(26832), (byte)EmbeddedResource.ReadInt32(26836));
             optionButton6.ForeColor = Holder037.Invoke();
-            optionButton6.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton6.IconImage = null;
             optionButton6.Location = new Point(EmbeddedResource.ReadInt32(26840), EmbeddedResource.ReadInt32(26844));
             optionButton6.Name = StringResources.ReadString(9685);
             optionButton6.Rounded = EmbeddedResource.ReadInt32(26848) != 0;
@@ -270,7 +270,7 @@ namespace App.Controls
             optionButton5.Cursor = Cursors.Hand;
             optionButton5.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26876), (FontStyle)EmbeddedResource.ReadInt32(26880), (GraphicsUnit)EmbeddedResource.ReadInt32(26884), (byte)EmbeddedResource.ReadInt32(26888));
             optionButton5.ForeColor = Holder037.Invoke();
-            optionButton5.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton5.IconImage = null;
             optionButton5.Location = new Point(EmbeddedResource.ReadInt32(26892), EmbeddedResource.ReadInt32(26896));
             optionButton5.Name = StringResources.ReadString(9720);
             optionButton5.Rounded = EmbeddedResource.ReadInt32(26900) != 0;
@@ -284,7 +284,7 @@ namespace App.Controls
             optionButton4.Cursor = Cursors.Hand;
             optionButton4.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26928), (FontStyle)EmbeddedResource.ReadInt32(26932), (GraphicsUnit)EmbeddedResource.ReadInt32(26936), (byte)EmbeddedResource.ReadInt32(26940));
             optionButton4.ForeColor = Holder037.Invoke();
-            optionButton4.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton4.IconImage = null;
             optionButton4.Location = new Point(EmbeddedResource.ReadInt32(26944), EmbeddedResource.ReadInt32(26948));
             optionButton4.Name = StringResources.ReadString(9751);
             optionButton4.Rounded = EmbeddedResource.ReadInt32(26952) != 0;
@@ -298,7 +298,7 @@ namespace App.Controls
             optionButton3.Cursor = Cursors.Hand;
             optionButton3.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26980), (FontStyle)EmbeddedResource.ReadInt32(26984), (GraphicsUnit)EmbeddedResource.ReadInt32(26988), (byte)EmbeddedResource.ReadInt32(26992));
             optionButton3.ForeColor = Holder037.Invoke();
-            optionButton3.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton3.IconImage = null;
             optionButton3.Location = new Point(EmbeddedResource.ReadInt32(26996), EmbeddedResource.ReadInt32(27000));
             optionButton3.Name = StringResources.ReadString(9782);
             optionButton3.Rounded = EmbeddedResource.ReadInt32(27004) != 0;
@@ -312,7 +312,7 @@ namespace App.Controls
             optionButton2.Cursor = Cursors.Hand;
             optionButton2.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27032), (FontStyle)EmbeddedResource.ReadInt32(27036), (GraphicsUnit)EmbeddedResource.ReadInt32(27040), (byte)EmbeddedResource.ReadInt32(27044));
             optionButton2.ForeColor = Holder037.Invoke();
-            optionButton2.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton2.IconImage = null;
             optionButton2.Location = new Point(EmbeddedResource.ReadInt32(27048), EmbeddedResource.ReadInt32(27052));
             optionButton2.Name = StringResources.ReadString(9813);
             optionButton2.Rounded = EmbeddedResource.ReadInt32(27056) != 0;
@@ -326,7 +326,7 @@ namespace App.Controls
             optionButton1.Cursor = Cursors.Hand;
             optionButton1.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27084), (FontStyle)EmbeddedResource.ReadInt32(27088), (GraphicsUnit)EmbeddedResource.ReadInt32(27092), (byte)EmbeddedResource.ReadInt32(27096));
             optionButton1.ForeColor = Holder037.Invoke();
-            optionButton1.IconImage = ThumbnailHolder.Thumbnail;
+            optionButton1.IconImage = null;
             optionButton1.Location = new Point(EmbeddedResource.ReadInt32(27100), EmbeddedResource.ReadInt32(27104));
             optionButton1.Name = StringResources.ReadString(9844);
             optionButton1.Rounded = EmbeddedResource.ReadInt32(27108) != 0;

@@ -25,7 +25,7 @@ namespace App.Controls {
             PairHolder010.Write(this, title);
 
             System.Windows.Forms.Screen[] screens = Screen.AllScreens;
-            System.Windows.Forms.Screen screen = Holder0722.ActiveScreen;
+            System.Windows.Forms.Screen screen = Screen.PrimaryScreen;
             if (screenIndex == 0) { screen = screens[EmbeddedResource.ReadInt32(31504)]; } else { screen = screens[EmbeddedResource.ReadInt32(31508)]; }
             this.StartPosition = (System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(31512);
             ReportViewerForm form = this;
@@ -59,14 +59,14 @@ namespace App.Controls {
             int headerY = EmbeddedResource.ReadInt32(30636);
             size = this.ClientSize;
             area = new Rectangle(headerX, headerY, size.Width, EmbeddedResource.ReadInt32(30640));
-            RectangleFiller.Run(Holder0112.Run(e), Brushes.Black, area);
+            Holder0112.Run(e).FillRectangle(Brushes.Black, area);
             int frameX = EmbeddedResource.ReadInt32(30644);
             int frameY = EmbeddedResource.ReadInt32(30648);
             size = this.ClientSize;
             int frameWidth = size.Width - EmbeddedResource.ReadInt32(30652);
             size = this.ClientSize;
             area = new Rectangle(frameX, frameY, frameWidth, size.Height - EmbeddedResource.ReadInt32(30656));
-            InstanceHolder065.Run(Holder0112.Run(e), new Pen(Brushes.Black), area);
+            Holder0112.Run(e).DrawRectangle(new Pen(Brushes.Black), area);
             font = SingletonHolder016.Invoke(StringResources.ReadString(9548), EmbeddedResource.ReadSingle(30660), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(30664));
             System.Drawing.Graphics graphics = Holder0112.Run(e);
             string caption = InstanceHolder1232.Run(this);
@@ -94,7 +94,7 @@ namespace App.Controls {
         }
 
         private void RenderStandardReceipt() {
-            System.Net.Json.JsonArrayCollection extras = (System.Net.Json.JsonArrayCollection)JsonArrayHolder.JsonItems;
+            System.Net.Json.JsonArrayCollection extras = new System.Net.Json.JsonArrayCollection();
             string html = "";
             try {
                 string json = order.OrderJson;
@@ -224,7 +224,7 @@ namespace App.Controls {
 
         private void RenderAlternateReceipt() {
             string html = "";
-            System.Net.Json.JsonArrayCollection extras = (System.Net.Json.JsonArrayCollection)JsonArrayHolder.JsonItems;
+            System.Net.Json.JsonArrayCollection extras = new System.Net.Json.JsonArrayCollection();
             try {
                 string json = order.OrderJson;
                 if (json.Substring(EmbeddedResource.ReadInt32(30960), EmbeddedResource.ReadInt32(30964)) != StringResources.ReadString(12574)) {
@@ -384,7 +384,7 @@ namespace App.Controls {
                     Holder1132.Run(components);
                 }
             }
-            InstanceHolder105.Invoke(this, disposing);
+            base.Dispose(disposing);
         }
 
         #region Windows Form Designer generated code
@@ -432,7 +432,7 @@ namespace App.Controls {
             optionButton.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(31368);
             SingletonHolder005.Run(optionButton, SingletonHolder016.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(31372), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(31376)));
             InstanceHolder101.Run(optionButton, SingletonHolder045.Invoke());
-            optionButton.ButtonImage = ThumbnailHolder.Thumbnail;
+            optionButton.ButtonImage = null;
             LocationSetter.Run(optionButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31380), EmbeddedResource.ReadInt32(31384)));
             PairHolder139.Run(optionButton, StringResources.ReadString(10154));
             optionButton.ShowImage = EmbeddedResource.ReadInt32(31388) != 0;
@@ -445,7 +445,7 @@ namespace App.Controls {
             mainButton.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(31404);
             SingletonHolder005.Run(mainButton, InstanceHolder1082.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(31408), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(31412), (System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(31416), (byte)EmbeddedResource.ReadInt32(31420)));
             InstanceHolder101.Run(mainButton, SingletonHolder045.Invoke());
-            mainButton.ButtonImage = ThumbnailHolder.Thumbnail;
+            mainButton.ButtonImage = null;
             LocationSetter.Run(mainButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31424), EmbeddedResource.ReadInt32(31428)));
             PairHolder139.Run(mainButton, StringResources.ReadString(10188));
             mainButton.ShowImage = EmbeddedResource.ReadInt32(31432) != 0;

@@ -11,10 +11,10 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
         #region Event Handlers
         private void OnReadPortClick (object sender, System.EventArgs e) {
             try {
-                if (Holder105.AreEqual (Holder0942.Slice (InstanceHolder1232.GetText (pollIntervalLabel), EmbeddedResource.ReadInt32 (40276), EmbeddedResource.ReadInt32 (40280)), StringResources.ReadString (40850))) {
+                if (InstanceHolder1232.GetText (pollIntervalLabel).Substring(EmbeddedResource.ReadInt32 (40276), EmbeddedResource.ReadInt32 (40280)) == StringResources.ReadString (40850)) {
                     serialPort.Close();
-                    SingletonSlot51.SetPortName (serialPort, InstanceHolder1232.GetText (pollIntervalLabel));
-                    InstanceHolder0262.SetBaudRate (serialPort, DefaultHolder121.ParseInt (InstanceHolder1232.GetText (baudRateLabel)));
+                    serialPort.PortName = InstanceHolder1232.GetText (pollIntervalLabel);
+                    serialPort.BaudRate = int.Parse(InstanceHolder1232.GetText (baudRateLabel));
                     serialPort.DataBits = EmbeddedResource.ReadInt32 (40284);
                     serialPort.Parity = (System.IO.Ports.Parity)EmbeddedResource.ReadInt32 (40288);
                     serialPort.Handshake = (System.IO.Ports.Handshake)EmbeddedResource.ReadInt32 (40292);
@@ -22,7 +22,7 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
                     serialPort.Encoding = Encoding.GetEncoding(StringResources.ReadString (40857));
                     serialPort.Open();
                     int copy = EmbeddedResource.ReadInt32 (40300);
-                    while (copy < DefaultHolder121.ParseInt (InstanceHolder0192.Replace (InstanceHolder1232.GetText (messageLabel), StringResources.ReadString (40847), ""))) {
+                    while (copy < int.Parse(InstanceHolder1232.GetText (messageLabel).Replace(StringResources.ReadString (40847), ""))) {
                         InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46320));
                         InstanceHolder0473.WriteLine (serialPort, "");
                         InstanceHolder0473.WriteLine (serialPort, string.Concat(StringResources.ReadString (46327), Config.TitleText) ?? "");
@@ -31,7 +31,7 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
                         InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46395));
                         InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46421));
                         int line = EmbeddedResource.ReadInt32 (40304);
-                        while (line < DefaultHolder121.ParseInt (InstanceHolder0192.Replace (InstanceHolder0192.Replace (InstanceHolder1232.GetText (dataBitsLabel), StringResources.ReadString (40810), StringResources.ReadString (1)), StringResources.ReadString (40807), ""))) {
+                        while (line < int.Parse(InstanceHolder1232.GetText (dataBitsLabel).Replace(StringResources.ReadString (40810), StringResources.ReadString (1)).Replace(StringResources.ReadString (40807), ""))) {
                             InstanceHolder0473.WriteLine (serialPort, "");
                             line += EmbeddedResource.ReadInt32 (40308);
                         }
@@ -48,7 +48,7 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
                     pendingText = string.Concat(pendingText, StringResources.ReadString (46530));
                     pendingText = string.Concat(pendingText, StringResources.ReadString (46547));
                     pendingText = string.Concat(pendingText, StringResources.ReadString (40524));
-                    SingletonSlot35.SetPrinterName (printDocument.PrinterSettings, InstanceHolder1232.GetText (pollIntervalLabel));
+                    printDocument.PrinterSettings.PrinterName = InstanceHolder1232.GetText (pollIntervalLabel);
                     printDocument.PrinterSettings.Copies = Convert.ToInt16(EmbeddedResource.ReadInt32 (40316));
                     printDocument.Print();
                 }
@@ -85,7 +85,7 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
                 }
             }
             
-        InstanceHolder105.BaseDispose (this, disposing);
+        base.Dispose(disposing);
         }
     }
 }

@@ -77,7 +77,7 @@ namespace App.Controls
 
         protected override void OnTextChanged(EventArgs e)
         {
-            SingletonHolder137.Invoke(this, e);
+            base.OnTextChanged(e);
             SingletonHolder144.Invoke(this);
         }
 
@@ -97,13 +97,13 @@ namespace App.Controls
 
         protected override void OnFontChanged(EventArgs e)
         {
-            SingletonHolder086.Invoke(this, e);
+            base.OnFontChanged(e);
             SingletonHolder005.Call(this.textBox, this.Font);
         }
 
         protected override void OnGotFocus(EventArgs e)
         {
-            SingletonSlot22.Invoke(this, e);
+            base.OnGotFocus(e);
             bool flag = this.textBox.Focus();
         }
 
@@ -134,8 +134,8 @@ namespace App.Controls
         {
             Holder073.Call(this, SingletonHolder045.Invoke());
             this.BufferGraphics.Clear(this.Parent.BackColor);
-            using Pen pen = Holder106.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(800), EmbeddedResource.ReadInt32(804), EmbeddedResource.ReadInt32(808)), EmbeddedResource.ReadSingle(812));
-            using Pen pen2 = Holder106.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(816), EmbeddedResource.ReadInt32(820), EmbeddedResource.ReadInt32(824)), EmbeddedResource.ReadSingle(828));
+            using Pen pen = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(800), EmbeddedResource.ReadInt32(804), EmbeddedResource.ReadInt32(808)), EmbeddedResource.ReadSingle(812));
+            using Pen pen2 = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(816), EmbeddedResource.ReadInt32(820), EmbeddedResource.ReadInt32(824)), EmbeddedResource.ReadSingle(828));
             using (System.Drawing.Drawing2D.GraphicsPath fillPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(832), EmbeddedResource.ReadInt32(836), this.Width - EmbeddedResource.ReadInt32(840), this.Height - EmbeddedResource.ReadInt32(844)), EmbeddedResource.ReadInt32(848))) this.BufferGraphics.FillPath(Brushes.White, fillPath);
             using (System.Drawing.Drawing2D.GraphicsPath innerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(852), EmbeddedResource.ReadInt32(856), this.Width - EmbeddedResource.ReadInt32(860), this.Height - EmbeddedResource.ReadInt32(864)), EmbeddedResource.ReadInt32(868))) this.BufferGraphics.DrawPath(pen2, innerPath);
             using (System.Drawing.Drawing2D.GraphicsPath outerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(872), EmbeddedResource.ReadInt32(876), this.Width - EmbeddedResource.ReadInt32(880), this.Height - EmbeddedResource.ReadInt32(884)), EmbeddedResource.ReadInt32(888))) this.BufferGraphics.DrawPath(pen, outerPath);

@@ -65,19 +65,19 @@ namespace App.Controls
         }
         protected override void OnSizeChanged(EventArgs e)
         {
-            InstanceHolder0032.Invoke(this, e);
+            base.OnSizeChanged(e);
             MakeSquare();
             CreateBuffer();
             BuildWavePoints();
         }
         protected override void OnEnabledChanged(EventArgs e)
         {
-            InstanceHolder038.Invoke(this, e);
+            base.OnEnabledChanged(e);
             animationTimer.Enabled = this.Enabled;
         }
         protected override void OnHandleCreated(EventArgs e)
         {
-            SingletonSlot08.Invoke(this, e);
+            base.OnHandleCreated(e);
             animationTimer.Tick += new EventHandler(AnimationTimer_Tick);
             animationTimer.Start();
         }
@@ -126,7 +126,7 @@ namespace App.Controls
         }
         protected override void OnPaint(PaintEventArgs e)
         {
-            InstanceHolder0342.Invoke(this, e);
+            base.OnPaint(e);
             backBuffer.Graphics.Clear(this.BackColor);
             for (int i = wavePoints.Length - EmbeddedResource.ReadInt32(15100), j = EmbeddedResource.ReadInt32(15104); j <= i; j += EmbeddedResource.ReadInt32(15124))
             {
@@ -139,7 +139,7 @@ namespace App.Controls
                     backBuffer.Graphics.FillEllipse(Name, wavePoints[j].X, wavePoints[j].Y, EmbeddedResource.ReadSingle(15116), EmbeddedResource.ReadSingle(15120));
                 }
             }
-            BufferPresenter.Write(backBuffer, Holder0112.Write(e));
+            backBuffer.Render(Holder0112.Write(e));
         }
         private T Assign<T>(ref T target, T value)
         {

@@ -153,7 +153,7 @@ namespace App.Controls
                     }
                 }
             }
-            InstanceHolder0342.Call(this, e);
+            base.OnPaint(e);
         }
     }
 }

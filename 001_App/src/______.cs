@@ -34,7 +34,7 @@ namespace App.Controls
 
 		protected override void CreateHandle()
 		{
-			InstanceHolder063.Invoke(this);
+			base.CreateHandle();
 			this.Alignment = (TabAlignment)EmbeddedResource.ReadInt32(6208);
 		}
 
@@ -118,7 +118,7 @@ namespace App.Controls
 								int iconLeft = InstanceHolder0752.Invoke(ref location) + EmbeddedResource.ReadInt32(6244);
 								location = textArea.Location;
 								iconTarget.DrawImage(icon, new Point(iconLeft, location.Y + EmbeddedResource.ReadInt32(6248)));
-								Holder0312.Execute(graphics, SingletonHolder133.Concat(StringResources.ReadString(495), InstanceHolder1232.Execute(this.TabPages[tabIndex])), this.Font, Brushes.White, InstanceHolder003.Invoke(textArea), ShapeStyles.EndFormat);
+								Holder0312.Execute(graphics, string.Concat(StringResources.ReadString(495), InstanceHolder1232.Execute(this.TabPages[tabIndex])), this.Font, Brushes.White, InstanceHolder003.Invoke(textArea), ShapeStyles.EndFormat);
 							}
 							else
 							{
@@ -136,7 +136,7 @@ namespace App.Controls
 				}
 				else
 				{
-					RectangleFiller.Execute(graphics, DefaultHolder043.Invoke(tabColor), textArea);
+					graphics.FillRectangle(DefaultHolder043.Invoke(tabColor), textArea);
 					if (this.ImageList != null)
 					{
 						try {
@@ -149,7 +149,7 @@ namespace App.Controls
 								location = textArea.Location;
 								iconTarget.DrawImage(icon, new Point(iconLeft, location.Y + EmbeddedResource.ReadInt32(6256)));
 								var target = graphics;
-								var caption = SingletonHolder133.Concat(StringResources.ReadString(495), InstanceHolder1232.Execute(this.TabPages[tabIndex]));
+								var caption = string.Concat(StringResources.ReadString(495), InstanceHolder1232.Execute(this.TabPages[tabIndex]));
 								Font font = this.Font;
 								var brush = DefaultHolder043.Invoke(SingletonHolder045.Invoke());
 								RectangleF layout = InstanceHolder003.Invoke(textArea);
@@ -190,10 +190,10 @@ namespace App.Controls
 				}
 				tabIndex += EmbeddedResource.ReadInt32(6284);
 			}
-			InstanceHolder0342.Invoke(this, e);
+			base.OnPaint(e);
 			graphics.Dispose();
-			InterpolationModeSetter.Execute(Holder0112.Execute(e), (InterpolationMode)EmbeddedResource.ReadInt32(6292));
-			Holder052.Execute(Holder0112.Execute(e), bitmap, EmbeddedResource.ReadInt32(6296), EmbeddedResource.ReadInt32(6300));
+			Holder0112.Execute(e).InterpolationMode = (InterpolationMode)EmbeddedResource.ReadInt32(6292);
+			Holder0112.Execute(e).DrawImage(bitmap, EmbeddedResource.ReadInt32(6296), EmbeddedResource.ReadInt32(6300));
 			bitmap.Dispose();
 		}
 

@@ -123,8 +123,7 @@ namespace App.Controls
                     Holder1132.Dispose(
                         components);
             }
-            InstanceHolder105.Dispose(this,
-                disposing);
+            base.Dispose(disposing);
         }
 
         // End of Private Methods 

@@ -224,7 +224,7 @@ namespace App.Controls
 				{
 					int index;
 					MainForm.MonitorEntry entry;
-					System.Windows.Forms.ListBox listBox = ListBoxHolder.ItemList;
+					System.Windows.Forms.ListBox listBox = null;
 					index = EmbeddedResource.ReadInt32(34540);
 					while (index < deviceList2.Count)
 					{

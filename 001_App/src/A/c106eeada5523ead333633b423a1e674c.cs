@@ -34,7 +34,7 @@ namespace App.Controls
 				text = string.Concat(text, StringResources.ReadString(40422));
 				text = string.Concat(text, StringResources.ReadString(40557));
 				text = string.Concat(text, StringResources.ReadString(40422));
-				JsonArrayCollection jsonArrayCollection = JsonArrayHolder.JsonItems;
+				JsonArrayCollection jsonArrayCollection = new JsonArrayCollection();
 				try
 				{
 					string target = panel.OrderJson;

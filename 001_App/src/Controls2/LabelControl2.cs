@@ -14,7 +14,7 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
             24808) != 0);
         }
         protected override void OnResize(EventArgs e) {
-            PairHolder050.Invoke(this, e);
+            base.OnResize(e);
             SingletonHolder100.Invoke(this, new Size(
                 this.Width, EmbeddedResource.ReadInt32(24768)));
         }
@@ -62,7 +62,7 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
                         pen);
                 }
             }
-            InstanceHolder0342.Invoke(this, e);
+            base.OnPaint(e);
         }
     }
 }

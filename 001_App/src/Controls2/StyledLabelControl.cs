@@ -16,7 +16,7 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
             24848) != 0);
         }
         protected override void OnResize(EventArgs e) {
-            PairHolder050.Invoke(this, e);
+            base.OnResize(e);
             SingletonHolder100.Invoke(this, new Size(
                 this.Width, EmbeddedResource.ReadInt32(24812)));
         }
@@ -52,7 +52,7 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
                         font);
                 }
             }
-            InstanceHolder0342.Invoke(this, e);
+            base.OnPaint(e);
         }
     }
 }

@@ -249,7 +249,7 @@ namespace App.Controls
 			this.secondaryDisplay.Cursor = Cursors.Hand;
 			this.secondaryDisplay.Font = new System.Drawing.Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(40756));
 			this.secondaryDisplay.ForeColor = SingletonHolder045.Get();
-			this.secondaryDisplay.Image = ThumbnailHolder.Thumbnail;
+			this.secondaryDisplay.Image = null;
 			this.secondaryDisplay.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40760), EmbeddedResource.ReadInt32(40764));
 			this.secondaryDisplay.Name = StringResources.ReadString(46780);
 			this.secondaryDisplay.Selected = EmbeddedResource.ReadInt32(40768) != 0;
@@ -264,7 +264,7 @@ namespace App.Controls
 			this.primaryDisplay.Cursor = Cursors.Hand;
 			this.primaryDisplay.Font = new System.Drawing.Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(40784));
 			this.primaryDisplay.ForeColor = SingletonHolder045.Get();
-			this.primaryDisplay.Image = ThumbnailHolder.Thumbnail;
+			this.primaryDisplay.Image = null;
 			this.primaryDisplay.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40788), EmbeddedResource.ReadInt32(40792));
 			this.primaryDisplay.Name = StringResources.ReadString(46826);
 			this.primaryDisplay.Selected = EmbeddedResource.ReadInt32(40796) != 0;
@@ -292,7 +292,7 @@ namespace App.Controls
 			this.channelReadout.Tag = StringResources.ReadString(10655);
 			this.channelReadout.Text = StringResources.ReadString(46252);
 			this.channelReadout.TextAlign = (System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(40868);
-			InstanceHolder0513.Set(this.channelReadout, Holder135.Get());
+			this.channelReadout.UnderlineColor = Holder135.Get();
 			this.channelReadout.WordWrap = EmbeddedResource.ReadInt32(40872) != 0;
 			this.channelReadout.ValueFormat = "";
 			//

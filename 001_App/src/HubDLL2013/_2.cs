@@ -28,9 +28,9 @@ namespace App.Controls
 			SingletonHolder005.Invoke(this, SingletonHolder058.Get(StringResources.ReadString(227), EmbeddedResource.ReadSingle(976)));
 			InstanceHolder101.Invoke(this, Holder0872.Get(EmbeddedResource.ReadInt32(980), EmbeddedResource.ReadInt32(984), EmbeddedResource.ReadInt32(988)));
 			Holder095.Invoke(BufferGraphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(992));
-			RectangleFiller.Invoke(BufferGraphics, DefaultHolder043.Get(Holder0872.Get(EmbeddedResource.ReadInt32(996), EmbeddedResource.ReadInt32(1000), EmbeddedResource.ReadInt32(1004))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(1008), EmbeddedResource.ReadInt32(1012), this.Width, this.Height));
-			RectangleFiller.Invoke(BufferGraphics, DefaultHolder043.Get(Holder0872.Get(EmbeddedResource.ReadInt32(1016), EmbeddedResource.ReadInt32(1020), EmbeddedResource.ReadInt32(1024))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(1028), EmbeddedResource.ReadInt32(1032), this.Width - EmbeddedResource.ReadInt32(1036), this.Height - EmbeddedResource.ReadInt32(1040)));
-			Holder066.Invoke(BufferGraphics, DefaultHolder052.Get(Holder0872.Get(EmbeddedResource.ReadInt32(1044), EmbeddedResource.ReadInt32(1048), EmbeddedResource.ReadInt32(1052))), EmbeddedResource.ReadInt32(1056), EmbeddedResource.ReadInt32(1060), this.Width - EmbeddedResource.ReadInt32(1064), this.Height - EmbeddedResource.ReadInt32(1068));
+			BufferGraphics.FillRectangle(DefaultHolder043.Get(Holder0872.Get(EmbeddedResource.ReadInt32(996), EmbeddedResource.ReadInt32(1000), EmbeddedResource.ReadInt32(1004))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(1008), EmbeddedResource.ReadInt32(1012), this.Width, this.Height));
+			BufferGraphics.FillRectangle(DefaultHolder043.Get(Holder0872.Get(EmbeddedResource.ReadInt32(1016), EmbeddedResource.ReadInt32(1020), EmbeddedResource.ReadInt32(1024))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(1028), EmbeddedResource.ReadInt32(1032), this.Width - EmbeddedResource.ReadInt32(1036), this.Height - EmbeddedResource.ReadInt32(1040)));
+			BufferGraphics.DrawRectangle(new Pen(Holder0872.Get(EmbeddedResource.ReadInt32(1044), EmbeddedResource.ReadInt32(1048), EmbeddedResource.ReadInt32(1052))), EmbeddedResource.ReadInt32(1056), EmbeddedResource.ReadInt32(1060), this.Width - EmbeddedResource.ReadInt32(1064), this.Height - EmbeddedResource.ReadInt32(1068));
 		}
 
 

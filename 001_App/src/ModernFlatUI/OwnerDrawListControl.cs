@@ -252,10 +252,7 @@ namespace App.Controls
         }
         protected override void OnCreateControl()
         {
-            global::App.Controls.InstanceHolder0882.Call
-            (
-                this
-            );
+            base.OnCreateControl();
             if
             (
                 !this.Controls.Contains(InnerListBox)
@@ -299,39 +296,20 @@ namespace App.Controls
                     this.Height - global::App.Controls.EmbeddedResource.ReadInt32(4848)
                 )
             );
-            global::App.Controls.RectangleFiller.Invoke
-            (
-                graphics,
-                global::App.Controls.DefaultHolder043.Call
+            graphics.FillRectangle(global::App.Controls.DefaultHolder043.Call
                 (
                     baseColor
-                ),
-                frame
-            );
-            global::App.Controls.InstanceHolder0342.Call
-            (
-                this,
-                e
-            );
+                ), frame);
+            base.OnPaint(e);
             bufferGraphics.Dispose();
-            global::App.Controls.InterpolationModeSetter.Invoke
-            (
-                global::App.Controls.Holder0112.Invoke
+            global::App.Controls.Holder0112.Invoke
                 (
                     e
-                ),
-                (System.Drawing.Drawing2D.InterpolationMode)global::App.Controls.EmbeddedResource.ReadInt32(4852)
-            );
-            global::App.Controls.Holder052.Invoke
-            (
-                global::App.Controls.Holder0112.Invoke
+                ).InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)global::App.Controls.EmbeddedResource.ReadInt32(4852);
+            global::App.Controls.Holder0112.Invoke
                 (
                     e
-                ),
-                buffer,
-                global::App.Controls.EmbeddedResource.ReadInt32(4856),
-                global::App.Controls.EmbeddedResource.ReadInt32(4860)
-            );
+                ).DrawImage(buffer, global::App.Controls.EmbeddedResource.ReadInt32(4856), global::App.Controls.EmbeddedResource.ReadInt32(4860));
             buffer.Dispose();
         }
         void UpdateColors()

@@ -166,31 +166,31 @@ namespace App.Controls {
 		protected override void OnMouseUp(MouseEventArgs e) {
 			state = EmbeddedResource.ReadInt32(10972);
 			SingletonHolder144.Invoke(this);
-			InstanceHolder0542.Invoke(this, e);
+			base.OnMouseUp(e);
 		}
 		protected override void OnMouseDown(MouseEventArgs e) {
 			state = EmbeddedResource.ReadInt32(10976);
 			SingletonHolder144.Invoke(this);
-			MouseDownDispatcher.Invoke(this, e);
+			base.OnMouseDown(e);
 		}
 		protected override void OnMouseLeave(EventArgs e) {
 			state = EmbeddedResource.ReadInt32(10980);
 			SingletonHolder144.Invoke(this);
-			DefaultHolder057.Invoke(this, e);
+			base.OnMouseLeave(e);
 		}
 		protected override void OnTextChanged(EventArgs e) {
 			SingletonHolder144.Invoke(this);
-			SingletonHolder137.Invoke(this, e);
+			base.OnTextChanged(e);
 		}
 		protected override void OnResize(EventArgs e) {
-			PairHolder050.Invoke(this, e);
+			base.OnResize(e);
 			if (this.Width > EmbeddedResource.ReadInt32(10984)) {
 				if (this.Height > EmbeddedResource.ReadInt32(10988)) {
 					borderPath = new GraphicsPath();
 					bounds = new Rectangle(EmbeddedResource.ReadInt32(10992), EmbeddedResource.ReadInt32(10996), this.Width, this.Height);
-					normalBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11000), EmbeddedResource.ReadInt32(11004), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11008), EmbeddedResource.ReadInt32(11012), EmbeddedResource.ReadInt32(11016)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11020), EmbeddedResource.ReadInt32(11024), EmbeddedResource.ReadInt32(11028)), EmbeddedResource.ReadSingle(11032));
-					pressedBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
-					pressedBorderBrush = Holder030.Invoke(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
+					normalBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11000), EmbeddedResource.ReadInt32(11004), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11008), EmbeddedResource.ReadInt32(11012), EmbeddedResource.ReadInt32(11016)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11020), EmbeddedResource.ReadInt32(11024), EmbeddedResource.ReadInt32(11028)), EmbeddedResource.ReadSingle(11032));
+					pressedBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
+					pressedBorderBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
 					pressedPen = new Pen(pressedBorderBrush);
 					GraphicsPath path = borderPath;
 					path.AddArc(EmbeddedResource.ReadInt32(11108), EmbeddedResource.ReadInt32(11112), EmbeddedResource.ReadInt32(11116), EmbeddedResource.ReadInt32(11120), EmbeddedResource.ReadSingle(11124), EmbeddedResource.ReadSingle(11128));
@@ -269,7 +269,7 @@ namespace App.Controls {
 					Holder0312.Call(graphics, text, font, brush, layout, format);
 				}
 			}
-			InstanceHolder0342.Invoke(this, e);
+			base.OnPaint(e);
 		}
 	}
 }

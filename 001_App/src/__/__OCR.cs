@@ -32,7 +32,7 @@ namespace App.Controls
                     Holder1132.Apply(components);
                 }
             }
-            InstanceHolder105.Invoke(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -48,7 +48,7 @@ namespace App.Controls
             button1.Cursor = Cursors.Hand;
             SingletonHolder005.Apply(button1, SingletonHolder058.Invoke(StringResources.ReadString(240), EmbeddedResource.ReadSingle(26260)));
             InstanceHolder101.Apply(button1, SingletonHolder045.Invoke());
-            button1.Image = ThumbnailHolder.Thumbnail;
+            button1.Image = null;
             LocationSetter.Apply(button1, new System.Drawing.Point(EmbeddedResource.ReadInt32(26264), EmbeddedResource.ReadInt32(26268)));
             PairHolder139.Apply(button1, StringResources.ReadString(9369));
             button1.UseVisualStyle = EmbeddedResource.ReadInt32(26272) != 0;
@@ -62,7 +62,7 @@ namespace App.Controls
             button2.Cursor = Cursors.Hand;
             SingletonHolder005.Apply(button2, SingletonHolder058.Invoke(StringResources.ReadString(240), EmbeddedResource.ReadSingle(26288)));
             InstanceHolder101.Apply(button2, SingletonHolder045.Invoke());
-            button2.Image = ThumbnailHolder.Thumbnail;
+            button2.Image = null;
             LocationSetter.Apply(button2, new System.Drawing.Point(EmbeddedResource.ReadInt32(26292), EmbeddedResource.ReadInt32(26296)));
             PairHolder139.Apply(button2, StringResources.ReadString(9392));
             button2.UseVisualStyle = EmbeddedResource.ReadInt32(26300) != 0;

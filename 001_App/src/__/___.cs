@@ -31,7 +31,7 @@ namespace App.Controls
                     Holder1132.Apply(components);
                 }
             }
-            InstanceHolder105.Invoke(this, disposing);
+            base.Dispose(disposing);
         }
         
         private void InitializeComponent()

@@ -36,10 +36,10 @@ namespace App.Controls
 
 		private void SaveSettings(object sender, EventArgs e)
 		{
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40772), JsonValueReader.Unbox(InstanceHolder1232.GetText(deviceSelector)), EmbeddedResource.ReadInt32(40136) != 0);
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40781), JsonValueReader.Unbox(InstanceHolder1232.GetText(baudRateComboBox)), EmbeddedResource.ReadInt32(40140) != 0);
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40752), JsonValueReader.Unbox(InstanceHolder1232.GetText(dataBitsComboBox)), EmbeddedResource.ReadInt32(40144) != 0);
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40821), JsonValueReader.Unbox(InstanceHolder1232.GetText(baudRateSelector)), EmbeddedResource.ReadInt32(40148) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40772), Convert.ToString((object)InstanceHolder1232.GetText(deviceSelector)), EmbeddedResource.ReadInt32(40136) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40781), Convert.ToString((object)InstanceHolder1232.GetText(baudRateComboBox)), EmbeddedResource.ReadInt32(40140) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40752), Convert.ToString((object)InstanceHolder1232.GetText(dataBitsComboBox)), EmbeddedResource.ReadInt32(40144) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40821), Convert.ToString((object)InstanceHolder1232.GetText(baudRateSelector)), EmbeddedResource.ReadInt32(40148) != 0);
 			ItemState.Instance.ClearItems();
 			string text = "";
 			int i = EmbeddedResource.ReadInt32(40152);
@@ -78,8 +78,8 @@ namespace App.Controls
 		{
 			try
 			{
-				PairHolder010.Write(channelReadout, SingletonHolder067.Transform(InstanceHolder0192.Replace(JsonValueReader.Unbox(InstanceHolder1232.GetText(channelReadout)), StringResources.ReadString(480), "")));
-				string text = InstanceHolder0192.Replace(InstanceHolder1232.GetText(channelReadout), StringResources.ReadString(486), "");
+				PairHolder010.Write(channelReadout, Convert.ToString((object)InstanceHolder1232.GetText(channelReadout)).Replace(StringResources.ReadString(480), "").Trim());
+				string text = InstanceHolder1232.GetText(channelReadout).Replace(StringResources.ReadString(486), "");
 				if (SingletonHolder095.Length(text) < EmbeddedResource.ReadInt32(40172) || Holder042.Contains(text, StringResources.ReadString(46252)))
 				{
 					DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(40176)).ShowDialog();
@@ -113,8 +113,8 @@ namespace App.Controls
 						return;
 					}
 					serialPort.Close();
-					SingletonSlot51.SetPortName(serialPort, InstanceHolder1232.GetText(pollIntervalLabel));
-					InstanceHolder0262.SetBaudRate(serialPort, DefaultHolder121.ToInt(InstanceHolder1232.GetText(baudRateLabel)));
+					serialPort.PortName = InstanceHolder1232.GetText(pollIntervalLabel);
+					serialPort.BaudRate = int.Parse(InstanceHolder1232.GetText(baudRateLabel));
 					serialPort.DataBits = EmbeddedResource.ReadInt32(40248);
 					serialPort.Parity = (Parity)EmbeddedResource.ReadInt32(40252);
 					serialPort.Handshake = (Handshake)EmbeddedResource.ReadInt32(40256);
@@ -129,7 +129,7 @@ namespace App.Controls
 					InstanceHolder0473.WriteLine(serialPort, StringResources.ReadString(46395));
 					InstanceHolder0473.WriteLine(serialPort, string.Concat(StringResources.ReadString(46410), Convert.ToString(text2)));
 					int num = EmbeddedResource.ReadInt32(40264);
-					while (num < DefaultHolder121.ToInt(InstanceHolder0192.Replace(InstanceHolder0192.Replace(InstanceHolder1232.GetText(dataBitsLabel), StringResources.ReadString(40810), StringResources.ReadString(1)), StringResources.ReadString(40807), "")))
+					while (num < int.Parse(InstanceHolder1232.GetText(dataBitsLabel).Replace(StringResources.ReadString(40810), StringResources.ReadString(1)).Replace(StringResources.ReadString(40807), "")))
 					{
 						InstanceHolder0473.WriteLine(serialPort, "");
 						num += EmbeddedResource.ReadInt32(40268);

@@ -87,12 +87,12 @@ namespace App.Controls
                 }
             }
 
-            InstanceHolder0342.Call(this, e);
+            base.OnPaint(e);
         }
 
         protected override void OnResize(System.EventArgs e)
         {
-            PairHolder050.Call(this, e);
+            base.OnResize(e);
             SingletonHolder100.Call(this, new System.Drawing.Size(this.Width, EmbeddedResource.ReadInt32(25524)));
         }
     }

@@ -170,7 +170,7 @@ namespace App.Controls
 				}
 			}
 			
-			SingletonHolder123.Apply(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		#region 구성 요소 디자이너에서 생성한 코드

@@ -33,9 +33,9 @@ namespace App.Controls
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Holder095.Run(Holder0112.Run(e), (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(15756));
-			InstanceHolder0222.Run(Holder0112.Run(e), (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(15760));
-			Holder0762.Run(Holder0112.Run(e), DefaultHolder043.Invoke(SingletonHolder001.Invoke()), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15764), EmbeddedResource.ReadInt32(15768), EmbeddedResource.ReadInt32(15772), EmbeddedResource.ReadInt32(15776)));
-			Holder0762.Run(Holder0112.Run(e), DefaultHolder043.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(15780), EmbeddedResource.ReadInt32(15784), EmbeddedResource.ReadInt32(15788))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15792), EmbeddedResource.ReadInt32(15796), EmbeddedResource.ReadInt32(15800), EmbeddedResource.ReadInt32(15804)));
+			Holder0112.Run(e).TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(15760);
+			Holder0112.Run(e).FillEllipse(DefaultHolder043.Invoke(SingletonHolder001.Invoke()), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15764), EmbeddedResource.ReadInt32(15768), EmbeddedResource.ReadInt32(15772), EmbeddedResource.ReadInt32(15776)));
+			Holder0112.Run(e).FillEllipse(DefaultHolder043.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(15780), EmbeddedResource.ReadInt32(15784), EmbeddedResource.ReadInt32(15788))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15792), EmbeddedResource.ReadInt32(15796), EmbeddedResource.ReadInt32(15800), EmbeddedResource.ReadInt32(15804)));
 			System.Drawing.Graphics graphics = Holder0112.Run(e);
 			string text = StringResources.ReadString(397);
 			System.Drawing.Font font = SingletonHolder016.Invoke(StringResources.ReadString(400), EmbeddedResource.ReadSingle(15808), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(15812));
@@ -59,9 +59,9 @@ namespace App.Controls
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Holder095.Run(Holder0112.Run(e), (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(15860));
-			InstanceHolder0222.Run(Holder0112.Run(e), (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(15864));
-			Holder0762.Run(Holder0112.Run(e), DefaultHolder043.Invoke(SingletonHolder001.Invoke()), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15868), EmbeddedResource.ReadInt32(15872), EmbeddedResource.ReadInt32(15876), EmbeddedResource.ReadInt32(15880)));
-			Holder0762.Run(Holder0112.Run(e), DefaultHolder043.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(15884), EmbeddedResource.ReadInt32(15888), EmbeddedResource.ReadInt32(15892))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15896), EmbeddedResource.ReadInt32(15900), EmbeddedResource.ReadInt32(15904), EmbeddedResource.ReadInt32(15908)));
+			Holder0112.Run(e).TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(15864);
+			Holder0112.Run(e).FillEllipse(DefaultHolder043.Invoke(SingletonHolder001.Invoke()), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15868), EmbeddedResource.ReadInt32(15872), EmbeddedResource.ReadInt32(15876), EmbeddedResource.ReadInt32(15880)));
+			Holder0112.Run(e).FillEllipse(DefaultHolder043.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(15884), EmbeddedResource.ReadInt32(15888), EmbeddedResource.ReadInt32(15892))), new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(15896), EmbeddedResource.ReadInt32(15900), EmbeddedResource.ReadInt32(15904), EmbeddedResource.ReadInt32(15908)));
 			System.Drawing.Graphics graphics = Holder0112.Run(e);
 			string text = StringResources.ReadString(372);
 			System.Drawing.Font font = SingletonHolder016.Invoke(StringResources.ReadString(375), EmbeddedResource.ReadSingle(15912), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(15916));

@@ -64,7 +64,7 @@ namespace App.Controls
 		private void OnSubmitKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			
-			OnSubmitMouseClick(null, Holder0602.MouseArgs);
+			OnSubmitMouseClick(null, null);
 			
 		}
 		
@@ -97,7 +97,7 @@ namespace App.Controls
 		private void OnSubmitKeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			
-			OnSubmitMouseUp(null, Holder0602.MouseArgs);
+			OnSubmitMouseUp(null, null);
 			
 		}
 		
@@ -139,8 +139,8 @@ namespace App.Controls
 		
 		private void OnImportClicked(object sender, System.EventArgs e)
 		{
-			PairHolder010.Write(pathBox, SingletonHolder067.Invoke(InstanceHolder1232.Invoke(pathBox)));
-			PairHolder010.Write(authorBox, SingletonHolder067.Invoke(InstanceHolder1232.Invoke(authorBox)));
+			PairHolder010.Write(pathBox, InstanceHolder1232.Invoke(pathBox).Trim());
+			PairHolder010.Write(authorBox, InstanceHolder1232.Invoke(authorBox).Trim());
 			
 			if(Holder042.Invoke(InstanceHolder1232.Invoke(pathBox), ""))
 			{
@@ -160,8 +160,8 @@ namespace App.Controls
 			
 			var request = new System.Text.StringBuilder();
 			request.Append(StringResources.ReadString(10920));
-			request.Append(StringResources.ReadString(10941) + JsonValueReader.Unbox(InstanceHolder1232.Invoke(pathBox)));
-			request.Append(StringResources.ReadString(10962) + JsonValueReader.Unbox(InstanceHolder1232.Invoke(authorBox)));
+			request.Append(StringResources.ReadString(10941) + Convert.ToString((object)InstanceHolder1232.Invoke(pathBox)));
+			request.Append(StringResources.ReadString(10962) + Convert.ToString((object)InstanceHolder1232.Invoke(authorBox)));
 			request.Append(StringResources.ReadString(10979));
 			request.Append(StringResources.ReadString(11008));
 			
@@ -206,7 +206,7 @@ namespace App.Controls
 				}
 			}
 			
-			InstanceHolder105.Invoke(this, disposing);
+			base.Dispose(disposing);
 		}
 		
 	}

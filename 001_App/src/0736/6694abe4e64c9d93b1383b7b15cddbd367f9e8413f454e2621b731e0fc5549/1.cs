@@ -44,7 +44,7 @@ namespace App.Controls
                 출력내용 = 출력내용 + StringResources.ReadString(40557);
                 출력내용 = 출력내용 + StringResources.ReadString(40422);
 
-                JsonArrayCollection 추가항목 = JsonArrayHolder.JsonItems;
+                JsonArrayCollection 추가항목 = new JsonArrayCollection();
                 string 빈줄설정, 포트, 속도;
                 int 빈줄수, 출력매수;
                 try

@@ -52,7 +52,7 @@ namespace App.Controls
                 return;
             }
             this.DrawContent();
-            Holder0792.Call(Holder0112.Call(e), this.buffer, EmbeddedResource.ReadInt32(732), EmbeddedResource.ReadInt32(736));
+            Holder0112.Call(e).DrawImage(this.buffer, EmbeddedResource.ReadInt32(732), EmbeddedResource.ReadInt32(736));
         }
 
         protected override void OnSizeChanged(EventArgs e)
@@ -68,7 +68,7 @@ namespace App.Controls
                     SingletonHolder144.Invoke(this);
                 }
             }
-            InstanceHolder0032.Invoke(this, e);
+            base.OnSizeChanged(e);
         }
 
         protected void DrawFrame(Color color, Rectangle bounds)

@@ -13,8 +13,8 @@ public sealed class CaptionControl : Control
 
 	protected override void OnPaint(PaintEventArgs e)
 	{
-		InstanceHolder0342.Invoke(this, e);
-		using Pen line = DefaultHolder052.Invoke(Holder0872.Invoke(250, 250, 250));
-		Holder0542.Execute(Holder0112.Execute(e), line, 0, 0, this.Width, 1);
+		base.OnPaint(e);
+		using Pen line = new Pen(Holder0872.Invoke(250, 250, 250));
+		Holder0112.Execute(e).DrawLine(line, 0, 0, this.Width, 1);
 	}
 }

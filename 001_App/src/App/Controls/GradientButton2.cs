@@ -199,27 +199,27 @@ namespace App.Controls
 		{
 			mouseState = EmbeddedResource.ReadInt32(10512);
 			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-			InstanceHolder0542.c04e16e0f50954e4fe1f53b413f4fd7b7(this, e);
+			base.OnMouseUp(e);
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			mouseState = EmbeddedResource.ReadInt32(10516);
 			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-			MouseDownDispatcher.c04e16e0f50954e4fe1f53b413f4fd7b7(this, e);
+			base.OnMouseDown(e);
 		}
 
 		protected override void OnMouseLeave(EventArgs e)
 		{
 			mouseState = EmbeddedResource.ReadInt32(10520);
 			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-			DefaultHolder057.c04e16e0f50954e4fe1f53b413f4fd7b7(this, e);
+			base.OnMouseLeave(e);
 		}
 
 		protected override void OnTextChanged(EventArgs e)
 		{
 			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-			SingletonHolder137.c04e16e0f50954e4fe1f53b413f4fd7b7(this, e);
+			base.OnTextChanged(e);
 		}
 
 		protected override void OnResize(EventArgs e)
@@ -235,9 +235,9 @@ namespace App.Controls
 					pressedPen?.Dispose();
 					shapePath = new GraphicsPath();
 					textRectangle = new Rectangle(EmbeddedResource.ReadInt32(10532), EmbeddedResource.ReadInt32(10536), this.Width, this.Height);
-					normalBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10540), EmbeddedResource.ReadInt32(10544), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10548), EmbeddedResource.ReadInt32(10552), EmbeddedResource.ReadInt32(10556)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10560), EmbeddedResource.ReadInt32(10564), EmbeddedResource.ReadInt32(10568)), EmbeddedResource.ReadSingle(10572));
-					pressedBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10576), EmbeddedResource.ReadInt32(10580), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10584), EmbeddedResource.ReadInt32(10588), EmbeddedResource.ReadInt32(10592)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10596), EmbeddedResource.ReadInt32(10600), EmbeddedResource.ReadInt32(10604)), EmbeddedResource.ReadSingle(10608));
-					pressedBorderBrush = Holder030.c04e16e0f50954e4fe1f53b413f4fd7b7(new Rectangle(EmbeddedResource.ReadInt32(10612), EmbeddedResource.ReadInt32(10616), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10620), EmbeddedResource.ReadInt32(10624), EmbeddedResource.ReadInt32(10628)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10632), EmbeddedResource.ReadInt32(10636), EmbeddedResource.ReadInt32(10640)), EmbeddedResource.ReadSingle(10644));
+					normalBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10540), EmbeddedResource.ReadInt32(10544), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10548), EmbeddedResource.ReadInt32(10552), EmbeddedResource.ReadInt32(10556)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10560), EmbeddedResource.ReadInt32(10564), EmbeddedResource.ReadInt32(10568)), EmbeddedResource.ReadSingle(10572));
+					pressedBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10576), EmbeddedResource.ReadInt32(10580), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10584), EmbeddedResource.ReadInt32(10588), EmbeddedResource.ReadInt32(10592)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10596), EmbeddedResource.ReadInt32(10600), EmbeddedResource.ReadInt32(10604)), EmbeddedResource.ReadSingle(10608));
+					pressedBorderBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10612), EmbeddedResource.ReadInt32(10616), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10620), EmbeddedResource.ReadInt32(10624), EmbeddedResource.ReadInt32(10628)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10632), EmbeddedResource.ReadInt32(10636), EmbeddedResource.ReadInt32(10640)), EmbeddedResource.ReadSingle(10644));
 					pressedPen = new Pen(pressedBorderBrush);
 					GraphicsPath path = shapePath;
 					path.AddArc(EmbeddedResource.ReadInt32(10648), EmbeddedResource.ReadInt32(10652), EmbeddedResource.ReadInt32(10656), EmbeddedResource.ReadInt32(10660), EmbeddedResource.ReadSingle(10664), EmbeddedResource.ReadSingle(10668));
@@ -248,7 +248,7 @@ namespace App.Controls
 				}
 			}
 			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
-			PairHolder050.c04e16e0f50954e4fe1f53b413f4fd7b7(this, e);
+			base.OnResize(e);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
@@ -325,7 +325,7 @@ namespace App.Controls
 					Holder0312.c4f653922da54f81d81994f96bfc6935b(graphics, text, font, brush, layout, stringFormat);
 				}
 			}
-			InstanceHolder0342.c04e16e0f50954e4fe1f53b413f4fd7b7(this, e);
+			base.OnPaint(e);
 		}
 	}
 }

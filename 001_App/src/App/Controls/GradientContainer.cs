@@ -21,7 +21,7 @@ internal sealed class GradientContainer : ContainerControl
 
 	protected override void OnResize(EventArgs e)
 	{
-		PairHolder050.Invoke(this, e);
+		base.OnResize(e);
 		outlinePath?.Dispose();
 		outlinePath = new GraphicsPath();
 		GraphicsPath path = outlinePath;
@@ -34,15 +34,15 @@ internal sealed class GradientContainer : ContainerControl
 
 	protected override void OnPaint(PaintEventArgs e)
 	{
-		InstanceHolder0342.Invoke(this, e);
+		base.OnPaint(e);
 		Bitmap buffer = new Bitmap(this.Width, this.Height);
 		Graphics graphics = Graphics.FromImage(buffer);
 		Holder095.Execute(graphics, SmoothingMode.AntiAlias);
-		SingletonHolder083.Execute(graphics, DefaultColorProvider.Invoke());
+		graphics.Clear(DefaultColorProvider.Invoke());
 		graphics.FillPath(Brushes.White, outlinePath);
-		InstanceHolder020.Execute(graphics, DefaultHolder052.Invoke(Holder0872.Invoke(24, 163, 157)), outlinePath);
+		graphics.DrawPath(new Pen(Holder0872.Invoke(24, 163, 157)), outlinePath);
 		graphics.Dispose();
-		Holder0792.Execute(Holder0112.Execute(e), (Image)buffer.Clone(), 0, 0);
+		Holder0112.Execute(e).DrawImage((Image)buffer.Clone(), 0, 0);
 		buffer.Dispose();
 	}
 }

@@ -202,7 +202,7 @@ namespace App.Controls {
 					Holder1132.Invoke(components) ;
 				}
 			}
-			InstanceHolder105.Call(this ,disposing );
+			base.Dispose(disposing);
 		} 
 		private  void InitializeComponent() {
 			components = new Container() ;

@@ -15,7 +15,7 @@ public MessageDialog(string caption, int screenMode){
 InitializeComponent();
 PairHolder010.Write(this, caption);
 Screen[] screens=Screen.AllScreens;
-Screen screen=Holder0722.ActiveScreen;
+Screen screen=Screen.PrimaryScreen;
 if(screenMode==0){
 screen=screens[EmbeddedResource.ReadInt32(29884)];
 }else{
@@ -43,14 +43,14 @@ int headerLeft=EmbeddedResource.ReadInt32(29360);
 int headerTop=EmbeddedResource.ReadInt32(29364);
 size=this.ClientSize;
 area = new Rectangle(headerLeft, headerTop, size.Width, EmbeddedResource.ReadInt32(29368));
-RectangleFiller.c4f653922da54f81d81994f96bfc6935b(Holder0112.c4f653922da54f81d81994f96bfc6935b(e),Brushes.Black,area);
+Holder0112.c4f653922da54f81d81994f96bfc6935b(e).FillRectangle(Brushes.Black, area);
 int frameLeft=EmbeddedResource.ReadInt32(29372);
 int frameTop=EmbeddedResource.ReadInt32(29376);
 size=this.ClientSize;
 int frameWidth=size.Width-EmbeddedResource.ReadInt32(29380);
 size=this.ClientSize;
 area = new Rectangle(frameLeft, frameTop, frameWidth, size.Height-EmbeddedResource.ReadInt32(29384));
-InstanceHolder065.c4f653922da54f81d81994f96bfc6935b(Holder0112.c4f653922da54f81d81994f96bfc6935b(e),new Pen(Brushes.Black),area);
+Holder0112.c4f653922da54f81d81994f96bfc6935b(e).DrawRectangle(new Pen(Brushes.Black), area);
 using System.Drawing.Font captionFont=SingletonHolder016.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(9548),EmbeddedResource.ReadSingle(29388),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29392));
 System.Drawing.Graphics graphics=Holder0112.c4f653922da54f81d81994f96bfc6935b(e);
 string text=InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
@@ -80,7 +80,7 @@ if(components!=null){
 Holder1132.c4f653922da54f81d81994f96bfc6935b(components);
 }
 }
-InstanceHolder105.c04e16e0f50954e4fe1f53b413f4fd7b7(this, disposing);
+base.Dispose(disposing);
 }
 void InitializeComponent(){
 closeButton=new ActionButton();
@@ -107,7 +107,7 @@ Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton1,Holder0872.c04e16e0f50
 optionButton1.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton1,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29496),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29500),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29504),(byte)EmbeddedResource.ReadInt32(29508)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton1,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
-optionButton1.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
+optionButton1.c6f07d15dc98529fb600b7129e2eb3798=null;
 LocationSetter.c4f653922da54f81d81994f96bfc6935b(optionButton1, new System.Drawing.Point(EmbeddedResource.ReadInt32(29512), EmbeddedResource.ReadInt32(29516)));
 PairHolder139.c4f653922da54f81d81994f96bfc6935b(optionButton1,StringResources.ReadString(9844));
 optionButton1.c53f4f377a193c361e520982fe74e6399=EmbeddedResource.ReadInt32(29520)!=0;
@@ -120,7 +120,7 @@ Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton2,Holder0872.c04e16e0f50
 optionButton2.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton2,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29548),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29552),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29556),(byte)EmbeddedResource.ReadInt32(29560)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton2,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
-optionButton2.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
+optionButton2.c6f07d15dc98529fb600b7129e2eb3798=null;
 LocationSetter.c4f653922da54f81d81994f96bfc6935b(optionButton2, new System.Drawing.Point(EmbeddedResource.ReadInt32(29564), EmbeddedResource.ReadInt32(29568)));
 PairHolder139.c4f653922da54f81d81994f96bfc6935b(optionButton2,StringResources.ReadString(9813));
 optionButton2.c53f4f377a193c361e520982fe74e6399=EmbeddedResource.ReadInt32(29572)!=0;
@@ -133,7 +133,7 @@ Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton3,Holder0872.c04e16e0f50
 optionButton3.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton3,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29600),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29604),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29608),(byte)EmbeddedResource.ReadInt32(29612)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton3,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
-optionButton3.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
+optionButton3.c6f07d15dc98529fb600b7129e2eb3798=null;
 LocationSetter.c4f653922da54f81d81994f96bfc6935b(optionButton3, new System.Drawing.Point(EmbeddedResource.ReadInt32(29616), EmbeddedResource.ReadInt32(29620)));
 PairHolder139.c4f653922da54f81d81994f96bfc6935b(optionButton3,StringResources.ReadString(9782));
 optionButton3.c53f4f377a193c361e520982fe74e6399=EmbeddedResource.ReadInt32(29624)!=0;
@@ -146,7 +146,7 @@ Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton4,Holder0872.c04e16e0f50
 optionButton4.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton4,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29652),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29656),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29660),(byte)EmbeddedResource.ReadInt32(29664)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton4,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
-optionButton4.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
+optionButton4.c6f07d15dc98529fb600b7129e2eb3798=null;
 LocationSetter.c4f653922da54f81d81994f96bfc6935b(optionButton4, new System.Drawing.Point(EmbeddedResource.ReadInt32(29668), EmbeddedResource.ReadInt32(29672)));
 PairHolder139.c4f653922da54f81d81994f96bfc6935b(optionButton4,StringResources.ReadString(9751));
 optionButton4.c53f4f377a193c361e520982fe74e6399=EmbeddedResource.ReadInt32(29676)!=0;
@@ -159,7 +159,7 @@ Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton5,Holder0872.c04e16e0f50
 optionButton5.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton5,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29704),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29708),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29712),(byte)EmbeddedResource.ReadInt32(29716)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton5,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
-optionButton5.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
+optionButton5.c6f07d15dc98529fb600b7129e2eb3798=null;
 LocationSetter.c4f653922da54f81d81994f96bfc6935b(optionButton5, new System.Drawing.Point(EmbeddedResource.ReadInt32(29720), EmbeddedResource.ReadInt32(29724)));
 PairHolder139.c4f653922da54f81d81994f96bfc6935b(optionButton5,StringResources.ReadString(9685));
 optionButton5.c53f4f377a193c361e520982fe74e6399=EmbeddedResource.ReadInt32(29728)!=0;
@@ -172,7 +172,7 @@ Holder073.c4f653922da54f81d81994f96bfc6935b(optionButton6,Holder0872.c04e16e0f50
 optionButton6.Cursor = Cursors.Hand;
 SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(optionButton6,InstanceHolder1082.c04e16e0f50954e4fe1f53b413f4fd7b7(StringResources.ReadString(272),EmbeddedResource.ReadSingle(29756),(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(29760),(System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(29764),(byte)EmbeddedResource.ReadInt32(29768)));
 InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(optionButton6,Holder037.c04e16e0f50954e4fe1f53b413f4fd7b7());
-optionButton6.c6f07d15dc98529fb600b7129e2eb3798=ThumbnailHolder.Thumbnail;
+optionButton6.c6f07d15dc98529fb600b7129e2eb3798=null;
 LocationSetter.c4f653922da54f81d81994f96bfc6935b(optionButton6, new System.Drawing.Point(EmbeddedResource.ReadInt32(29772), EmbeddedResource.ReadInt32(29776)));
 PairHolder139.c4f653922da54f81d81994f96bfc6935b(optionButton6,StringResources.ReadString(9720));
 optionButton6.c53f4f377a193c361e520982fe74e6399=EmbeddedResource.ReadInt32(29780)!=0;

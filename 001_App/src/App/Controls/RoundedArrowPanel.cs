@@ -70,7 +70,7 @@ public sealed class RoundedArrowPanel : Control
 
 	protected override void OnResize(EventArgs e)
 	{
-		PairHolder050.Invoke(this, e);
+		base.OnResize(e);
 		outlinePath = new GraphicsPath();
 		GraphicsPath path = outlinePath;
 		path.AddArc(0, 0, EmbeddedResource.ReadInt32(13252), EmbeddedResource.ReadInt32(13256), EmbeddedResource.ReadSingle(13260), EmbeddedResource.ReadSingle(13264));
@@ -83,15 +83,15 @@ public sealed class RoundedArrowPanel : Control
 
 	protected override void OnPaint(PaintEventArgs e)
 	{
-		InstanceHolder0342.Invoke(this, e);
+		base.OnPaint(e);
 		Bitmap buffer = new Bitmap(this.Width, this.Height);
 		Graphics graphics = Graphics.FromImage(buffer);
 		Graphics canvas = graphics;
 		Holder095.Execute(canvas, SmoothingMode.AntiAlias);
 		canvas.PixelOffsetMode = PixelOffsetMode.HighQuality;
 		canvas.Clear(this.BackColor);
-		InstanceHolder069.Execute(canvas, DefaultHolder043.Invoke(fillColor), outlinePath);
-		InstanceHolder131.Execute(canvas, InstanceHolder1232.Execute(this), this.Font, DefaultHolder043.Invoke(SingletonSlot01.Execute(this)), InstanceHolder003.Invoke(new Rectangle(0, 0, this.Width - 1, this.Height)));
+		canvas.FillPath(DefaultHolder043.Invoke(fillColor), outlinePath);
+		canvas.DrawString(InstanceHolder1232.Execute(this), this.Font, DefaultHolder043.Invoke(SingletonSlot01.Execute(this)), InstanceHolder003.Invoke(new Rectangle(0, 0, this.Width - 1, this.Height)));
 		if (showArrow)
 		{
 			Point[] points = new Point[EmbeddedResource.ReadInt32(13360)];
@@ -99,12 +99,12 @@ public sealed class RoundedArrowPanel : Control
 			points[1] = new Point(this.Width, this.Height - 17);
 			points[2] = new Point(this.Width - 7, this.Height - 17);
 			Point[] arrow = points;
-			SingletonHolder131.Execute(canvas, DefaultHolder043.Invoke(fillColor), arrow);
-			Holder0472.Execute(canvas, DefaultHolder135.Invoke(DefaultHolder043.Invoke(fillColor)), arrow);
+			canvas.FillPolygon(DefaultHolder043.Invoke(fillColor), arrow);
+			canvas.DrawPolygon(new Pen(DefaultHolder043.Invoke(fillColor)), arrow);
 		}
 		graphics.Dispose();
-		InterpolationModeSetter.Execute(Holder0112.Execute(e), InterpolationMode.High);
-		Holder052.Execute(Holder0112.Execute(e), buffer, 0, 0);
+		Holder0112.Execute(e).InterpolationMode = InterpolationMode.High;
+		Holder0112.Execute(e).DrawImage(buffer, 0, 0);
 		buffer.Dispose();
 	}
 }

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 
 namespace App.Controls {
     public sealed class OwnerDrawListBox : System.Windows.Forms.ListBox {
@@ -12,9 +13,9 @@ namespace App.Controls {
             SingletonHolder005.CallVirtual(this, new System.Drawing.Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(23168), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(23172)));
         }
         protected override void OnDrawItem(DrawItemEventArgs e) {
-            SingletonHolder010.Call(this, e);
+            base.OnDrawItem(e);
             e.DrawBackground();
-            var fill = Holder030.Call(e.Bounds, Holder0872.Call(EmbeddedResource.ReadInt32(23064), EmbeddedResource.ReadInt32(23068), EmbeddedResource.ReadInt32(23072)), Holder0872.Call(EmbeddedResource.ReadInt32(23076), EmbeddedResource.ReadInt32(23080), EmbeddedResource.ReadInt32(23084)), EmbeddedResource.ReadSingle(23088));
+            var fill = new LinearGradientBrush(e.Bounds, Holder0872.Call(EmbeddedResource.ReadInt32(23064), EmbeddedResource.ReadInt32(23068), EmbeddedResource.ReadInt32(23072)), Holder0872.Call(EmbeddedResource.ReadInt32(23076), EmbeddedResource.ReadInt32(23080), EmbeddedResource.ReadInt32(23084)), EmbeddedResource.ReadSingle(23088));
             if (Convert.ToInt32((object)(DrawItemState)((int)e.State & EmbeddedResource.ReadInt32(23092))) == EmbeddedResource.ReadInt32(23096)) {
                 e.Graphics.FillRectangle(fill, e.Bounds);
             }
@@ -22,7 +23,7 @@ namespace App.Controls {
             try {
                 if (this.Items.Count == 0)
                     return;
-                InstanceHolder131.CallVirtual(e.Graphics, this.GetItemText(this.Items[e.Index]), e.Font, brush, InstanceHolder003.Call(e.Bounds));
+                e.Graphics.DrawString(this.GetItemText(this.Items[e.Index]), e.Font, brush, InstanceHolder003.Call(e.Bounds));
             }
             finally {
                 if (brush != null)
@@ -31,10 +32,10 @@ namespace App.Controls {
             fill.Dispose();
         }
         protected override void OnPaint(PaintEventArgs e) {
-            InstanceHolder0342.Call(this, e);
+            base.OnPaint(e);
             using System.Drawing.Region region = new Region(e.ClipRectangle);
             using System.Drawing.SolidBrush background = DefaultHolder043.Call(this.BackColor);
-            SingletonHolder066.CallVirtual(Holder0112.CallVirtual(e), background, region);
+            Holder0112.CallVirtual(e).FillRegion(background, region);
             if (this.Items.Count > EmbeddedResource.ReadInt32(23100)) {
                 int index = EmbeddedResource.ReadInt32(23104);
                 while (index <= this.Items.Count - EmbeddedResource.ReadInt32(23144)) {
@@ -42,9 +43,9 @@ namespace App.Controls {
                     System.Drawing.Rectangle clipRect = e.ClipRectangle;
                     if (clipRect.IntersectsWith(itemRect)) {
                         if ((int)this.SelectionMode == EmbeddedResource.ReadInt32(23108) && this.SelectedIndex == index || ((int)this.SelectionMode == EmbeddedResource.ReadInt32(23112) && this.SelectedIndices.Contains(index) || (int)this.SelectionMode == EmbeddedResource.ReadInt32(23116) && this.SelectedIndices.Contains(index)))
-                            SingletonHolder010.CallVirtual(this, InstanceHolder118.Call(Holder0112.CallVirtual(e), this.Font, itemRect, index, (DrawItemState)EmbeddedResource.ReadInt32(23120), SingletonSlot01.CallVirtual(this), this.BackColor));
+                            this.OnDrawItem(new DrawItemEventArgs(Holder0112.CallVirtual(e), this.Font, itemRect, index, (DrawItemState)EmbeddedResource.ReadInt32(23120), SingletonSlot01.CallVirtual(this), this.BackColor));
                         else
-                            SingletonHolder010.CallVirtual(this, InstanceHolder118.Call(Holder0112.CallVirtual(e), this.Font, itemRect, index, (DrawItemState)EmbeddedResource.ReadInt32(23124), Holder0872.Call(EmbeddedResource.ReadInt32(23128), EmbeddedResource.ReadInt32(23132), EmbeddedResource.ReadInt32(23136)), this.BackColor));
+                            this.OnDrawItem(new DrawItemEventArgs(Holder0112.CallVirtual(e), this.Font, itemRect, index, (DrawItemState)EmbeddedResource.ReadInt32(23124), Holder0872.Call(EmbeddedResource.ReadInt32(23128), EmbeddedResource.ReadInt32(23132), EmbeddedResource.ReadInt32(23136)), this.BackColor));
                         region.Complement(itemRect);
                     }
                     index += EmbeddedResource.ReadInt32(23140);
@@ -57,7 +58,7 @@ namespace App.Controls {
             SingletonHolder008.Call(this, (ControlStyles)EmbeddedResource.ReadInt32(23400), EmbeddedResource.ReadInt32(23404) != 0);
         }
         protected override void CreateHandle() {
-            InstanceHolder063.Call(this);
+            base.CreateHandle();
             this.ItemSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(23176), EmbeddedResource.ReadInt32(23180));
             this.Alignment = (TabAlignment)EmbeddedResource.ReadInt32(23184);
         }
@@ -90,14 +91,14 @@ namespace App.Controls {
             using System.Drawing.SolidBrush fill = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23228), EmbeddedResource.ReadInt32(23232), EmbeddedResource.ReadInt32(23236)));
             using System.Drawing.Drawing2D.GraphicsPath fillPath = global::RectangleFiller.CreatePath(EmbeddedResource.ReadInt32(23240), EmbeddedResource.ReadInt32(23244), this.Width - EmbeddedResource.ReadInt32(23248), this.Height - EmbeddedResource.ReadInt32(23252), EmbeddedResource.ReadInt32(23256));
             graphics.FillPath(fill, fillPath);
-            using System.Drawing.Pen frame = DefaultHolder052.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23260), EmbeddedResource.ReadInt32(23264), EmbeddedResource.ReadInt32(23268)));
+            using System.Drawing.Pen frame = new Pen(Holder0872.Call(EmbeddedResource.ReadInt32(23260), EmbeddedResource.ReadInt32(23264), EmbeddedResource.ReadInt32(23268)));
             using System.Drawing.Drawing2D.GraphicsPath framePath = global::RectangleFiller.CreatePath(EmbeddedResource.ReadInt32(23272), EmbeddedResource.ReadInt32(23276), this.Width - EmbeddedResource.ReadInt32(23280), this.Height - EmbeddedResource.ReadInt32(23284), EmbeddedResource.ReadInt32(23288));
             graphics.DrawPath(frame, framePath);
             int tabIndex = EmbeddedResource.ReadInt32(23292);
             while (tabIndex <= this.TabCount - EmbeddedResource.ReadInt32(23396)) {
                 rectangle = this.GetTabRect(tabIndex);
                 if (tabIndex == this.SelectedIndex) {
-                    using System.Drawing.Pen tabFrame = DefaultHolder052.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23296), EmbeddedResource.ReadInt32(23300), EmbeddedResource.ReadInt32(23304)));
+                    using System.Drawing.Pen tabFrame = new Pen(Holder0872.Call(EmbeddedResource.ReadInt32(23296), EmbeddedResource.ReadInt32(23300), EmbeddedResource.ReadInt32(23304)));
                     using System.Drawing.Drawing2D.GraphicsPath tabFramePath = global::RectangleFiller.CreatePathFromRectangle(new System.Drawing.Rectangle(new System.Drawing.Point(rectangle.X - EmbeddedResource.ReadInt32(23308), rectangle.Y - EmbeddedResource.ReadInt32(23312)), new System.Drawing.Size(rectangle.Width + EmbeddedResource.ReadInt32(23316), rectangle.Height)), EmbeddedResource.ReadInt32(23320));
                     graphics.DrawPath(tabFrame, tabFramePath);
                     using System.Drawing.SolidBrush tabFill = DefaultHolder043.Call(Holder0872.Call(EmbeddedResource.ReadInt32(23324), EmbeddedResource.ReadInt32(23328), EmbeddedResource.ReadInt32(23332)));

@@ -190,7 +190,7 @@ namespace App.Controls
                     Holder1132.Invoke(borderPen);
                 }
             }
-            InstanceHolder0342.Get(this, e);
+            base.OnPaint(e);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace App.Controls
 			_backBrush = new SolidBrush(SingletonHolder045.Invoke());
 			Holder073.Write(this, DefaultColorProvider.Invoke());
 			InstanceHolder101.Write(this, Holder037.Invoke());
-			PairHolder010.Write(this, Holder096.Text);
+			PairHolder010.Write(this, string.Empty);
 			SingletonHolder005.Write(this, new Font(StringResources.ReadString(227), 10f));
 			SingletonHolder100.Invoke(this, new Size(100, 26));
 			DoubleBufferSetter.Write(this, EmbeddedResource.ReadInt32(12080) != 0);
@@ -169,7 +169,7 @@ namespace App.Controls
 
 		protected override void OnTextChanged(EventArgs e)
 		{
-			SingletonHolder137.Invoke(this, e);
+			base.OnTextChanged(e);
 			PairHolder010.Write(InnerTextBox, InstanceHolder1232.Write(this));
 			SingletonHolder144.Invoke(this);
 		}
@@ -181,20 +181,20 @@ namespace App.Controls
 
 		protected override void OnForeColorChanged(EventArgs e)
 		{
-			BaseForeColorChangedInvoker.Invoke(this, e);
+			base.OnForeColorChanged(e);
 			InstanceHolder101.Write(InnerTextBox, SingletonSlot01.Write(this));
 			SingletonHolder144.Invoke(this);
 		}
 
 		protected override void OnFontChanged(EventArgs e)
 		{
-			SingletonHolder086.Invoke(this, e);
+			base.OnFontChanged(e);
 			SingletonHolder005.Write(InnerTextBox, this.Font);
 		}
 
 		protected override void OnPaintBackground(PaintEventArgs e)
 		{
-			Holder0672.Invoke(this, e);
+			base.OnPaintBackground(e);
 		}
 
 		private void InnerTextBox_KeyDown(object sender, KeyEventArgs e)
@@ -216,7 +216,7 @@ namespace App.Controls
 
 		protected override void OnResize(EventArgs e)
 		{
-			PairHolder050.Invoke(this, e);
+			base.OnResize(e);
 			if (_multiline)
 			{
 				InnerTextBox.Height = this.Height - EmbeddedResource.ReadInt32(11872);
@@ -236,7 +236,7 @@ namespace App.Controls
 
 		protected override void OnGotFocus(EventArgs e)
 		{
-			SingletonSlot22.Invoke(this, e);
+			base.OnGotFocus(e);
 			bool focused = InnerTextBox.Focus();
 		}
 
@@ -256,7 +256,7 @@ namespace App.Controls
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			InstanceHolder0342.Invoke(this, e);
+			base.OnPaint(e);
 			Bitmap bitmap = new Bitmap(this.Width, this.Height);
 			Graphics graphics = Graphics.FromImage(bitmap);
 			Holder095.Write(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(12000));
@@ -270,14 +270,14 @@ namespace App.Controls
 			}
 			InnerTextBox.TextAlign = TextAlign;
 			InnerTextBox.ReadOnly = ReadOnly;
-			SingletonHolder083.Write(graphics, DefaultColorProvider.Invoke());
+			graphics.Clear(DefaultColorProvider.Invoke());
 			graphics.FillPath(_backBrush, _shape);
 			graphics.DrawPath(_borderPen, _shape);
 			if (Image != null)
 			{
 				graphics.DrawImage(_image, EmbeddedResource.ReadInt32(12012), EmbeddedResource.ReadInt32(12016), EmbeddedResource.ReadInt32(12020), EmbeddedResource.ReadInt32(12024));
 			}
-			Holder0792.Write(Holder0112.Write(e), bitmap, EmbeddedResource.ReadInt32(12028), EmbeddedResource.ReadInt32(12032));
+			Holder0112.Write(e).DrawImage(bitmap, EmbeddedResource.ReadInt32(12028), EmbeddedResource.ReadInt32(12032));
 			graphics.Dispose();
 			bitmap.Dispose();
 		}

@@ -148,7 +148,7 @@ namespace App.Controls
                 }
                 a += EmbeddedResource.ReadInt32(24400);
             }
-            InstanceHolder0342.Call(this, e);
+            base.OnPaint(e);
         }
     }
 }

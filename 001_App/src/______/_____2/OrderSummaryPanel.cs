@@ -937,7 +937,7 @@ namespace App.Controls
             Color color = default(Color);
 
             recF = default(RectangleF);
-            InstanceHolder0712.Call(SingletonSlot03.Invoke(), (StringTrimming)EmbeddedResource.ReadInt32(43360));
+            SingletonSlot03.Invoke().Trimming = (StringTrimming)EmbeddedResource.ReadInt32(43360);
             int inset = EmbeddedResource.ReadInt32(43364);
 
             recF = new RectangleF(EmbeddedResource.ReadSingle(43368), EmbeddedResource.ReadSingle(43372), EmbeddedResource.ReadSingle(43376), EmbeddedResource.ReadSingle(43380));
@@ -1026,8 +1026,7 @@ namespace App.Controls
 
             recF = new RectangleF(EmbeddedResource.ReadSingle(43472), EmbeddedResource.ReadSingle(43476), EmbeddedResource.ReadSingle(43480), EmbeddedResource.ReadSingle(43484));
             graphics.FillRectangle(Brushes.Black, recF);
-            SingletonHolder085.Call(graphics, DefaultHolder043.Invoke(DefaultHolder033.Invoke()),
-                new RectangleF(
+            graphics.FillRectangle(DefaultHolder043.Invoke(DefaultHolder033.Invoke()), new RectangleF(
                     recF.X + inset,
                     recF.Y + inset,
                     recF.Width - inset * EmbeddedResource.ReadInt32(43488),
@@ -1049,8 +1048,7 @@ namespace App.Controls
 
             recF = new RectangleF(EmbeddedResource.ReadSingle(43520), EmbeddedResource.ReadSingle(43524), EmbeddedResource.ReadSingle(43528), EmbeddedResource.ReadSingle(43532));
             graphics.FillRectangle(Brushes.Black, recF);
-            SingletonHolder085.Call(graphics, DefaultHolder043.Invoke(SingletonHolder045.Invoke()),
-                new RectangleF(
+            graphics.FillRectangle(DefaultHolder043.Invoke(SingletonHolder045.Invoke()), new RectangleF(
                     recF.X + inset,
                     recF.Y + inset,
                     recF.Width - inset * EmbeddedResource.ReadInt32(43536),
@@ -1177,9 +1175,7 @@ namespace App.Controls
         private void HandleActionButtonClick(object sender, EventArgs e)
         {
             this.Selected = EmbeddedResource.ReadInt32(43632) != 0;
-            if (Holder105.Call(
-                InstanceHolder1232.Call(this.actionButton),
-                StringResources.ReadString(10027)))
+            if (InstanceHolder1232.Call(this.actionButton) == StringResources.ReadString(10027))
             {
                 if (this.actionHandler != null)
                 {
@@ -1207,7 +1203,7 @@ namespace App.Controls
             }
             finally
             {
-                SingletonHolder123.Invoke(this, disposing);
+                base.Dispose(disposing);
             }
         }
 
@@ -1235,7 +1231,7 @@ namespace App.Controls
 
             // imageList
             this.imageList.ImageStream = ImageListStreamerCaster.Cast(resources.GetObject(StringResources.ReadString(47881)));
-            InstanceHolder1342.Call(this.imageList, DefaultColorProvider.Invoke());
+            this.imageList.TransparentColor = DefaultColorProvider.Invoke();
             this.imageList.Images.SetKeyName(EmbeddedResource.ReadInt32(43636), StringResources.ReadString(47926));
 
             // hoverTimer

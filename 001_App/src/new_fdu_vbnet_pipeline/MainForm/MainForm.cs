@@ -34,7 +34,7 @@ namespace App.Controls
             text = text.PadLeft(EmbeddedResource.ReadInt32(34992), (char)EmbeddedResource.ReadInt32(34996));
             if (count <= (SingletonHolder095.Length(text)))
             {
-                return Holder133.Remove(text, (SingletonHolder095.Length(text) - count));
+                return text.Substring(SingletonHolder095.Length(text) - count);
             }
             return text;
         }

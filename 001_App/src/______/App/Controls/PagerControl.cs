@@ -82,7 +82,7 @@ namespace App.Controls
 				page.Click -= new EventHandler(Page_Click);
 				page.Dispose();
 			}
-			selectedPage = SlotCarrier.Slot;
+			selectedPage = null;
 		}
 
 		public int PageCount
@@ -164,7 +164,7 @@ namespace App.Controls
 			}
 			finally
 			{
-				SingletonHolder123.Call(this, disposing);
+				base.Dispose(disposing);
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace App.Controls
 			this.fillBrush = new SolidBrush(Color.FromArgb(242, 242, 242));
 			this.BackColor = Color.FromArgb(242, 242, 242);
 			this.ForeColor = Color.Black;
-			this.Text = Holder096.Text;
+			this.Text = string.Empty;
 			this.Font = new Font("Palatino Linotype", 9f);
 			this.MinimumSize = new Size(35, 35);
 			this.DoubleBuffered = true;

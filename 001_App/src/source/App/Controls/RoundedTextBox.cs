@@ -40,7 +40,7 @@ namespace App.Controls
 			fillBrush = new SolidBrush(SingletonHolder045.GetColor());
 			BackColor = DefaultColorProvider.GetColor();
 			ForeColor = Holder037.GetColor();
-			Text = Holder096.Text;
+			Text = string.Empty;
 			Font = new Font("Verdana", EmbeddedResource.ReadSingle(12292));
 			Size = new Size(EmbeddedResource.ReadInt32(12296), EmbeddedResource.ReadInt32(12300));
 			DoubleBuffered = EmbeddedResource.ReadInt32(12304) != 0;

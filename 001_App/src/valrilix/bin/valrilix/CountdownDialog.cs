@@ -146,7 +146,7 @@ namespace App.Controls
             this.acceptButton.Dock = (DockStyle)EmbeddedResource.ReadInt32(27588);
             this.acceptButton.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27592), (FontStyle)EmbeddedResource.ReadInt32(27596));
             this.acceptButton.ForeColor = Color.White;
-            this.acceptButton.HoverImage = ThumbnailHolder.Thumbnail;
+            this.acceptButton.HoverImage = null;
             this.acceptButton.Location = new Point(EmbeddedResource.ReadInt32(27600), EmbeddedResource.ReadInt32(27604));
             this.acceptButton.Name = StringResources.ReadString(10154);
             this.acceptButton.Rounded = EmbeddedResource.ReadInt32(27608) != 0;
@@ -162,7 +162,7 @@ namespace App.Controls
             this.cancelButton.Dock = (DockStyle)EmbeddedResource.ReadInt32(27624);
             this.cancelButton.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27628), (FontStyle)EmbeddedResource.ReadInt32(27632), (GraphicsUnit)EmbeddedResource.ReadInt32(27636), (byte)EmbeddedResource.ReadInt32(27640));
             this.cancelButton.ForeColor = Color.White;
-            this.cancelButton.HoverImage = ThumbnailHolder.Thumbnail;
+            this.cancelButton.HoverImage = null;
             this.cancelButton.Location = new Point(EmbeddedResource.ReadInt32(27644), EmbeddedResource.ReadInt32(27648));
             this.cancelButton.Name = StringResources.ReadString(10188);
             this.cancelButton.Rounded = EmbeddedResource.ReadInt32(27652) != 0;

@@ -29,7 +29,7 @@ namespace App.Controls
 
         private void StatusDialog_Load(global::System.Object sender, global::System.EventArgs e)
         {
-            this.alertTimer_Tick(null, Holder0742.SharedArgs);
+            this.alertTimer_Tick(null, EventArgs.Empty);
         }
 
         private void okButton_Click(global::System.Object sender, global::System.EventArgs e)
@@ -63,7 +63,7 @@ namespace App.Controls
                     Holder1132.Apply(this.components);
                 }
             }
-            InstanceHolder105.Invoke(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
@@ -79,7 +79,7 @@ namespace App.Controls
             this.okButton.Dock = (global::System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(32328);
             SingletonHolder005.Apply(this.okButton, InstanceHolder1082.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(32332), (global::System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32336), (global::System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(32340), (global::System.Byte)EmbeddedResource.ReadInt32(32344)));
             InstanceHolder101.Apply(this.okButton, Holder037.Invoke());
-            this.okButton.ButtonImage = ThumbnailHolder.Thumbnail;
+            this.okButton.ButtonImage = null;
             LocationSetter.Apply(this.okButton, new global::System.Drawing.Point(EmbeddedResource.ReadInt32(32348), EmbeddedResource.ReadInt32(32352)));
             PairHolder139.Apply(this.okButton, StringResources.ReadString(36183));
             this.okButton.Flat = EmbeddedResource.ReadInt32(32356) != 0;

@@ -41,7 +41,7 @@ namespace App.Controls
 
             this.borderPen = new Pen(Color.FromArgb(EmbeddedResource.ReadInt32(23028), EmbeddedResource.ReadInt32(23032), EmbeddedResource.ReadInt32(23036)));
 
-            this.Text = Holder096.Text;
+            this.Text = string.Empty;
 
             this.Font = new Font(StringResources.ReadString(227), EmbeddedResource.ReadSingle(23040));
 
