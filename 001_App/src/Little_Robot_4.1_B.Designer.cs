@@ -10,7 +10,7 @@ namespace App.Controls
         public override void Paint()
         {
             CanvasGraphics.Clear(this.BackColor);
-            Holder095.Invoke(CanvasGraphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(2244));
+            SmoothingModeSetter.Set(CanvasGraphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(2244));
 
             // 테두리, 배경
             System.Drawing.Rectangle bounds = default;
@@ -19,16 +19,16 @@ namespace App.Controls
             switch (CurrentState)
             {
                 case PainterBase.PaintState.Normal:
-                    CanvasGraphics.FillRectangle(DefaultHolder043.Create(this.BackColor), bounds);
-                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2264), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2268));
+                    CanvasGraphics.FillRectangle(SolidBrushFactory.Create(this.BackColor), bounds);
+                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2264), ForeColorGetter.Get(this), EmbeddedResource.ReadInt32(2268));
                     break;
                 case PainterBase.PaintState.Hover:
-                    CanvasGraphics.FillRectangle(DefaultHolder043.Create(HoverBackColor), bounds);
-                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2272), SingletonHolder045.Create(), EmbeddedResource.ReadInt32(2276));
+                    CanvasGraphics.FillRectangle(SolidBrushFactory.Create(HoverBackColor), bounds);
+                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2272), WhiteColor.Get(), EmbeddedResource.ReadInt32(2276));
                     break;
                 case PainterBase.PaintState.Pressed:
-                    CanvasGraphics.FillRectangle(DefaultHolder043.Create(this.BackColor), bounds);
-                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2280), SingletonSlot01.Invoke(this), EmbeddedResource.ReadInt32(2284));
+                    CanvasGraphics.FillRectangle(SolidBrushFactory.Create(this.BackColor), bounds);
+                    DrawButtonText((System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(2280), ForeColorGetter.Get(this), EmbeddedResource.ReadInt32(2284));
                     break;
             }
             this.Cursor = Cursors.Hand;

@@ -203,10 +203,10 @@ namespace App.Controls
             valueLabel = new Label();
             SuspendLayout();
 
-            resultButton.BackColor = DefaultHolder033.Invoke();
+            resultButton.BackColor = OrangeRedColor.Get();
             resultButton.Cursor = Cursors.Hand;
             resultButton.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26628), (FontStyle)EmbeddedResource.ReadInt32(26632), (GraphicsUnit)EmbeddedResource.ReadInt32(26636), (byte)EmbeddedResource.ReadInt32(26640));
-            resultButton.ForeColor = SingletonHolder045.Invoke();
+            resultButton.ForeColor = WhiteColor.Get();
             resultButton.IconImage = null;
             resultButton.Location = new Point(EmbeddedResource.ReadInt32(26644), EmbeddedResource.ReadInt32(26648));
             resultButton.Name = StringResources.ReadString(9553);
@@ -220,7 +220,7 @@ namespace App.Controls
             optionButton8.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26668), EmbeddedResource.ReadInt32(26672), EmbeddedResource.ReadInt32(26676));
             optionButton8.Cursor = Cursors.Hand;
             optionButton8.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26680), (FontStyle)EmbeddedResource.ReadInt32(26684), (GraphicsUnit)EmbeddedResource.ReadInt32(26688), (byte)EmbeddedResource.ReadInt32(26692));
-            optionButton8.ForeColor = Holder037.Invoke();
+            optionButton8.ForeColor = WhiteColor.Get();
             optionButton8.IconImage = null;
             optionButton8.Location = new Point(EmbeddedResource.ReadInt32(26696), EmbeddedResource.ReadInt32(26700));
             optionButton8.Name = StringResources.ReadString(9577);
@@ -233,7 +233,7 @@ namespace App.Controls
             optionButton7.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26720), EmbeddedResource.ReadInt32(26724), EmbeddedResource.ReadInt32(26728));
             optionButton7.Cursor = Cursors.Hand;
             optionButton7.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26732), (FontStyle)EmbeddedResource.ReadInt32(26736), (GraphicsUnit)EmbeddedResource.ReadInt32(26740), (byte)EmbeddedResource.ReadInt32(26744));
-            optionButton7.ForeColor = Holder037.Invoke();
+            optionButton7.ForeColor = WhiteColor.Get();
             optionButton7.IconImage = null;
             optionButton7.Location = new Point(EmbeddedResource.ReadInt32(26748), EmbeddedResource.ReadInt32(26752));
             optionButton7.Name = StringResources.ReadString(9596);
@@ -255,7 +255,7 @@ namespace App.Controls
             optionButton6.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26812), EmbeddedResource.ReadInt32(26816), EmbeddedResource.ReadInt32(26820));
             optionButton6.Cursor = Cursors.Hand;
             optionButton6.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26824), (FontStyle)EmbeddedResource.ReadInt32(26828), (GraphicsUnit)EmbeddedResource.ReadInt32(26832), (byte)EmbeddedResource.ReadInt32(26836));
-            optionButton6.ForeColor = Holder037.Invoke();
+            optionButton6.ForeColor = WhiteColor.Get();
             optionButton6.IconImage = null;
             optionButton6.Location = new Point(EmbeddedResource.ReadInt32(26840), EmbeddedResource.ReadInt32(26844));
             optionButton6.Name = StringResources.ReadString(9685);
@@ -269,7 +269,7 @@ namespace App.Controls
             optionButton5.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26864), EmbeddedResource.ReadInt32(26868), EmbeddedResource.ReadInt32(26872));
             optionButton5.Cursor = Cursors.Hand;
             optionButton5.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26876), (FontStyle)EmbeddedResource.ReadInt32(26880), (GraphicsUnit)EmbeddedResource.ReadInt32(26884), (byte)EmbeddedResource.ReadInt32(26888));
-            optionButton5.ForeColor = Holder037.Invoke();
+            optionButton5.ForeColor = WhiteColor.Get();
             optionButton5.IconImage = null;
             optionButton5.Location = new Point(EmbeddedResource.ReadInt32(26892), EmbeddedResource.ReadInt32(26896));
             optionButton5.Name = StringResources.ReadString(9720);
@@ -283,7 +283,7 @@ namespace App.Controls
             optionButton4.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26916), EmbeddedResource.ReadInt32(26920), EmbeddedResource.ReadInt32(26924));
             optionButton4.Cursor = Cursors.Hand;
             optionButton4.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26928), (FontStyle)EmbeddedResource.ReadInt32(26932), (GraphicsUnit)EmbeddedResource.ReadInt32(26936), (byte)EmbeddedResource.ReadInt32(26940));
-            optionButton4.ForeColor = Holder037.Invoke();
+            optionButton4.ForeColor = WhiteColor.Get();
             optionButton4.IconImage = null;
             optionButton4.Location = new Point(EmbeddedResource.ReadInt32(26944), EmbeddedResource.ReadInt32(26948));
             optionButton4.Name = StringResources.ReadString(9751);
@@ -297,7 +297,7 @@ namespace App.Controls
             optionButton3.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(26968), EmbeddedResource.ReadInt32(26972), EmbeddedResource.ReadInt32(26976));
             optionButton3.Cursor = Cursors.Hand;
             optionButton3.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(26980), (FontStyle)EmbeddedResource.ReadInt32(26984), (GraphicsUnit)EmbeddedResource.ReadInt32(26988), (byte)EmbeddedResource.ReadInt32(26992));
-            optionButton3.ForeColor = Holder037.Invoke();
+            optionButton3.ForeColor = WhiteColor.Get();
             optionButton3.IconImage = null;
             optionButton3.Location = new Point(EmbeddedResource.ReadInt32(26996), EmbeddedResource.ReadInt32(27000));
             optionButton3.Name = StringResources.ReadString(9782);
@@ -311,7 +311,7 @@ namespace App.Controls
             optionButton2.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(27020), EmbeddedResource.ReadInt32(27024), EmbeddedResource.ReadInt32(27028));
             optionButton2.Cursor = Cursors.Hand;
             optionButton2.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27032), (FontStyle)EmbeddedResource.ReadInt32(27036), (GraphicsUnit)EmbeddedResource.ReadInt32(27040), (byte)EmbeddedResource.ReadInt32(27044));
-            optionButton2.ForeColor = Holder037.Invoke();
+            optionButton2.ForeColor = WhiteColor.Get();
             optionButton2.IconImage = null;
             optionButton2.Location = new Point(EmbeddedResource.ReadInt32(27048), EmbeddedResource.ReadInt32(27052));
             optionButton2.Name = StringResources.ReadString(9813);
@@ -325,7 +325,7 @@ namespace App.Controls
             optionButton1.BackColor = Color.FromArgb(EmbeddedResource.ReadInt32(27072), EmbeddedResource.ReadInt32(27076), EmbeddedResource.ReadInt32(27080));
             optionButton1.Cursor = Cursors.Hand;
             optionButton1.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27084), (FontStyle)EmbeddedResource.ReadInt32(27088), (GraphicsUnit)EmbeddedResource.ReadInt32(27092), (byte)EmbeddedResource.ReadInt32(27096));
-            optionButton1.ForeColor = Holder037.Invoke();
+            optionButton1.ForeColor = WhiteColor.Get();
             optionButton1.IconImage = null;
             optionButton1.Location = new Point(EmbeddedResource.ReadInt32(27100), EmbeddedResource.ReadInt32(27104));
             optionButton1.Name = StringResources.ReadString(9844);
@@ -337,7 +337,7 @@ namespace App.Controls
             optionButton1.Click += new EventHandler(OptionButton_Click);
 
             closeButton.Anchor = (AnchorStyles)EmbeddedResource.ReadInt32(27124);
-            closeButton.BackColor = SingletonHolder045.Invoke();
+            closeButton.BackColor = WhiteColor.Get();
             closeButton.BorderColor = Color.FromArgb(EmbeddedResource.ReadInt32(27128), EmbeddedResource.ReadInt32(27132), EmbeddedResource.ReadInt32(27136));
             closeButton.Font = new Font(StringResources.ReadString(254), EmbeddedResource.ReadSingle(27140));
             closeButton.Location = new Point(EmbeddedResource.ReadInt32(27144), EmbeddedResource.ReadInt32(27148));
@@ -356,7 +356,7 @@ namespace App.Controls
             detailLabel.TabIndex = EmbeddedResource.ReadInt32(27212);
             detailLabel.Text = StringResources.ReadString(9917);
             detailLabel.TextAlign = (ContentAlignment)EmbeddedResource.ReadInt32(27216);
-            Holder100.Invoke(detailLabel, EmbeddedResource.ReadInt32(27220) != 0);
+            VisibleSetter.Set(detailLabel, EmbeddedResource.ReadInt32(27220) != 0);
 
             valueLabel.Font = new Font(StringResources.ReadString(272), EmbeddedResource.ReadSingle(27224), (FontStyle)EmbeddedResource.ReadInt32(27228), (GraphicsUnit)EmbeddedResource.ReadInt32(27232), (byte)EmbeddedResource.ReadInt32(27236));
             valueLabel.Location = new Point(EmbeddedResource.ReadInt32(27240), EmbeddedResource.ReadInt32(27244));
@@ -365,7 +365,7 @@ namespace App.Controls
             valueLabel.TabIndex = EmbeddedResource.ReadInt32(27256);
             valueLabel.Text = StringResources.ReadString(9947);
             valueLabel.TextAlign = (ContentAlignment)EmbeddedResource.ReadInt32(27260);
-            Holder100.Invoke(valueLabel, EmbeddedResource.ReadInt32(27264) != 0);
+            VisibleSetter.Set(valueLabel, EmbeddedResource.ReadInt32(27264) != 0);
 
             AutoScaleDimensions = new SizeF(EmbeddedResource.ReadSingle(27268), EmbeddedResource.ReadSingle(27272));
             AutoScaleMode = (AutoScaleMode)EmbeddedResource.ReadInt32(27276);

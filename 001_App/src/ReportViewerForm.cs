@@ -19,10 +19,10 @@ namespace App.Controls {
             order = summary;
             InitializeComponent();
 
-            DoubleBufferSetter.Run(this, EmbeddedResource.ReadInt32(31492) != 0);
-            SingletonHolder008.Invoke(this, (System.Windows.Forms.ControlStyles)EmbeddedResource.ReadInt32(31496), EmbeddedResource.ReadInt32(31500) != 0);
+            DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(31492) != 0);
+            ControlStyleSetter.Set(this, (System.Windows.Forms.ControlStyles)EmbeddedResource.ReadInt32(31496), EmbeddedResource.ReadInt32(31500) != 0);
 
-            PairHolder010.Write(this, title);
+            TextSetter.Set(this, title);
 
             System.Windows.Forms.Screen[] screens = Screen.AllScreens;
             System.Windows.Forms.Screen screen = Screen.PrimaryScreen;
@@ -37,14 +37,14 @@ namespace App.Controls {
             int top = bounds.Top;
             bounds = screen.WorkingArea;
             form.Location = new System.Drawing.Point(x, top + (bounds.Height - this.Height) / EmbeddedResource.ReadInt32(31520));
-            if (Holder042.Invoke(summary.OrderKind, StringResources.ReadString(25))) {
-                PairHolder010.Write(mainButton, StringResources.ReadString(35644));
-            } else if (Holder042.Invoke(summary.OrderKind, StringResources.ReadString(34))) {
-                PairHolder010.Write(mainButton, StringResources.ReadString(35657));
-            } else if (Holder042.Invoke(summary.OrderKind, StringResources.ReadString(41))) {
-                PairHolder010.Write(mainButton, StringResources.ReadString(10221));
+            if (StringEquality.AreEqual(summary.OrderKind, StringResources.ReadString(25))) {
+                TextSetter.Set(mainButton, StringResources.ReadString(35644));
+            } else if (StringEquality.AreEqual(summary.OrderKind, StringResources.ReadString(34))) {
+                TextSetter.Set(mainButton, StringResources.ReadString(35657));
+            } else if (StringEquality.AreEqual(summary.OrderKind, StringResources.ReadString(41))) {
+                TextSetter.Set(mainButton, StringResources.ReadString(10221));
                 mainButton.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(31524);
-                Holder100.Run(optionButton, EmbeddedResource.ReadInt32(31528) != 0);
+                VisibleSetter.Set(optionButton, EmbeddedResource.ReadInt32(31528) != 0);
             }
         }
 
@@ -59,24 +59,24 @@ namespace App.Controls {
             int headerY = EmbeddedResource.ReadInt32(30636);
             size = this.ClientSize;
             area = new Rectangle(headerX, headerY, size.Width, EmbeddedResource.ReadInt32(30640));
-            Holder0112.Run(e).FillRectangle(Brushes.Black, area);
+            PaintGraphicsGetter.Get(e).FillRectangle(Brushes.Black, area);
             int frameX = EmbeddedResource.ReadInt32(30644);
             int frameY = EmbeddedResource.ReadInt32(30648);
             size = this.ClientSize;
             int frameWidth = size.Width - EmbeddedResource.ReadInt32(30652);
             size = this.ClientSize;
             area = new Rectangle(frameX, frameY, frameWidth, size.Height - EmbeddedResource.ReadInt32(30656));
-            Holder0112.Run(e).DrawRectangle(new Pen(Brushes.Black), area);
-            font = SingletonHolder016.Invoke(StringResources.ReadString(9548), EmbeddedResource.ReadSingle(30660), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(30664));
-            System.Drawing.Graphics graphics = Holder0112.Run(e);
-            string caption = InstanceHolder1232.Run(this);
-            using System.Drawing.SolidBrush brush = DefaultHolder043.Invoke(Holder0872.Invoke(EmbeddedResource.ReadInt32(30668), EmbeddedResource.ReadInt32(30672), EmbeddedResource.ReadInt32(30676)));
+            PaintGraphicsGetter.Get(e).DrawRectangle(new Pen(Brushes.Black), area);
+            font = FontFactory.Create(StringResources.ReadString(9548), EmbeddedResource.ReadSingle(30660), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(30664));
+            System.Drawing.Graphics graphics = PaintGraphicsGetter.Get(e);
+            string caption = TextGetter.Get(this);
+            using System.Drawing.SolidBrush brush = SolidBrushFactory.Create(RgbColorFactory.Create(EmbeddedResource.ReadInt32(30668), EmbeddedResource.ReadInt32(30672), EmbeddedResource.ReadInt32(30676)));
             int textX = EmbeddedResource.ReadInt32(30680);
             int textY = EmbeddedResource.ReadInt32(30684);
             size = this.ClientSize;
             int textWidth = size.Width - EmbeddedResource.ReadInt32(30688);
             size = this.ClientSize;
-            Holder0312.Run(graphics, caption, font, brush, InstanceHolder003.Invoke(new System.Drawing.Rectangle(textX, textY, textWidth, size.Height - EmbeddedResource.ReadInt32(30692))), ShapeStyles.StartFormat);
+            StringDrawer.Draw(graphics, caption, font, brush, RectangleFConverter.Convert(new System.Drawing.Rectangle(textX, textY, textWidth, size.Height - EmbeddedResource.ReadInt32(30692))), ShapeStyles.StartFormat);
             font.Dispose();
         }
 
@@ -84,11 +84,11 @@ namespace App.Controls {
 
         private void OnFormLoad(object sender, System.EventArgs e) {
             string platform = order.Platform;
-            if (Holder042.Invoke(platform, StringResources.ReadString(12556))) {
+            if (StringEquality.AreEqual(platform, StringResources.ReadString(12556))) {
                 RenderAlternateReceipt();
                 return;
             }
-            if (Holder042.Invoke(platform, StringResources.ReadString(12567))) {
+            if (StringEquality.AreEqual(platform, StringResources.ReadString(12567))) {
                 RenderStandardReceipt();
             }
         }
@@ -162,7 +162,7 @@ namespace App.Controls {
                         optionIndex += EmbeddedResource.ReadInt32(30836);
                     }
 
-                    if (SingletonHolder095.Length(memo) > EmbeddedResource.ReadInt32(30840)) {
+                    if (StringLengthGetter.Get(memo) > EmbeddedResource.ReadInt32(30840)) {
                         html = string.Concat(html, StringResources.ReadString(22827), memo, StringResources.ReadString(22979));
                     }
 
@@ -271,7 +271,7 @@ namespace App.Controls {
                     itemRow[EmbeddedResource.ReadInt32(31060)] = string.Format(StringResources.ReadString(22507), int.Parse(priceText));
                     itemRow[EmbeddedResource.ReadInt32(31064)] = StringResources.ReadString(22528);
                     html = string.Concat(itemRow);
-                    if (SingletonHolder095.Length(memo) > EmbeddedResource.ReadInt32(31068)) {
+                    if (StringLengthGetter.Get(memo) > EmbeddedResource.ReadInt32(31068)) {
                         html = string.Concat(html, StringResources.ReadString(34568), memo, StringResources.ReadString(34679));
                     }
 
@@ -340,7 +340,7 @@ namespace App.Controls {
                 footer[EmbeddedResource.ReadInt32(31184)] = StringResources.ReadString(24538);
                 footer[EmbeddedResource.ReadInt32(31188)] = order.Text;
                 footer[EmbeddedResource.ReadInt32(31192)] = StringResources.ReadString(35585);
-                footer[EmbeddedResource.ReadInt32(31196)] = System.Net.WebUtility.HtmlEncode(InstanceHolder1232.Run(order.footerLabel));
+                footer[EmbeddedResource.ReadInt32(31196)] = System.Net.WebUtility.HtmlEncode(TextGetter.Get(order.footerLabel));
                 footer[EmbeddedResource.ReadInt32(31200)] = StringResources.ReadString(24698);
                 footer[EmbeddedResource.ReadInt32(31204)] = System.Net.WebUtility.HtmlEncode(order.ShopName);
                 footer[EmbeddedResource.ReadInt32(31208)] = StringResources.ReadString(480);
@@ -381,7 +381,7 @@ namespace App.Controls {
         protected override void Dispose(bool disposing) {
             if (disposing) {
                 if (components != null) {
-                    Holder1132.Run(components);
+                    Disposer.Dispose(components);
                 }
             }
             base.Dispose(disposing);
@@ -400,75 +400,75 @@ namespace App.Controls {
             buttonPanel.Controls.Add(optionButton);
             buttonPanel.Controls.Add(mainButton);
             buttonPanel.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(31244);
-            LocationSetter.Run(buttonPanel, new System.Drawing.Point(EmbeddedResource.ReadInt32(31248), EmbeddedResource.ReadInt32(31252)));
+            LocationSetter.Set(buttonPanel, new System.Drawing.Point(EmbeddedResource.ReadInt32(31248), EmbeddedResource.ReadInt32(31252)));
             buttonPanel.Margin = new System.Windows.Forms.Padding(EmbeddedResource.ReadInt32(31256));
-            PairHolder139.Run(buttonPanel, StringResources.ReadString(10141));
-            SingletonHolder100.Run(buttonPanel, new System.Drawing.Size(EmbeddedResource.ReadInt32(31260), EmbeddedResource.ReadInt32(31264)));
-            InstanceHolder077.Run(buttonPanel, EmbeddedResource.ReadInt32(31268));
+            NameSetter.Set(buttonPanel, StringResources.ReadString(10141));
+            SizeSetter.Set(buttonPanel, new System.Drawing.Size(EmbeddedResource.ReadInt32(31260), EmbeddedResource.ReadInt32(31264)));
+            TabIndexSetter.Set(buttonPanel, EmbeddedResource.ReadInt32(31268));
             buttonPanel.Paint += new System.Windows.Forms.PaintEventHandler(ButtonPanelPaint);
             receiptBrowser.AllowWebBrowserDrop = EmbeddedResource.ReadInt32(31272) != 0;
-            Holder072.Run(receiptBrowser, (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(31276));
+            AnchorSetter.Set(receiptBrowser, (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(31276));
             receiptBrowser.IsWebBrowserContextMenuEnabled = EmbeddedResource.ReadInt32(31280) != 0;
-            LocationSetter.Run(receiptBrowser, new System.Drawing.Point(EmbeddedResource.ReadInt32(31284), EmbeddedResource.ReadInt32(31288)));
+            LocationSetter.Set(receiptBrowser, new System.Drawing.Point(EmbeddedResource.ReadInt32(31284), EmbeddedResource.ReadInt32(31288)));
             receiptBrowser.MinimumSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(31292), EmbeddedResource.ReadInt32(31296));
-            PairHolder139.Run(receiptBrowser, StringResources.ReadString(35592));
+            NameSetter.Set(receiptBrowser, StringResources.ReadString(35592));
             receiptBrowser.ScriptErrorsSuppressed = EmbeddedResource.ReadInt32(31300) != 0;
-            SingletonHolder100.Run(receiptBrowser, new System.Drawing.Size(EmbeddedResource.ReadInt32(31304), EmbeddedResource.ReadInt32(31308)));
-            InstanceHolder077.Run(receiptBrowser, EmbeddedResource.ReadInt32(31312));
+            SizeSetter.Set(receiptBrowser, new System.Drawing.Size(EmbeddedResource.ReadInt32(31304), EmbeddedResource.ReadInt32(31308)));
+            TabIndexSetter.Set(receiptBrowser, EmbeddedResource.ReadInt32(31312));
             receiptBrowser.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(ReceiptBrowserDocumentCompleted);
-            Holder072.Run(closeButton, (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(31316));
-            Holder073.Run(closeButton, SingletonHolder045.Invoke());
-            closeButton.HoverColor = Holder0872.Invoke(EmbeddedResource.ReadInt32(31320), EmbeddedResource.ReadInt32(31324), EmbeddedResource.ReadInt32(31328));
-            SingletonHolder005.Run(closeButton, SingletonHolder058.Invoke(StringResources.ReadString(254), EmbeddedResource.ReadSingle(31332)));
-            LocationSetter.Run(closeButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31336), EmbeddedResource.ReadInt32(31340)));
-            PairHolder139.Run(closeButton, StringResources.ReadString(9503));
-            SingletonHolder100.Run(closeButton, new System.Drawing.Size(EmbeddedResource.ReadInt32(31344), EmbeddedResource.ReadInt32(31348)));
-            InstanceHolder077.Run(closeButton, EmbeddedResource.ReadInt32(31352));
-            PairHolder010.Write(closeButton, StringResources.ReadString(9875));
-            closeButton.PressedColor = Holder0872.Invoke(EmbeddedResource.ReadInt32(31356), EmbeddedResource.ReadInt32(31360), EmbeddedResource.ReadInt32(31364));
-            SingletonSlot63.Run(closeButton, new System.EventHandler(CloseButtonClick));
-            Holder073.Run(optionButton, SingletonHolder001.Invoke());
+            AnchorSetter.Set(closeButton, (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(31316));
+            BackColorSetter.Set(closeButton, WhiteColor.Get());
+            closeButton.HoverColor = RgbColorFactory.Create(EmbeddedResource.ReadInt32(31320), EmbeddedResource.ReadInt32(31324), EmbeddedResource.ReadInt32(31328));
+            FontSetter.Set(closeButton, FontFactory.Create(StringResources.ReadString(254), EmbeddedResource.ReadSingle(31332)));
+            LocationSetter.Set(closeButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31336), EmbeddedResource.ReadInt32(31340)));
+            NameSetter.Set(closeButton, StringResources.ReadString(9503));
+            SizeSetter.Set(closeButton, new System.Drawing.Size(EmbeddedResource.ReadInt32(31344), EmbeddedResource.ReadInt32(31348)));
+            TabIndexSetter.Set(closeButton, EmbeddedResource.ReadInt32(31352));
+            TextSetter.Set(closeButton, StringResources.ReadString(9875));
+            closeButton.PressedColor = RgbColorFactory.Create(EmbeddedResource.ReadInt32(31356), EmbeddedResource.ReadInt32(31360), EmbeddedResource.ReadInt32(31364));
+            ClickHandlerAdder.Add(closeButton, new System.EventHandler(CloseButtonClick));
+            BackColorSetter.Set(optionButton, BlackColor.Get());
             optionButton.Cursor = Cursors.Hand;
             optionButton.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(31368);
-            SingletonHolder005.Run(optionButton, SingletonHolder016.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(31372), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(31376)));
-            InstanceHolder101.Run(optionButton, SingletonHolder045.Invoke());
+            FontSetter.Set(optionButton, FontFactory.Create(StringResources.ReadString(272), EmbeddedResource.ReadSingle(31372), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(31376)));
+            ForeColorSetter.Set(optionButton, WhiteColor.Get());
             optionButton.ButtonImage = null;
-            LocationSetter.Run(optionButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31380), EmbeddedResource.ReadInt32(31384)));
-            PairHolder139.Run(optionButton, StringResources.ReadString(10154));
+            LocationSetter.Set(optionButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31380), EmbeddedResource.ReadInt32(31384)));
+            NameSetter.Set(optionButton, StringResources.ReadString(10154));
             optionButton.ShowImage = EmbeddedResource.ReadInt32(31388) != 0;
-            SingletonHolder100.Run(optionButton, new System.Drawing.Size(EmbeddedResource.ReadInt32(31392), EmbeddedResource.ReadInt32(31396)));
-            InstanceHolder077.Run(optionButton, EmbeddedResource.ReadInt32(31400));
-            PairHolder010.Write(optionButton, StringResources.ReadString(35599));
-            SingletonSlot63.Run(optionButton, new System.EventHandler(OptionButtonClick));
-            Holder073.Run(mainButton, DefaultHolder033.Invoke());
+            SizeSetter.Set(optionButton, new System.Drawing.Size(EmbeddedResource.ReadInt32(31392), EmbeddedResource.ReadInt32(31396)));
+            TabIndexSetter.Set(optionButton, EmbeddedResource.ReadInt32(31400));
+            TextSetter.Set(optionButton, StringResources.ReadString(35599));
+            ClickHandlerAdder.Add(optionButton, new System.EventHandler(OptionButtonClick));
+            BackColorSetter.Set(mainButton, OrangeRedColor.Get());
             mainButton.Cursor = Cursors.Hand;
             mainButton.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(31404);
-            SingletonHolder005.Run(mainButton, InstanceHolder1082.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(31408), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(31412), (System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(31416), (byte)EmbeddedResource.ReadInt32(31420)));
-            InstanceHolder101.Run(mainButton, SingletonHolder045.Invoke());
+            FontSetter.Set(mainButton, FontFactory.Create(StringResources.ReadString(272), EmbeddedResource.ReadSingle(31408), (System.Drawing.FontStyle)EmbeddedResource.ReadInt32(31412), (System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(31416), (byte)EmbeddedResource.ReadInt32(31420)));
+            ForeColorSetter.Set(mainButton, WhiteColor.Get());
             mainButton.ButtonImage = null;
-            LocationSetter.Run(mainButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31424), EmbeddedResource.ReadInt32(31428)));
-            PairHolder139.Run(mainButton, StringResources.ReadString(10188));
+            LocationSetter.Set(mainButton, new System.Drawing.Point(EmbeddedResource.ReadInt32(31424), EmbeddedResource.ReadInt32(31428)));
+            NameSetter.Set(mainButton, StringResources.ReadString(10188));
             mainButton.ShowImage = EmbeddedResource.ReadInt32(31432) != 0;
-            SingletonHolder100.Run(mainButton, new System.Drawing.Size(EmbeddedResource.ReadInt32(31436), EmbeddedResource.ReadInt32(31440)));
-            InstanceHolder077.Run(mainButton, EmbeddedResource.ReadInt32(31444));
-            PairHolder010.Write(mainButton, StringResources.ReadString(25));
-            SingletonSlot63.Run(mainButton, new System.EventHandler(MainButtonClick));
+            SizeSetter.Set(mainButton, new System.Drawing.Size(EmbeddedResource.ReadInt32(31436), EmbeddedResource.ReadInt32(31440)));
+            TabIndexSetter.Set(mainButton, EmbeddedResource.ReadInt32(31444));
+            TextSetter.Set(mainButton, StringResources.ReadString(25));
+            ClickHandlerAdder.Add(mainButton, new System.EventHandler(MainButtonClick));
             this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(31448);
             this.ClientSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(31452), EmbeddedResource.ReadInt32(31456));
             this.Controls.Add(closeButton);
             this.Controls.Add(receiptBrowser);
             this.Controls.Add(buttonPanel);
             this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)EmbeddedResource.ReadInt32(31460);
-            PairHolder139.Invoke(this, StringResources.ReadString(35608));
+            NameSetter.Set(this, StringResources.ReadString(35608));
             this.Padding = new System.Windows.Forms.Padding(EmbeddedResource.ReadInt32(31464));
             this.MaximizeBox = EmbeddedResource.ReadInt32(31468) != 0;
             this.MinimizeBox = EmbeddedResource.ReadInt32(31472) != 0;
             this.StartPosition = (System.Windows.Forms.FormStartPosition)EmbeddedResource.ReadInt32(31476);
-            PairHolder010.Write(this, StringResources.ReadString(35635));
+            TextSetter.Set(this, StringResources.ReadString(35635));
             this.TopMost = EmbeddedResource.ReadInt32(31480) != 0;
             this.Load += new System.EventHandler(OnFormLoad);
-            Holder043.Run(buttonPanel, EmbeddedResource.ReadInt32(31484) != 0);
-            Holder043.Invoke(this, EmbeddedResource.ReadInt32(31488) != 0);
+            LayoutResumer.Resume(buttonPanel, EmbeddedResource.ReadInt32(31484) != 0);
+            LayoutResumer.Resume(this, EmbeddedResource.ReadInt32(31488) != 0);
         }
         #endregion
     }

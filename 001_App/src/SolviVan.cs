@@ -11,10 +11,10 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
         #region Event Handlers
         private void OnReadPortClick (object sender, System.EventArgs e) {
             try {
-                if (InstanceHolder1232.GetText (pollIntervalLabel).Substring(EmbeddedResource.ReadInt32 (40276), EmbeddedResource.ReadInt32 (40280)) == StringResources.ReadString (40850)) {
+                if (TextGetter.Get (pollIntervalLabel).Substring(EmbeddedResource.ReadInt32 (40276), EmbeddedResource.ReadInt32 (40280)) == StringResources.ReadString (40850)) {
                     serialPort.Close();
-                    serialPort.PortName = InstanceHolder1232.GetText (pollIntervalLabel);
-                    serialPort.BaudRate = int.Parse(InstanceHolder1232.GetText (baudRateLabel));
+                    serialPort.PortName = TextGetter.Get (pollIntervalLabel);
+                    serialPort.BaudRate = int.Parse(TextGetter.Get (baudRateLabel));
                     serialPort.DataBits = EmbeddedResource.ReadInt32 (40284);
                     serialPort.Parity = (System.IO.Ports.Parity)EmbeddedResource.ReadInt32 (40288);
                     serialPort.Handshake = (System.IO.Ports.Handshake)EmbeddedResource.ReadInt32 (40292);
@@ -22,17 +22,17 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
                     serialPort.Encoding = Encoding.GetEncoding(StringResources.ReadString (40857));
                     serialPort.Open();
                     int copy = EmbeddedResource.ReadInt32 (40300);
-                    while (copy < int.Parse(InstanceHolder1232.GetText (messageLabel).Replace(StringResources.ReadString (40847), ""))) {
-                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46320));
-                        InstanceHolder0473.WriteLine (serialPort, "");
-                        InstanceHolder0473.WriteLine (serialPort, string.Concat(StringResources.ReadString (46327), Config.TitleText) ?? "");
-                        InstanceHolder0473.WriteLine (serialPort, "");
-                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46334));
-                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46395));
-                        InstanceHolder0473.WriteLine (serialPort, StringResources.ReadString (46421));
+                    while (copy < int.Parse(TextGetter.Get (messageLabel).Replace(StringResources.ReadString (40847), ""))) {
+                        SerialLineWriter.WriteLine (serialPort, StringResources.ReadString (46320));
+                        SerialLineWriter.WriteLine (serialPort, "");
+                        SerialLineWriter.WriteLine (serialPort, string.Concat(StringResources.ReadString (46327), Config.TitleText) ?? "");
+                        SerialLineWriter.WriteLine (serialPort, "");
+                        SerialLineWriter.WriteLine (serialPort, StringResources.ReadString (46334));
+                        SerialLineWriter.WriteLine (serialPort, StringResources.ReadString (46395));
+                        SerialLineWriter.WriteLine (serialPort, StringResources.ReadString (46421));
                         int line = EmbeddedResource.ReadInt32 (40304);
-                        while (line < int.Parse(InstanceHolder1232.GetText (dataBitsLabel).Replace(StringResources.ReadString (40810), StringResources.ReadString (1)).Replace(StringResources.ReadString (40807), ""))) {
-                            InstanceHolder0473.WriteLine (serialPort, "");
+                        while (line < int.Parse(TextGetter.Get (dataBitsLabel).Replace(StringResources.ReadString (40810), StringResources.ReadString (1)).Replace(StringResources.ReadString (40807), ""))) {
+                            SerialLineWriter.WriteLine (serialPort, "");
                             line += EmbeddedResource.ReadInt32 (40308);
                         }
                         serialPort.Write(StringResources.ReadString (40886));
@@ -48,7 +48,7 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
                     pendingText = string.Concat(pendingText, StringResources.ReadString (46530));
                     pendingText = string.Concat(pendingText, StringResources.ReadString (46547));
                     pendingText = string.Concat(pendingText, StringResources.ReadString (40524));
-                    printDocument.PrinterSettings.PrinterName = InstanceHolder1232.GetText (pollIntervalLabel);
+                    printDocument.PrinterSettings.PrinterName = TextGetter.Get (pollIntervalLabel);
                     printDocument.PrinterSettings.Copies = Convert.ToInt16(EmbeddedResource.ReadInt32 (40316));
                     printDocument.Print();
                 }
@@ -60,16 +60,16 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
         }
 
         private void OnPortSelectionChanged2 (object sender, System.EventArgs e) {
-            PairHolder010.Write (messageLabel, InstanceHolder1232.GetText (baudRateSelector));
+            TextSetter.Set (messageLabel, TextGetter.Get (baudRateSelector));
         }
 
         private void OnPrintPageStart (object sender, System.Drawing.Printing.PrintPageEventArgs e) {                                      ;
         }
 
         private void OnDrawPrintPage (object sender, System.Drawing.Printing.PrintPageEventArgs e) {
-            if (SingletonHolder095.Length (pendingText) > EmbeddedResource.ReadInt32 (40324)) 
+            if (StringLengthGetter.Get (pendingText) > EmbeddedResource.ReadInt32 (40324)) 
                 {
-                System.Drawing.Font font = SingletonHolder058.CreateFont (StringResources.ReadString (41488), EmbeddedResource.ReadSingle (40328));
+                System.Drawing.Font font = FontFactory.Create (StringResources.ReadString (41488), EmbeddedResource.ReadSingle (40328));
                 e.Graphics.DrawString(pendingText, font, Brushes.Black, EmbeddedResource.ReadSingle (40332), EmbeddedResource.ReadSingle (40336));
                 e.HasMorePages = EmbeddedResource.ReadInt32 (40340) != 0;
                 }
@@ -81,7 +81,7 @@ public sealed partial class MainForm4: System.Windows.Forms.Form {
         protected override void Dispose (bool disposing) {
             if (disposing) {
                 if (components != null) {
-                    Holder1132.Dispose (components);
+                    Disposer.Dispose (components);
                 }
             }
             

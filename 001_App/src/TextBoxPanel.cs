@@ -24,7 +24,7 @@ namespace App.Controls
         {
             this.textBox.ReadOnly = value;
             this.readOnly = value;
-            SingletonHolder144.Invoke(this);
+            ControlInvalidator.Invalidate(this);
         }
 
         public int GetMaxLength()
@@ -36,7 +36,7 @@ namespace App.Controls
         {
             this.maxLength = value;
             this.textBox.MaxLength = this.GetMaxLength();
-            SingletonHolder144.Invoke(this);
+            ControlInvalidator.Invalidate(this);
         }
 
         public HorizontalAlignment GetTextAlign()
@@ -47,7 +47,7 @@ namespace App.Controls
         public void SetTextAlign(HorizontalAlignment value)
         {
             this.textAlign = value;
-            SingletonHolder144.Invoke(this);
+            ControlInvalidator.Invalidate(this);
         }
         // PROPERTY AKHIR
 
@@ -58,17 +58,17 @@ namespace App.Controls
             this.maxLength = EmbeddedResource.ReadInt32(920);
             this.Controls.Add(this.textBox);
             this.textBox.Multiline = EmbeddedResource.ReadInt32(924) != 0;
-            Holder073.Call(this.textBox, Holder0872.Invoke(EmbeddedResource.ReadInt32(928), EmbeddedResource.ReadInt32(932), EmbeddedResource.ReadInt32(936)));
-            InstanceHolder101.Call(this.textBox, SingletonSlot01.Call(this));
-            PairHolder010.Write(this.textBox, string.Empty);
+            BackColorSetter.Set(this.textBox, RgbColorFactory.Create(EmbeddedResource.ReadInt32(928), EmbeddedResource.ReadInt32(932), EmbeddedResource.ReadInt32(936)));
+            ForeColorSetter.Set(this.textBox, ForeColorGetter.Get(this));
+            TextSetter.Set(this.textBox, string.Empty);
             this.textBox.TextAlign = (HorizontalAlignment)EmbeddedResource.ReadInt32(940);
             this.textBox.BorderStyle = (BorderStyle)EmbeddedResource.ReadInt32(944);
-            LocationSetter.Call(this.textBox, new Point(EmbeddedResource.ReadInt32(948), EmbeddedResource.ReadInt32(952)));
-            SingletonHolder005.Call(this.textBox, new Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(956), (FontStyle)EmbeddedResource.ReadInt32(960)));
-            SingletonHolder100.Call(this.textBox, new Size(this.Width - EmbeddedResource.ReadInt32(964), this.Height - EmbeddedResource.ReadInt32(968)));
+            LocationSetter.Set(this.textBox, new Point(EmbeddedResource.ReadInt32(948), EmbeddedResource.ReadInt32(952)));
+            FontSetter.Set(this.textBox, new Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(956), (FontStyle)EmbeddedResource.ReadInt32(960)));
+            SizeSetter.Set(this.textBox, new Size(this.Width - EmbeddedResource.ReadInt32(964), this.Height - EmbeddedResource.ReadInt32(968)));
             this.textBox.ReadOnly = this.GetReadOnly();
-            PairHolder010.Write(this, "");
-            DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(972) != 0);
+            TextSetter.Set(this, "");
+            DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(972) != 0);
         }
 
         protected override void OnPaintBackground(PaintEventArgs pevent)
@@ -78,27 +78,27 @@ namespace App.Controls
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            SingletonHolder144.Invoke(this);
+            ControlInvalidator.Invalidate(this);
         }
 
         protected override void OnBackColorChanged(EventArgs e)
         {
-            Holder0102.Invoke(this, e);
-            Holder073.Call(this.textBox, this.BackColor);
-            SingletonHolder144.Invoke(this);
+            BaseBackColorChangedInvoker.Invoke(this, e);
+            BackColorSetter.Set(this.textBox, this.BackColor);
+            ControlInvalidator.Invalidate(this);
         }
 
         protected override void OnForeColorChanged(EventArgs e)
         {
             BaseForeColorChangedInvoker.Invoke(this, e);
-            InstanceHolder101.Call(this.textBox, SingletonSlot01.Call(this));
-            SingletonHolder144.Invoke(this);
+            ForeColorSetter.Set(this.textBox, ForeColorGetter.Get(this));
+            ControlInvalidator.Invalidate(this);
         }
 
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
-            SingletonHolder005.Call(this.textBox, this.Font);
+            FontSetter.Set(this.textBox, this.Font);
         }
 
         protected override void OnGotFocus(EventArgs e)
@@ -109,12 +109,12 @@ namespace App.Controls
 
         public void LoadTextFromBox()
         {
-            PairHolder010.Write(this, InstanceHolder1232.Call(this.textBox));
+            TextSetter.Set(this, TextGetter.Get(this.textBox));
         }
 
         public void SaveTextToBox()
         {
-            PairHolder010.Write(this.textBox, InstanceHolder1232.Call(this));
+            TextSetter.Set(this.textBox, TextGetter.Get(this));
         }
 
         protected override void WndProc(ref Message m)
@@ -122,28 +122,28 @@ namespace App.Controls
             int num = m.Msg;
             if (num == EmbeddedResource.ReadInt32(796))
             {
-                SingletonHolder144.Invoke(this);
-                DefaultHolder068.Invoke(this, ref m);
+                ControlInvalidator.Invalidate(this);
+                BaseWndProcInvoker.Invoke(this, ref m);
                 this.DrawContent();
                 return;
             }
-            DefaultHolder068.Invoke(this, ref m);
+            BaseWndProcInvoker.Invoke(this, ref m);
         }
 
         public override void DrawContent()
         {
-            Holder073.Call(this, SingletonHolder045.Invoke());
+            BackColorSetter.Set(this, WhiteColor.Get());
             this.BufferGraphics.Clear(this.Parent.BackColor);
-            using Pen pen = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(800), EmbeddedResource.ReadInt32(804), EmbeddedResource.ReadInt32(808)), EmbeddedResource.ReadSingle(812));
-            using Pen pen2 = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(816), EmbeddedResource.ReadInt32(820), EmbeddedResource.ReadInt32(824)), EmbeddedResource.ReadSingle(828));
+            using Pen pen = new Pen(RgbColorFactory.Create(EmbeddedResource.ReadInt32(800), EmbeddedResource.ReadInt32(804), EmbeddedResource.ReadInt32(808)), EmbeddedResource.ReadSingle(812));
+            using Pen pen2 = new Pen(RgbColorFactory.Create(EmbeddedResource.ReadInt32(816), EmbeddedResource.ReadInt32(820), EmbeddedResource.ReadInt32(824)), EmbeddedResource.ReadSingle(828));
             using (System.Drawing.Drawing2D.GraphicsPath fillPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(832), EmbeddedResource.ReadInt32(836), this.Width - EmbeddedResource.ReadInt32(840), this.Height - EmbeddedResource.ReadInt32(844)), EmbeddedResource.ReadInt32(848))) this.BufferGraphics.FillPath(Brushes.White, fillPath);
             using (System.Drawing.Drawing2D.GraphicsPath innerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(852), EmbeddedResource.ReadInt32(856), this.Width - EmbeddedResource.ReadInt32(860), this.Height - EmbeddedResource.ReadInt32(864)), EmbeddedResource.ReadInt32(868))) this.BufferGraphics.DrawPath(pen2, innerPath);
             using (System.Drawing.Drawing2D.GraphicsPath outerPath = RoundedPathBuilder.CreateRoundedPath(new Rectangle(EmbeddedResource.ReadInt32(872), EmbeddedResource.ReadInt32(876), this.Width - EmbeddedResource.ReadInt32(880), this.Height - EmbeddedResource.ReadInt32(884)), EmbeddedResource.ReadInt32(888))) this.BufferGraphics.DrawPath(pen, outerPath);
             this.Height = this.textBox.Height + EmbeddedResource.ReadInt32(892);
-            Font font = SingletonHolder016.Invoke(StringResources.ReadString(227), EmbeddedResource.ReadSingle(896), (FontStyle)EmbeddedResource.ReadInt32(900));
+            Font font = FontFactory.Create(StringResources.ReadString(227), EmbeddedResource.ReadSingle(896), (FontStyle)EmbeddedResource.ReadInt32(900));
             this.textBox.Width = this.Width - EmbeddedResource.ReadInt32(904);
-            InstanceHolder101.Call(this.textBox, Holder0872.Invoke(EmbeddedResource.ReadInt32(908), EmbeddedResource.ReadInt32(912), EmbeddedResource.ReadInt32(916)));
-            SingletonHolder005.Call(this.textBox, font);
+            ForeColorSetter.Set(this.textBox, RgbColorFactory.Create(EmbeddedResource.ReadInt32(908), EmbeddedResource.ReadInt32(912), EmbeddedResource.ReadInt32(916)));
+            FontSetter.Set(this.textBox, font);
             this.textBox.TextAlign = this.GetTextAlign();
             this.textBox.ReadOnly = this.GetReadOnly();
             this.DrawFrame(this.Parent.BackColor, this.ClientRectangle);

@@ -7,22 +7,22 @@ namespace App.Controls
 {
     internal sealed class WaveView : Control
     {
-        private readonly SolidBrush Name = new SolidBrush(SingletonSlot11.Invoke());
-        private readonly SolidBrush secondaryBrush = new SolidBrush(Holder037.Invoke());
+        private readonly SolidBrush Name = new SolidBrush(DodgerBlueColor.Get());
+        private readonly SolidBrush secondaryBrush = new SolidBrush(WhiteColor.Get());
         private readonly Timer animationTimer = new Timer();
         private PointF[] wavePoints;
         private BufferedGraphics backBuffer;
 
         private int phaseIndex;
-        private readonly BufferedGraphicsContext bufferContext = Holder0152.Invoke();
+        private readonly BufferedGraphicsContext bufferContext = BufferedGraphicsContextGetter.Get();
         private double offsetX;
         private double offsetY;
         private PointF origin;
         public WaveView()
         {
-            SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(15144), EmbeddedResource.ReadInt32(15148) != 0);
-            SingletonHolder100.Invoke(this, new Size(EmbeddedResource.ReadInt32(15152), EmbeddedResource.ReadInt32(15156)));
-            PairHolder010.Write(this, string.Empty);
+            ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(15144), EmbeddedResource.ReadInt32(15148) != 0);
+            SizeSetter.Set(this, new Size(EmbeddedResource.ReadInt32(15152), EmbeddedResource.ReadInt32(15156)));
+            TextSetter.Set(this, string.Empty);
             this.MinimumSize = new Size(EmbeddedResource.ReadInt32(15160), EmbeddedResource.ReadInt32(15164));
             BuildWavePoints();
             animationTimer.Interval = EmbeddedResource.ReadInt32(15168);
@@ -96,7 +96,7 @@ namespace App.Controls
         private void MakeSquare()
         {
             int value = Math.Max(this.Width, this.Height);
-            SingletonHolder100.Invoke(this, new Size(value, value));
+            SizeSetter.Set(this, new Size(value, value));
         }
         private void BuildWavePoints()
         {
@@ -121,7 +121,7 @@ namespace App.Controls
                 bufferContext.MaximumBuffer = value;
                 backBuffer?.Dispose();
                 backBuffer = bufferContext.Allocate(this.CreateGraphics(), this.ClientRectangle);
-                Holder095.Write(backBuffer.Graphics, (SmoothingMode)EmbeddedResource.ReadInt32(15096));
+                SmoothingModeSetter.Set(backBuffer.Graphics, (SmoothingMode)EmbeddedResource.ReadInt32(15096));
             }
         }
         protected override void OnPaint(PaintEventArgs e)
@@ -139,7 +139,7 @@ namespace App.Controls
                     backBuffer.Graphics.FillEllipse(Name, wavePoints[j].X, wavePoints[j].Y, EmbeddedResource.ReadSingle(15116), EmbeddedResource.ReadSingle(15120));
                 }
             }
-            backBuffer.Render(Holder0112.Write(e));
+            backBuffer.Render(PaintGraphicsGetter.Get(e));
         }
         private T Assign<T>(ref T target, T value)
         {

@@ -11,8 +11,8 @@ namespace App.Controls
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
-            var gr = graphics = Holder0112.Invoke(e);
-            Holder095.Invoke(gr, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25140));
+            var gr = graphics = PaintGraphicsGetter.Get(e);
+            SmoothingModeSetter.Set(gr, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25140));
             gr.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(25144);
 
             gr.Clear(this.Parent.BackColor);
@@ -22,7 +22,7 @@ namespace App.Controls
                 switch (State)
                 {
                     case GdiFactory.BrushKind.Normal:
-                        var normalBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9039)));
+                        var normalBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(9039)));
                         try
                         {
                             using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25148) != 0), EmbeddedResource.ReadInt32(25152), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25156))) gr.FillPath(normalBrush, outline);
@@ -31,12 +31,12 @@ namespace App.Controls
                         {
                             if (normalBrush != null)
                             {
-                                Holder1132.Invoke(normalBrush);
+                                Disposer.Dispose(normalBrush);
                             }
                         }
                         break;
                     case GdiFactory.BrushKind.Hover:
-                        var hoverBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1779)));
+                        var hoverBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1779)));
                         try
                         {
                             using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25160) != 0), EmbeddedResource.ReadInt32(25164), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25168))) gr.FillPath(hoverBrush, outline);
@@ -45,12 +45,12 @@ namespace App.Controls
                         {
                             if (hoverBrush != null)
                             {
-                                Holder1132.Invoke(hoverBrush);
+                                Disposer.Dispose(hoverBrush);
                             }
                         }
                         break;
                     case GdiFactory.BrushKind.Pressed:
-                        var pressedBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9054)));
+                        var pressedBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(9054)));
                         try
                         {
                             using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25172) != 0), EmbeddedResource.ReadInt32(25176), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25180))) gr.FillPath(pressedBrush, outline);
@@ -59,7 +59,7 @@ namespace App.Controls
                         {
                             if (pressedBrush != null)
                             {
-                                Holder1132.Invoke(pressedBrush);
+                                Disposer.Dispose(pressedBrush);
                             }
                         }
                         break;
@@ -74,23 +74,23 @@ namespace App.Controls
                 {
                     if (borderPen != null)
                     {
-                        Holder1132.Invoke(borderPen);
+                        Disposer.Dispose(borderPen);
                     }
                 }
 
-                var font = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(25196));
+                var font = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(25196));
                 try
                 {
-                    var textBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1854)));
+                    var textBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1854)));
                     try
                     {
-                        GdiFactory.DrawText(gr, InstanceHolder1232.Invoke(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25200), EmbeddedResource.ReadInt32(25204), this.Width, this.Height));
+                        GdiFactory.DrawText(gr, TextGetter.Get(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25200), EmbeddedResource.ReadInt32(25204), this.Width, this.Height));
                     }
                     finally
                     {
                         if (textBrush != null)
                         {
-                            Holder1132.Invoke(textBrush);
+                            Disposer.Dispose(textBrush);
                         }
                     }
                 }
@@ -98,13 +98,13 @@ namespace App.Controls
                 {
                     if (font != null)
                     {
-                        Holder1132.Invoke(font);
+                        Disposer.Dispose(font);
                     }
                 }
             }
             else
             {
-                var fillBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(9039)));
+                var fillBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(9039)));
                 try
                 {
                     using (System.Drawing.Drawing2D.GraphicsPath outline = GdiFactory.CreateRoundedPath(GdiFactory.GetBounds(this.Size, EmbeddedResource.ReadInt32(25208) != 0), EmbeddedResource.ReadInt32(25212), (GdiFactory.DrawFlags)(byte)EmbeddedResource.ReadInt32(25216))) gr.FillPath(fillBrush, outline);
@@ -113,22 +113,22 @@ namespace App.Controls
                 {
                     if (fillBrush != null)
                     {
-                        Holder1132.Invoke(fillBrush);
+                        Disposer.Dispose(fillBrush);
                     }
                 }
-                var font = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(25220));
+                var font = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(25220));
                 try
                 {
-                    var textBrush = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1869)));
+                    var textBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1869)));
                     try
                     {
-                        GdiFactory.DrawText(gr, InstanceHolder1232.Invoke(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25224), EmbeddedResource.ReadInt32(25228), this.Width, this.Height));
+                        GdiFactory.DrawText(gr, TextGetter.Get(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25224), EmbeddedResource.ReadInt32(25228), this.Width, this.Height));
                     }
                     finally
                     {
                         if (textBrush != null)
                         {
-                            Holder1132.Invoke(textBrush);
+                            Disposer.Dispose(textBrush);
                         }
                     }
                 }
@@ -136,7 +136,7 @@ namespace App.Controls
                 {
                     if (font != null)
                     {
-                        Holder1132.Invoke(font);
+                        Disposer.Dispose(font);
                     }
                 }
 
@@ -149,7 +149,7 @@ namespace App.Controls
                 {
                     if (borderPen != null)
                     {
-                        Holder1132.Invoke(borderPen);
+                        Disposer.Dispose(borderPen);
                     }
                 }
             }

@@ -21,13 +21,13 @@ namespace App.Controls
 
 		public PaintedTabControl()
 		{
-			this.selectedPageColor = Holder0872.Invoke(EmbeddedResource.ReadInt32(6304), EmbeddedResource.ReadInt32(6308), EmbeddedResource.ReadInt32(6312));
-			this.tabColor = Holder0872.Invoke(EmbeddedResource.ReadInt32(6316), EmbeddedResource.ReadInt32(6320), EmbeddedResource.ReadInt32(6324));
+			this.selectedPageColor = RgbColorFactory.Create(EmbeddedResource.ReadInt32(6304), EmbeddedResource.ReadInt32(6308), EmbeddedResource.ReadInt32(6312));
+			this.tabColor = RgbColorFactory.Create(EmbeddedResource.ReadInt32(6316), EmbeddedResource.ReadInt32(6320), EmbeddedResource.ReadInt32(6324));
 			this.highlightColor = ShapeStyles.BorderColor;
-			SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(6328), EmbeddedResource.ReadInt32(6332) != 0);
-			DoubleBufferSetter.Execute(this, EmbeddedResource.ReadInt32(6336) != 0);
-			Holder073.Execute(this, Holder0872.Invoke(EmbeddedResource.ReadInt32(6340), EmbeddedResource.ReadInt32(6344), EmbeddedResource.ReadInt32(6348)));
-			SingletonHolder005.Execute(this, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(6352)));
+			ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(6328), EmbeddedResource.ReadInt32(6332) != 0);
+			DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(6336) != 0);
+			BackColorSetter.Set(this, RgbColorFactory.Create(EmbeddedResource.ReadInt32(6340), EmbeddedResource.ReadInt32(6344), EmbeddedResource.ReadInt32(6348)));
+			FontSetter.Set(this, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(6352)));
 			this.SizeMode = (TabSizeMode)EmbeddedResource.ReadInt32(6356);
 			this.ItemSize = new Size(EmbeddedResource.ReadInt32(6360), EmbeddedResource.ReadInt32(6364));
 		}
@@ -75,13 +75,13 @@ namespace App.Controls
 			Graphics graphics = Graphics.FromImage(bitmap);
 			innerWidth = this.Width - EmbeddedResource.ReadInt32(6216);
 			innerHeight = this.Height - EmbeddedResource.ReadInt32(6220);
-			Holder095.Execute(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(6224));
+			SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(6224));
 			graphics.PixelOffsetMode = (PixelOffsetMode)EmbeddedResource.ReadInt32(6228);
 			graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(6232);
 			graphics.Clear(tabColor);
 			try
 			{
-				Holder073.Execute(this.SelectedTab, selectedPageColor);
+				BackColorSetter.Set(this.SelectedTab, selectedPageColor);
 			}
 			catch
 			{
@@ -92,7 +92,7 @@ namespace App.Controls
 			{
 				var tabRect = this.GetTabRect(tabIndex);
 				var location = tabRect.Location;
-				int left = InstanceHolder0752.Invoke(ref location) + EmbeddedResource.ReadInt32(6240);
+				int left = PointXGetter.Get(ref location) + EmbeddedResource.ReadInt32(6240);
 				tabRect = this.GetTabRect(tabIndex);
 				location = tabRect.Location;
 				Point origin = new System.Drawing.Point(left, location.Y);
@@ -103,8 +103,8 @@ namespace App.Controls
 				textArea = new Rectangle(tabArea.Location, new System.Drawing.Size(tabArea.Width, tabArea.Height));
 				if (tabIndex == this.SelectedIndex)
 				{
-					using System.Drawing.SolidBrush tabBrush = DefaultHolder043.Invoke(tabColor);
-					using System.Drawing.SolidBrush highlightBrush = DefaultHolder043.Invoke(highlightColor);
+					using System.Drawing.SolidBrush tabBrush = SolidBrushFactory.Create(tabColor);
+					using System.Drawing.SolidBrush highlightBrush = SolidBrushFactory.Create(highlightColor);
 					graphics.FillRectangle(tabBrush, textArea);
 					graphics.FillRectangle(highlightBrush, textArea);
 					if (this.ImageList != null)
@@ -115,14 +115,14 @@ namespace App.Controls
 								var iconTarget = graphics;
 								var icon = this.ImageList.Images[this.TabPages[tabIndex].ImageIndex];
 								location = textArea.Location;
-								int iconLeft = InstanceHolder0752.Invoke(ref location) + EmbeddedResource.ReadInt32(6244);
+								int iconLeft = PointXGetter.Get(ref location) + EmbeddedResource.ReadInt32(6244);
 								location = textArea.Location;
 								iconTarget.DrawImage(icon, new Point(iconLeft, location.Y + EmbeddedResource.ReadInt32(6248)));
-								Holder0312.Execute(graphics, string.Concat(StringResources.ReadString(495), InstanceHolder1232.Execute(this.TabPages[tabIndex])), this.Font, Brushes.White, InstanceHolder003.Invoke(textArea), ShapeStyles.EndFormat);
+								StringDrawer.Draw(graphics, string.Concat(StringResources.ReadString(495), TextGetter.Get(this.TabPages[tabIndex])), this.Font, Brushes.White, RectangleFConverter.Convert(textArea), ShapeStyles.EndFormat);
 							}
 							else
 							{
-								Holder0312.Execute(graphics, InstanceHolder1232.Execute(this.TabPages[tabIndex]), this.Font, Brushes.White, InstanceHolder003.Invoke(textArea), ShapeStyles.EndFormat);
+								StringDrawer.Draw(graphics, TextGetter.Get(this.TabPages[tabIndex]), this.Font, Brushes.White, RectangleFConverter.Convert(textArea), ShapeStyles.EndFormat);
 							}
 						}
 						catch (Exception ex) {
@@ -131,12 +131,12 @@ namespace App.Controls
 					}
 					else
 					{
-						Holder0312.Execute(graphics, InstanceHolder1232.Execute(this.TabPages[tabIndex]), this.Font, Brushes.White, InstanceHolder003.Invoke(textArea), ShapeStyles.EndFormat);
+						StringDrawer.Draw(graphics, TextGetter.Get(this.TabPages[tabIndex]), this.Font, Brushes.White, RectangleFConverter.Convert(textArea), ShapeStyles.EndFormat);
 					}
 				}
 				else
 				{
-					graphics.FillRectangle(DefaultHolder043.Invoke(tabColor), textArea);
+					graphics.FillRectangle(SolidBrushFactory.Create(tabColor), textArea);
 					if (this.ImageList != null)
 					{
 						try {
@@ -145,30 +145,30 @@ namespace App.Controls
 								var iconTarget = graphics;
 								var icon = this.ImageList.Images[this.TabPages[tabIndex].ImageIndex];
 								location = textArea.Location;
-								int iconLeft = InstanceHolder0752.Invoke(ref location) + EmbeddedResource.ReadInt32(6252);
+								int iconLeft = PointXGetter.Get(ref location) + EmbeddedResource.ReadInt32(6252);
 								location = textArea.Location;
 								iconTarget.DrawImage(icon, new Point(iconLeft, location.Y + EmbeddedResource.ReadInt32(6256)));
 								var target = graphics;
-								var caption = string.Concat(StringResources.ReadString(495), InstanceHolder1232.Execute(this.TabPages[tabIndex]));
+								var caption = string.Concat(StringResources.ReadString(495), TextGetter.Get(this.TabPages[tabIndex]));
 								Font font = this.Font;
-								var brush = DefaultHolder043.Invoke(SingletonHolder045.Invoke());
-								RectangleF layout = InstanceHolder003.Invoke(textArea);
-								var format = SingletonSlot03.Invoke();
-								SingletonHolder134.Execute(format, (StringAlignment)EmbeddedResource.ReadInt32(6260));
-								HorizontalAlignmentSetter.Execute(format, (StringAlignment)EmbeddedResource.ReadInt32(6264));
-								Holder0312.Execute(target, caption, font, brush, layout, format);
+								var brush = SolidBrushFactory.Create(WhiteColor.Get());
+								RectangleF layout = RectangleFConverter.Convert(textArea);
+								var format = StringFormatFactory.Create();
+								LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(6260));
+								HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(6264));
+								StringDrawer.Draw(target, caption, font, brush, layout, format);
 							}
 							else
 							{
 								var target = graphics;
-								var caption = InstanceHolder1232.Execute(this.TabPages[tabIndex]);
+								var caption = TextGetter.Get(this.TabPages[tabIndex]);
 								System.Drawing.Font font = this.Font;
-								var brush = DefaultHolder043.Invoke(SingletonHolder045.Invoke());
-								RectangleF layout = InstanceHolder003.Invoke(textArea);
-								var format = SingletonSlot03.Invoke();
-								SingletonHolder134.Execute(format, (StringAlignment)EmbeddedResource.ReadInt32(6268));
-								HorizontalAlignmentSetter.Execute(format, (StringAlignment)EmbeddedResource.ReadInt32(6272));
-								Holder0312.Execute(target, caption, font, brush, layout, format);
+								var brush = SolidBrushFactory.Create(WhiteColor.Get());
+								RectangleF layout = RectangleFConverter.Convert(textArea);
+								var format = StringFormatFactory.Create();
+								LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(6268));
+								HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(6272));
+								StringDrawer.Draw(target, caption, font, brush, layout, format);
 							}
 						}
 						catch (Exception ex) {
@@ -178,22 +178,22 @@ namespace App.Controls
 					else
 					{
 						var target = graphics;
-						var caption = InstanceHolder1232.Execute(this.TabPages[tabIndex]);
+						var caption = TextGetter.Get(this.TabPages[tabIndex]);
 						Font font = this.Font;
-						var brush = DefaultHolder043.Invoke(SingletonHolder045.Invoke());
-						RectangleF layout = InstanceHolder003.Invoke(textArea);
-						var format = SingletonSlot03.Invoke();
-						SingletonHolder134.Execute(format, (StringAlignment)EmbeddedResource.ReadInt32(6276));
-						HorizontalAlignmentSetter.Execute(format, (StringAlignment)EmbeddedResource.ReadInt32(6280));
-						Holder0312.Execute(target, caption, font, brush, layout, format);
+						var brush = SolidBrushFactory.Create(WhiteColor.Get());
+						RectangleF layout = RectangleFConverter.Convert(textArea);
+						var format = StringFormatFactory.Create();
+						LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(6276));
+						HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(6280));
+						StringDrawer.Draw(target, caption, font, brush, layout, format);
 					}
 				}
 				tabIndex += EmbeddedResource.ReadInt32(6284);
 			}
 			base.OnPaint(e);
 			graphics.Dispose();
-			Holder0112.Execute(e).InterpolationMode = (InterpolationMode)EmbeddedResource.ReadInt32(6292);
-			Holder0112.Execute(e).DrawImage(bitmap, EmbeddedResource.ReadInt32(6296), EmbeddedResource.ReadInt32(6300));
+			PaintGraphicsGetter.Get(e).InterpolationMode = (InterpolationMode)EmbeddedResource.ReadInt32(6292);
+			PaintGraphicsGetter.Get(e).DrawImage(bitmap, EmbeddedResource.ReadInt32(6296), EmbeddedResource.ReadInt32(6300));
 			bitmap.Dispose();
 		}
 

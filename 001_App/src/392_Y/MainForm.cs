@@ -20,7 +20,7 @@ namespace App.Controls
 				text = text.Replace(StringResources.ReadString(486), StringResources.ReadString(245));
 				string digits = StringResources.ReadString(245);
 				int index = EmbeddedResource.ReadInt32(34360);
-				while (index < SingletonHolder095.Length(text))
+				while (index < StringLengthGetter.Get(text))
 				{
 					int parsed = EmbeddedResource.ReadInt32(34364);
 					char current = text[index];
@@ -33,7 +33,7 @@ namespace App.Controls
 				}
 				text = digits;
 			}
-			if (SingletonHolder095.Length(text) < EmbeddedResource.ReadInt32(34372) || SingletonHolder095.Length(text) > EmbeddedResource.ReadInt32(34376))
+			if (StringLengthGetter.Get(text) < EmbeddedResource.ReadInt32(34372) || StringLengthGetter.Get(text) > EmbeddedResource.ReadInt32(34376))
 			{
 				text = StringResources.ReadString(245);
 			}
@@ -63,7 +63,7 @@ namespace App.Controls
 				System.Net.Json.JsonObjectCollection fields = JsonObjectCollectionCaster.Cast(json);
 				string code = (string)fields[StringResources.ReadString(11037)].GetValue();
 				string message = (string)fields[StringResources.ReadString(39321)].GetValue();
-				if (Holder042.AreEqual(code, StringResources.ReadString(39348)))
+				if (StringEquality.AreEqual(code, StringResources.ReadString(39348)))
 				{
 					ActivityLog successLog = activityLog;
 					string[] successParts = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(34384));
@@ -137,7 +137,7 @@ namespace App.Controls
                 errorParts[EmbeddedResource.ReadInt32(34508)] = StringResources.ReadString(39514);
 				errorParts[EmbeddedResource.ReadInt32(34512)] = Convert.ToString(ex);
 				errorLog.WriteLog(string.Concat(errorParts));
-				InstanceHolder0492.Show(this, StringResources.ReadString(39465), StringResources.ReadString(39472) + lastResponse + StringResources.ReadString(39523));
+				MessageBoxShower.Show(this, StringResources.ReadString(39465), StringResources.ReadString(39472) + lastResponse + StringResources.ReadString(39523));
 			}
 		}
 		
@@ -149,12 +149,12 @@ namespace App.Controls
 				int index = EmbeddedResource.ReadInt32(34516);
 				while (index < deviceList.Count)
 				{
-					if (Holder042.AreEqual(Convert.ToString((object)((string[])deviceList[index])[EmbeddedResource.ReadInt32(34520)]), StringResources.ReadString(36135)))
+					if (StringEquality.AreEqual(Convert.ToString((object)((string[])deviceList[index])[EmbeddedResource.ReadInt32(34520)]), StringResources.ReadString(36135)))
 					{
 						Interop.hhdspmcLib.Monitoring channel = serialMonitor.CreateMonitoring();
 						Interop.hhdspmcLib.Device device = serialMonitor.Devices[(object)index];
 						string deviceName = device.Name;
-						if (SingletonHolder095.Length(deviceName) == 0)
+						if (StringLengthGetter.Get(deviceName) == 0)
 						{
 							deviceName = device.Id;
 						}
@@ -186,7 +186,7 @@ namespace App.Controls
 				{
 					MainForm.MonitorEntry entry = (MainForm.MonitorEntry)deviceList2[index];
 					entry.Monitor.LogMessage -= new SerialPortLogger.LogMessageHandler(LogMessage);
-					Holder124.GetDevice(entry.Channel);
+					ConnectedDeviceGetter.Get(entry.Channel);
 					entry.Channel.Detach();
 					deviceList2.RemoveAt(index);
 					index += EmbeddedResource.ReadInt32(34532);
@@ -205,7 +205,7 @@ namespace App.Controls
                     System.IDisposable disposable = DisposableAsCaster.TryCast(pages);
 					if (disposable != null)
 					{
-						Holder1132.Dispose(disposable);
+						Disposer.Dispose(disposable);
 					}
 				}
 			}
@@ -272,7 +272,7 @@ namespace App.Controls
                 System.IDisposable disposable = DisposableAsCaster.TryCast(pages);
 				if (disposable != null)
 				{
-					Holder1132.Dispose(disposable);
+					Disposer.Dispose(disposable);
 				}
 			}
 		}

@@ -25,7 +25,7 @@ namespace App.Controls
 				string text2 = WrapText(panel.Address, EmbeddedResource.ReadInt32(35024), EmbeddedResource.ReadInt32(35028));
 				string text3 = text2.Trim() == "" ? panel.Address : panel.Address.Replace(text2.Trim(), "");
 				text = string.Concat(text, StringResources.ReadString(40509), text2, StringResources.ReadString(40524));
-				if (SingletonHolder095.Length(text3) > EmbeddedResource.ReadInt32(35032))
+				if (StringLengthGetter.Get(text3) > EmbeddedResource.ReadInt32(35032))
 				{
 					text = text + text3 + StringResources.ReadString(40524);
 				}
@@ -66,7 +66,7 @@ namespace App.Controls
 						itemLine[EmbeddedResource.ReadInt32(35092)] = text7;
 						itemLine[EmbeddedResource.ReadInt32(35096)] = StringResources.ReadString(40524);
 						text = string.Concat(itemLine);
-						if (SingletonHolder095.Length(text11) > EmbeddedResource.ReadInt32(35100))
+						if (StringLengthGetter.Get(text11) > EmbeddedResource.ReadInt32(35100))
 						{
 							text = text + text11 + StringResources.ReadString(40524);
 						}
@@ -80,18 +80,18 @@ namespace App.Controls
 							string text15 = SkipLeadingChars(Convert.ToString(jsonObjectCollection3[StringResources.ReadString(22584)].GetValue()), EmbeddedResource.ReadInt32(35116));
 							string text16 = SkipLeadingChars(string.Format(StringResources.ReadString(22488), int.Parse(Convert.ToString(jsonObjectCollection3[StringResources.ReadString(22591)].GetValue()))), EmbeddedResource.ReadInt32(35120));
 							text = text + text13 + StringResources.ReadString(40524);
-							if (SingletonHolder095.Length(text14) > EmbeddedResource.ReadInt32(35124))
+							if (StringLengthGetter.Get(text14) > EmbeddedResource.ReadInt32(35124))
 							{
 								text = text + text14 + StringResources.ReadString(40524);
 							}
 						}
-						if (SingletonHolder095.Length(text8) > EmbeddedResource.ReadInt32(35132))
+						if (StringLengthGetter.Get(text8) > EmbeddedResource.ReadInt32(35132))
 						{
 							text8 = string.Concat(StringResources.ReadString(40632), text8);
 							text10 = WrapText(text8, EmbeddedResource.ReadInt32(35136), EmbeddedResource.ReadInt32(35140));
 							text11 = text8.Replace(text10.Trim(), "");
 							text = text + text10 + StringResources.ReadString(40524);
-							if (SingletonHolder095.Length(text11) > EmbeddedResource.ReadInt32(35144))
+							if (StringLengthGetter.Get(text11) > EmbeddedResource.ReadInt32(35144))
 							{
 								text = text + text11 + StringResources.ReadString(40524);
 							}
@@ -187,7 +187,7 @@ namespace App.Controls
 					serialPort.Open();
 					for (int m = EmbeddedResource.ReadInt32(35324); m < num3; m += EmbeddedResource.ReadInt32(35328))
 					{
-						InstanceHolder0473.Invoke(serialPort, text);
+						SerialLineWriter.WriteLine(serialPort, text);
 						serialPort.Write(StringResources.ReadString(40886));
 					}
 					serialPort.Close();

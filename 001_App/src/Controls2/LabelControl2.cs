@@ -7,45 +7,45 @@ namespace App.Controls {
     public sealed class LabelControl2: Control {
         private Graphics graphics;
         public LabelControl2() {
-            SingletonHolder005.Invoke(this, new Font(StringResources.ReadString(6799), EmbeddedResource.ReadSingle(
+            FontSetter.Set(this, new Font(StringResources.ReadString(6799), EmbeddedResource.ReadSingle(
             24804)));
-            InstanceHolder101.Invoke(this, GdiFactory.ParseColor(StringResources.ReadString(6834)));
-DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
+            ForeColorSetter.Set(this, GdiFactory.ParseColor(StringResources.ReadString(6834)));
+DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(
             24808) != 0);
         }
         protected override void OnResize(EventArgs e) {
             base.OnResize(e);
-            SingletonHolder100.Invoke(this, new Size(
+            SizeSetter.Set(this, new Size(
                 this.Width, EmbeddedResource.ReadInt32(24768)));
         }
         protected override void OnPaint(PaintEventArgs e) {
-            graphics = Holder0112.Invoke(
+            graphics = PaintGraphicsGetter.Get(
                 e);
-            Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(
+            SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(
                 24772));
             graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(
                 24776);
             graphics.Clear(this.Parent.BackColor);
-            Font font = SingletonHolder058.Invoke(StringResources.ReadString(
+            Font font = FontFactory.Create(StringResources.ReadString(
                 6799), EmbeddedResource.ReadSingle(
                 24780));
             try {
-                var brush = DefaultHolder043.Invoke(GdiFactory.ParseColor(
+                var brush = SolidBrushFactory.Create(GdiFactory.ParseColor(
                     StringResources.ReadString(
                         6834)));
                 try {
-                    InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(
-                        this), font, brush, InstanceHolder002.Invoke(new Point(EmbeddedResource.ReadInt32(24784), EmbeddedResource.ReadInt32(
+                    StringDrawer.Draw(graphics, TextGetter.Get(
+                        this), font, brush, PointFConverter.Convert(new Point(EmbeddedResource.ReadInt32(24784), EmbeddedResource.ReadInt32(
                         24788))));
                 } finally {
                     if (brush != null) {
-                        Holder1132.Invoke(
+                        Disposer.Dispose(
                             brush);
                     }
                 }
             } finally {
                 if (font != null) {
-                    Holder1132.Invoke(
+                    Disposer.Dispose(
                         font);
                 }
             }
@@ -58,7 +58,7 @@ DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(
                 24800)));
             } finally {
                 if (pen != null) {
-                    Holder1132.Invoke(
+                    Disposer.Dispose(
                         pen);
                 }
             }

@@ -68,9 +68,9 @@ namespace App.Controls
 			//
 			// 	activePortScanner
 			//
-			this.activePortScanner.BackColor = SingletonHolder045.Get();
-			this.activePortScanner.BorderColor = SingletonHolder045.Get();
-			this.activePortScanner.BottomColor = Holder135.Get();
+			this.activePortScanner.BackColor = WhiteColor.Get();
+			this.activePortScanner.BorderColor = WhiteColor.Get();
+			this.activePortScanner.BottomColor = BlackColor.Get();
 			this.activePortScanner.Controls.Add(this.currentSession);
 			this.activePortScanner.Controls.Add(this.startDelayBox);
 			this.activePortScanner.Controls.Add(this.stopDelayBox);
@@ -78,7 +78,7 @@ namespace App.Controls
 			this.activePortScanner.Dock = (System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(40348);
 			this.activePortScanner.FillColor = global::System.Drawing.Color.FromArgb(EmbeddedResource.ReadInt32(40352), EmbeddedResource.ReadInt32(40356), EmbeddedResource.ReadInt32(40360));
 			this.activePortScanner.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(40364));
-			this.activePortScanner.GradientColor = Holder135.Get();
+			this.activePortScanner.GradientColor = BlackColor.Get();
 			this.activePortScanner.GradientEnabled = EmbeddedResource.ReadInt32(40368) != 0;
 			this.activePortScanner.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40372), EmbeddedResource.ReadInt32(40376));
 			this.activePortScanner.Name = StringResources.ReadString(46586);
@@ -90,7 +90,7 @@ namespace App.Controls
 			// 	currentSession
 			//
 			this.currentSession.Anchor = (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(40392);
-			this.currentSession.BackColor = SingletonHolder045.Get();
+			this.currentSession.BackColor = WhiteColor.Get();
 			this.currentSession.BorderColor = global::System.Drawing.Color.FromArgb(EmbeddedResource.ReadInt32(40396), EmbeddedResource.ReadInt32(40400), EmbeddedResource.ReadInt32(40404));
 			this.currentSession.Font = new System.Drawing.Font(StringResources.ReadString(254), EmbeddedResource.ReadSingle(40408));
 			this.currentSession.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40412), EmbeddedResource.ReadInt32(40416));
@@ -103,7 +103,7 @@ namespace App.Controls
 			//
 			// 	startDelayBox
 			//
-			this.startDelayBox.BackColor = DefaultColorProvider.Get();
+			this.startDelayBox.BackColor = TransparentColor.Get();
 			this.startDelayBox.BorderColor = Color.Silver;
 			this.startDelayBox.Cursor = Cursors.Hand;
 			this.startDelayBox.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(40444));
@@ -118,7 +118,7 @@ namespace App.Controls
 			//
 			// 	stopDelayBox
 			//
-			this.stopDelayBox.BackColor = DefaultColorProvider.Get();
+			this.stopDelayBox.BackColor = TransparentColor.Get();
 			this.stopDelayBox.BorderColor = Color.Gray;
 			this.stopDelayBox.Cursor = Cursors.Hand;
 			this.stopDelayBox.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(40484));
@@ -162,7 +162,7 @@ namespace App.Controls
 			this.connectionPanel.Name = StringResources.ReadString(46629);
 			this.connectionPanel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(40532), EmbeddedResource.ReadInt32(40536));
 			this.connectionPanel.TabIndex = EmbeddedResource.ReadInt32(40540);
-			Holder100.Set(this.connectionPanel, EmbeddedResource.ReadInt32(40544) != 0);
+			VisibleSetter.Set(this.connectionPanel, EmbeddedResource.ReadInt32(40544) != 0);
 			this.connectionPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.OnPanelPaint);
 			//
 			// 	printPanel
@@ -178,7 +178,7 @@ namespace App.Controls
 			//
 			this.messageLabel.Anchor = (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(40572);
 			this.messageLabel.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(40576));
-			this.messageLabel.ForeColor = Holder135.Get();
+			this.messageLabel.ForeColor = BlackColor.Get();
 			this.messageLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40580), EmbeddedResource.ReadInt32(40584));
 			this.messageLabel.Name = StringResources.ReadString(46661);
 			this.messageLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(40588), EmbeddedResource.ReadInt32(40592));
@@ -206,8 +206,8 @@ namespace App.Controls
 			//
 			// 	sampleCountBox
 			//
-			this.sampleCountBox.BackColor = DefaultColorProvider.Get();
-			this.sampleCountBox.BorderColor = DefaultHolder033.Get();
+			this.sampleCountBox.BackColor = TransparentColor.Get();
+			this.sampleCountBox.BorderColor = OrangeRedColor.Get();
 			this.sampleCountBox.Cursor = Cursors.Hand;
 			this.sampleCountBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40656));
 			this.sampleCountBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40660), EmbeddedResource.ReadInt32(40664));
@@ -224,7 +224,7 @@ namespace App.Controls
 			//
 			this.sampleLabel.Anchor = (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(40696);
 			this.sampleLabel.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(40700));
-			this.sampleLabel.ForeColor = Holder135.Get();
+			this.sampleLabel.ForeColor = BlackColor.Get();
 			this.sampleLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40704), EmbeddedResource.ReadInt32(40708));
 			this.sampleLabel.Name = StringResources.ReadString(11235);
 			this.sampleLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(40712), EmbeddedResource.ReadInt32(40716));
@@ -233,9 +233,9 @@ namespace App.Controls
 			//
 			// 	printLabel
 			//
-			this.printLabel.BackColor = Holder135.Get();
+			this.printLabel.BackColor = BlackColor.Get();
 			this.printLabel.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40728));
-			this.printLabel.ForeColor = SingletonHolder045.Get();
+			this.printLabel.ForeColor = WhiteColor.Get();
 			this.printLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40732), EmbeddedResource.ReadInt32(40736));
 			this.printLabel.Name = StringResources.ReadString(11255);
 			this.printLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(40740), EmbeddedResource.ReadInt32(40744));
@@ -245,10 +245,10 @@ namespace App.Controls
 			//
 			// 	secondaryDisplay
 			//
-			this.secondaryDisplay.BackColor = SingletonHolder001.Get();
+			this.secondaryDisplay.BackColor = BlackColor.Get();
 			this.secondaryDisplay.Cursor = Cursors.Hand;
 			this.secondaryDisplay.Font = new System.Drawing.Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(40756));
-			this.secondaryDisplay.ForeColor = SingletonHolder045.Get();
+			this.secondaryDisplay.ForeColor = WhiteColor.Get();
 			this.secondaryDisplay.Image = null;
 			this.secondaryDisplay.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40760), EmbeddedResource.ReadInt32(40764));
 			this.secondaryDisplay.Name = StringResources.ReadString(46780);
@@ -260,10 +260,10 @@ namespace App.Controls
 			//
 			// 	primaryDisplay
 			//
-			this.primaryDisplay.BackColor = SingletonHolder001.Get();
+			this.primaryDisplay.BackColor = BlackColor.Get();
 			this.primaryDisplay.Cursor = Cursors.Hand;
 			this.primaryDisplay.Font = new System.Drawing.Font(StringResources.ReadString(240), EmbeddedResource.ReadSingle(40784));
-			this.primaryDisplay.ForeColor = SingletonHolder045.Get();
+			this.primaryDisplay.ForeColor = WhiteColor.Get();
 			this.primaryDisplay.Image = null;
 			this.primaryDisplay.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40788), EmbeddedResource.ReadInt32(40792));
 			this.primaryDisplay.Name = StringResources.ReadString(46826);
@@ -292,7 +292,7 @@ namespace App.Controls
 			this.channelReadout.Tag = StringResources.ReadString(10655);
 			this.channelReadout.Text = StringResources.ReadString(46252);
 			this.channelReadout.TextAlign = (System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(40868);
-			this.channelReadout.UnderlineColor = Holder135.Get();
+			this.channelReadout.UnderlineColor = BlackColor.Get();
 			this.channelReadout.WordWrap = EmbeddedResource.ReadInt32(40872) != 0;
 			this.channelReadout.ValueFormat = "";
 			//
@@ -300,7 +300,7 @@ namespace App.Controls
 			//
 			this.logLabel.AutoSize = EmbeddedResource.ReadInt32(40876) != 0;
 			this.logLabel.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40880));
-			this.logLabel.ForeColor = Holder135.Get();
+			this.logLabel.ForeColor = BlackColor.Get();
 			this.logLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40884), EmbeddedResource.ReadInt32(40888));
 			this.logLabel.Name = StringResources.ReadString(46913);
 			this.logLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(40892), EmbeddedResource.ReadInt32(40896));
@@ -311,7 +311,7 @@ namespace App.Controls
 			//
 			this.statusLabel.AutoSize = EmbeddedResource.ReadInt32(40904) != 0;
 			this.statusLabel.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40908));
-			this.statusLabel.ForeColor = Holder135.Get();
+			this.statusLabel.ForeColor = BlackColor.Get();
 			this.statusLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40912), EmbeddedResource.ReadInt32(40916));
 			this.statusLabel.Name = StringResources.ReadString(46961);
 			this.statusLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(40920), EmbeddedResource.ReadInt32(40924));
@@ -330,8 +330,8 @@ namespace App.Controls
 			//
 			// 	timeoutBox
 			//
-			this.timeoutBox.BackColor = DefaultColorProvider.Get();
-			this.timeoutBox.BorderColor = DefaultHolder033.Get();
+			this.timeoutBox.BackColor = TransparentColor.Get();
+			this.timeoutBox.BorderColor = OrangeRedColor.Get();
 			this.timeoutBox.Cursor = Cursors.Hand;
 			this.timeoutBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(40960));
 			this.timeoutBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(40964), EmbeddedResource.ReadInt32(40968));
@@ -346,8 +346,8 @@ namespace App.Controls
 			//
 			// 	retryBox
 			//
-			this.retryBox.BackColor = DefaultColorProvider.Get();
-			this.retryBox.BorderColor = DefaultHolder033.Get();
+			this.retryBox.BackColor = TransparentColor.Get();
+			this.retryBox.BorderColor = OrangeRedColor.Get();
 			this.retryBox.Cursor = Cursors.Hand;
 			this.retryBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41000));
 			this.retryBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41004), EmbeddedResource.ReadInt32(41008));
@@ -362,8 +362,8 @@ namespace App.Controls
 			//
 			// 	pollIntervalBox
 			//
-			this.pollIntervalBox.BackColor = DefaultColorProvider.Get();
-			this.pollIntervalBox.BorderColor = DefaultHolder033.Get();
+			this.pollIntervalBox.BackColor = TransparentColor.Get();
+			this.pollIntervalBox.BorderColor = OrangeRedColor.Get();
 			this.pollIntervalBox.Cursor = Cursors.Hand;
 			this.pollIntervalBox.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41040));
 			this.pollIntervalBox.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41044), EmbeddedResource.ReadInt32(41048));
@@ -390,7 +390,7 @@ namespace App.Controls
 			//
 			this.pollIntervalLabel.Anchor = (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(41108);
 			this.pollIntervalLabel.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(41112));
-			this.pollIntervalLabel.ForeColor = Holder135.Get();
+			this.pollIntervalLabel.ForeColor = BlackColor.Get();
 			this.pollIntervalLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41116), EmbeddedResource.ReadInt32(41120));
 			this.pollIntervalLabel.Name = StringResources.ReadString(36349);
 			this.pollIntervalLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(41124), EmbeddedResource.ReadInt32(41128));
@@ -399,9 +399,9 @@ namespace App.Controls
 			//
 			// 	parityLabel
 			//
-			this.parityLabel.BackColor = Holder135.Get();
+			this.parityLabel.BackColor = BlackColor.Get();
 			this.parityLabel.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41140));
-			this.parityLabel.ForeColor = SingletonHolder045.Get();
+			this.parityLabel.ForeColor = WhiteColor.Get();
 			this.parityLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41144), EmbeddedResource.ReadInt32(41148));
 			this.parityLabel.Name = StringResources.ReadString(11499);
 			this.parityLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(41152), EmbeddedResource.ReadInt32(41156));
@@ -411,9 +411,9 @@ namespace App.Controls
 			//
 			// 	titleLabel
 			//
-			this.titleLabel.BackColor = Holder135.Get();
+			this.titleLabel.BackColor = BlackColor.Get();
 			this.titleLabel.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41168));
-			this.titleLabel.ForeColor = SingletonHolder045.Get();
+			this.titleLabel.ForeColor = WhiteColor.Get();
 			this.titleLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41172), EmbeddedResource.ReadInt32(41176));
 			this.titleLabel.Name = StringResources.ReadString(9637);
 			this.titleLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(41180), EmbeddedResource.ReadInt32(41184));
@@ -423,9 +423,9 @@ namespace App.Controls
 			//
 			// 	flowControlLabel
 			//
-			this.flowControlLabel.BackColor = Holder135.Get();
+			this.flowControlLabel.BackColor = BlackColor.Get();
 			this.flowControlLabel.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41196));
-			this.flowControlLabel.ForeColor = SingletonHolder045.Get();
+			this.flowControlLabel.ForeColor = WhiteColor.Get();
 			this.flowControlLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41200), EmbeddedResource.ReadInt32(41204));
 			this.flowControlLabel.Name = StringResources.ReadString(11319);
 			this.flowControlLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(41208), EmbeddedResource.ReadInt32(41212));
@@ -435,9 +435,9 @@ namespace App.Controls
 			//
 			// 	portLabel
 			//
-			this.portLabel.BackColor = Holder135.Get();
+			this.portLabel.BackColor = BlackColor.Get();
 			this.portLabel.Font = new System.Drawing.Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(41224));
-			this.portLabel.ForeColor = SingletonHolder045.Get();
+			this.portLabel.ForeColor = WhiteColor.Get();
 			this.portLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41228), EmbeddedResource.ReadInt32(41232));
 			this.portLabel.Name = StringResources.ReadString(11182);
 			this.portLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(41236), EmbeddedResource.ReadInt32(41240));
@@ -458,7 +458,7 @@ namespace App.Controls
 			//
 			this.dataBitsLabel.Anchor = (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(41276);
 			this.dataBitsLabel.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(41280));
-			this.dataBitsLabel.ForeColor = Holder135.Get();
+			this.dataBitsLabel.ForeColor = BlackColor.Get();
 			this.dataBitsLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41284), EmbeddedResource.ReadInt32(41288));
 			this.dataBitsLabel.Name = StringResources.ReadString(47150);
 			this.dataBitsLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(41292), EmbeddedResource.ReadInt32(41296));
@@ -522,7 +522,7 @@ namespace App.Controls
 			//
 			this.baudRateLabel.Anchor = (System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(41460);
 			this.baudRateLabel.Font = new System.Drawing.Font(StringResources.ReadString(36476), EmbeddedResource.ReadSingle(41464));
-			this.baudRateLabel.ForeColor = Holder135.Get();
+			this.baudRateLabel.ForeColor = BlackColor.Get();
 			this.baudRateLabel.Location = new System.Drawing.Point(EmbeddedResource.ReadInt32(41468), EmbeddedResource.ReadInt32(41472));
 			this.baudRateLabel.Name = StringResources.ReadString(47250);
 			this.baudRateLabel.Size = new System.Drawing.Size(EmbeddedResource.ReadInt32(41476), EmbeddedResource.ReadInt32(41480));

@@ -14,15 +14,15 @@ namespace App.Controls
             string[] defaultItems = global::App.Controls.StringArrayFactory.CreateArray(global::App.Controls.EmbeddedResource.ReadInt32(4864));
             defaultItems[global::App.Controls.EmbeddedResource.ReadInt32(4868)] = "";
             items = defaultItems;
-            baseColor = global::App.Controls.Holder0872.Call(global::App.Controls.EmbeddedResource.ReadInt32(4872), global::App.Controls.EmbeddedResource.ReadInt32(4876), global::App.Controls.EmbeddedResource.ReadInt32(4880));
+            baseColor = global::App.Controls.RgbColorFactory.Create(global::App.Controls.EmbeddedResource.ReadInt32(4872), global::App.Controls.EmbeddedResource.ReadInt32(4876), global::App.Controls.EmbeddedResource.ReadInt32(4880));
             highlightColor = global::App.Controls.ShapeStyles.BorderColor;
-            global::App.Controls.SingletonHolder008.Call
+            global::App.Controls.ControlStyleSetter.Set
             (
                 this,
                 (System.Windows.Forms.ControlStyles)global::App.Controls.EmbeddedResource.ReadInt32(4884),
                 global::App.Controls.EmbeddedResource.ReadInt32(4888) != 0
             );
-            global::App.Controls.DoubleBufferSetter.Invoke
+            global::App.Controls.DoubleBufferSetter.Set
             (
                 this,
                 global::App.Controls.EmbeddedResource.ReadInt32(4892) != 0
@@ -31,17 +31,17 @@ namespace App.Controls
             InnerListBox.ScrollAlwaysVisible = global::App.Controls.EmbeddedResource.ReadInt32(4900) != 0;
             InnerListBox.HorizontalScrollbar = global::App.Controls.EmbeddedResource.ReadInt32(4904) != 0;
             InnerListBox.BorderStyle = (System.Windows.Forms.BorderStyle)global::App.Controls.EmbeddedResource.ReadInt32(4908);
-            global::App.Controls.Holder073.Invoke
+            global::App.Controls.BackColorSetter.Set
             (
                 InnerListBox,
                 baseColor
             );
-            global::App.Controls.InstanceHolder101.Invoke
+            global::App.Controls.ForeColorSetter.Set
             (
                 InnerListBox,
-                global::App.Controls.SingletonHolder045.Call()
+                global::App.Controls.WhiteColor.Get()
             );
-            global::App.Controls.LocationSetter.Invoke
+            global::App.Controls.LocationSetter.Set
             (
                 InnerListBox,
                 new System.Drawing.Point(
@@ -49,7 +49,7 @@ namespace App.Controls
                     global::App.Controls.EmbeddedResource.ReadInt32(4916)
                 )
             );
-            global::App.Controls.SingletonHolder005.Invoke
+            global::App.Controls.FontSetter.Set
             (
                 InnerListBox,
                 new System.Drawing.Font(
@@ -60,7 +60,7 @@ namespace App.Controls
             InnerListBox.ItemHeight = global::App.Controls.EmbeddedResource.ReadInt32(4924);
             InnerListBox.Items.Clear();
             InnerListBox.IntegralHeight = global::App.Controls.EmbeddedResource.ReadInt32(4928) != 0;
-            global::App.Controls.SingletonHolder100.Call
+            global::App.Controls.SizeSetter.Set
             (
                 this,
                 new System.Drawing.Size(
@@ -68,7 +68,7 @@ namespace App.Controls
                     global::App.Controls.EmbeddedResource.ReadInt32(4936)
                 )
             );
-            global::App.Controls.Holder073.Invoke
+            global::App.Controls.BackColorSetter.Set
             (
                 this,
                 baseColor
@@ -103,7 +103,7 @@ namespace App.Controls
                 items = value;
                 InnerListBox.Items.Clear();
                 InnerListBox.Items.AddRange(value);
-                global::App.Controls.SingletonHolder144.Call(this);
+                global::App.Controls.ControlInvalidator.Invalidate(this);
             }
         }
         [System.ComponentModel.Category(
@@ -160,7 +160,7 @@ namespace App.Controls
                 return;
             e.DrawBackground();
             e.DrawFocusRectangle();
-            global::App.Controls.Holder095.Invoke
+            global::App.Controls.SmoothingModeSetter.Set
             (
                 e.Graphics,
                 (System.Drawing.Drawing2D.SmoothingMode)global::App.Controls.EmbeddedResource.ReadInt32(4776)
@@ -178,7 +178,7 @@ namespace App.Controls
             )
             {
                 System.Drawing.Graphics fillGraphics = e.Graphics;
-                using System.Drawing.SolidBrush fillBrush = global::App.Controls.DefaultHolder043.Call
+                using System.Drawing.SolidBrush fillBrush = global::App.Controls.SolidBrushFactory.Create
                 (
                     highlightColor
                 );
@@ -198,7 +198,7 @@ namespace App.Controls
                     ));
                 System.Drawing.Graphics textGraphics = e.Graphics;
                 string text = string.Concat(global::App.Controls.StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
-                System.Drawing.Font textFont = global::App.Controls.SingletonHolder058.Call
+                System.Drawing.Font textFont = global::App.Controls.FontFactory.Create
                 (
                     global::App.Controls.StringResources.ReadString(400),
                     global::App.Controls.EmbeddedResource.ReadSingle(4796)
@@ -213,9 +213,9 @@ namespace App.Controls
 
             {
                 System.Drawing.Graphics fillGraphics = e.Graphics;
-                System.Drawing.SolidBrush fillBrush = global::App.Controls.DefaultHolder043.Call
+                System.Drawing.SolidBrush fillBrush = global::App.Controls.SolidBrushFactory.Create
                 (
-                    global::App.Controls.Holder0872.Call
+                    global::App.Controls.RgbColorFactory.Create
                     (
                         global::App.Controls.EmbeddedResource.ReadInt32(4804),
                         global::App.Controls.EmbeddedResource.ReadInt32(4808),
@@ -238,7 +238,7 @@ namespace App.Controls
                     ));
                 System.Drawing.Graphics textGraphics = e.Graphics;
                 string text = string.Concat(global::App.Controls.StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
-                System.Drawing.Font textFont = global::App.Controls.SingletonHolder058.Call
+                System.Drawing.Font textFont = global::App.Controls.FontFactory.Create
                 (
                     global::App.Controls.StringResources.ReadString(400),
                     global::App.Controls.EmbeddedResource.ReadSingle(4816)
@@ -276,7 +276,7 @@ namespace App.Controls
             System.Drawing.Graphics bufferGraphics = Graphics.FromImage(buffer);
             System.Drawing.Rectangle frame = default(System.Drawing.Rectangle);
             frame = new Rectangle(global::App.Controls.EmbeddedResource.ReadInt32(4824), global::App.Controls.EmbeddedResource.ReadInt32(4828), this.Width, this.Height);
-            global::App.Controls.Holder095.Invoke
+            global::App.Controls.SmoothingModeSetter.Set
             (
                 bufferGraphics,
                 (System.Drawing.Drawing2D.SmoothingMode)global::App.Controls.EmbeddedResource.ReadInt32(4832)
@@ -288,7 +288,7 @@ namespace App.Controls
             bufferGraphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)global::App.Controls.EmbeddedResource.ReadInt32(4840);
             System.Drawing.Graphics graphics = bufferGraphics;
             graphics.Clear(this.BackColor);
-            global::App.Controls.SingletonHolder100.Invoke
+            global::App.Controls.SizeSetter.Set
             (
                 InnerListBox,
                 new System.Drawing.Size(
@@ -296,17 +296,17 @@ namespace App.Controls
                     this.Height - global::App.Controls.EmbeddedResource.ReadInt32(4848)
                 )
             );
-            graphics.FillRectangle(global::App.Controls.DefaultHolder043.Call
+            graphics.FillRectangle(global::App.Controls.SolidBrushFactory.Create
                 (
                     baseColor
                 ), frame);
             base.OnPaint(e);
             bufferGraphics.Dispose();
-            global::App.Controls.Holder0112.Invoke
+            global::App.Controls.PaintGraphicsGetter.Get
                 (
                     e
                 ).InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)global::App.Controls.EmbeddedResource.ReadInt32(4852);
-            global::App.Controls.Holder0112.Invoke
+            global::App.Controls.PaintGraphicsGetter.Get
                 (
                     e
                 ).DrawImage(buffer, global::App.Controls.EmbeddedResource.ReadInt32(4856), global::App.Controls.EmbeddedResource.ReadInt32(4860));

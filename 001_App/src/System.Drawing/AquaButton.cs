@@ -19,14 +19,14 @@ namespace App.Controls {
 		public GradientButton() {
 			textAlign = (StringAlignment)EmbeddedResource.ReadInt32(11228);
 			imageAlign = (ContentAlignment)EmbeddedResource.ReadInt32(11232);
-			SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(11236), EmbeddedResource.ReadInt32(11240) != 0);
-			Holder073.Call(this, DefaultColorProvider.Invoke());
-			DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(11244) != 0);
-			SingletonHolder005.Call(this, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(11248)));
-			InstanceHolder101.Call(this, SingletonHolder045.Invoke());
-			SingletonHolder100.Invoke(this, new Size(EmbeddedResource.ReadInt32(11252), EmbeddedResource.ReadInt32(11256)));
+			ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(11236), EmbeddedResource.ReadInt32(11240) != 0);
+			BackColorSetter.Set(this, TransparentColor.Get());
+			DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(11244) != 0);
+			FontSetter.Set(this, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(11248)));
+			ForeColorSetter.Set(this, WhiteColor.Get());
+			SizeSetter.Set(this, new Size(EmbeddedResource.ReadInt32(11252), EmbeddedResource.ReadInt32(11256)));
 			textAlign = (StringAlignment)EmbeddedResource.ReadInt32(11260);
-			normalPen = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(11264), EmbeddedResource.ReadInt32(11268), EmbeddedResource.ReadInt32(11272)));
+			normalPen = new Pen(RgbColorFactory.Create(EmbeddedResource.ReadInt32(11264), EmbeddedResource.ReadInt32(11268), EmbeddedResource.ReadInt32(11272)));
 		}
 		private static PointF GetContentLocation(StringFormat format, SizeF containerSize, SizeF contentSize) {
 			PointF location = default(PointF);
@@ -71,14 +71,14 @@ namespace App.Controls {
 			if (value <= EmbeddedResource.ReadInt32(10864)) {
 				switch (value - EmbeddedResource.ReadInt32(10868)) {
 					case 0: {
-						SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10932));
-						HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10936));
+						LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10932));
+						HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10936));
 						break; 
 					}
 
 					case 1: {
-						SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10924));
-						HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10928));
+						LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10924));
+						HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10928));
 						break; 
 					}
 
@@ -87,19 +87,19 @@ namespace App.Controls {
 					}
 
 					case 3: {
-						SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10940));
-						HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10944));
+						LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10940));
+						HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10944));
 						break; 
 					}
 
 					default: {
 						if (value == EmbeddedResource.ReadInt32(10872)) {
-							SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10908));
-							HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10912));
+							LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10908));
+							HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10912));
 						}
 						else if (value == EmbeddedResource.ReadInt32(10876)) {
-							SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10900));
-							HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10904));
+							LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10900));
+							HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10904));
 						}
 						break; 
 					}
@@ -107,21 +107,21 @@ namespace App.Controls {
 			}
 			else if (value <= EmbeddedResource.ReadInt32(10880)) {
 				if (value == EmbeddedResource.ReadInt32(10884)) {
-					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10916));
-					HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10920));
+					LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10916));
+					HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10920));
 				}
 				else if (value == EmbeddedResource.ReadInt32(10888)) {
-					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10956));
-					HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10960));
+					LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10956));
+					HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10960));
 				}
 			}
 			else if (value == EmbeddedResource.ReadInt32(10892)) {
-				SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10948));
-				HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10952));
+				LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10948));
+				HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10952));
 			}
 			else if (value == EmbeddedResource.ReadInt32(10896)) {
-				SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10964));
-				HorizontalAlignmentSetter.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(10968));
+				LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10964));
+				HorizontalAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(10968));
 			}
 			return format;
 		}
@@ -137,7 +137,7 @@ namespace App.Controls {
 					imageSize = value.Size;
 				}
 				image = value;
-				SingletonHolder144.Invoke(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 		public StringAlignment TextAlign {
@@ -146,7 +146,7 @@ namespace App.Controls {
 			}
 			set {
 				textAlign = value;
-				SingletonHolder144.Invoke(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 		protected Size ImageSize {
@@ -160,26 +160,26 @@ namespace App.Controls {
 			}
 			set {
 				imageAlign = value;
-				SingletonHolder144.Invoke(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 		protected override void OnMouseUp(MouseEventArgs e) {
 			state = EmbeddedResource.ReadInt32(10972);
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnMouseUp(e);
 		}
 		protected override void OnMouseDown(MouseEventArgs e) {
 			state = EmbeddedResource.ReadInt32(10976);
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnMouseDown(e);
 		}
 		protected override void OnMouseLeave(EventArgs e) {
 			state = EmbeddedResource.ReadInt32(10980);
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnMouseLeave(e);
 		}
 		protected override void OnTextChanged(EventArgs e) {
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnTextChanged(e);
 		}
 		protected override void OnResize(EventArgs e) {
@@ -188,9 +188,9 @@ namespace App.Controls {
 				if (this.Height > EmbeddedResource.ReadInt32(10988)) {
 					borderPath = new GraphicsPath();
 					bounds = new Rectangle(EmbeddedResource.ReadInt32(10992), EmbeddedResource.ReadInt32(10996), this.Width, this.Height);
-					normalBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11000), EmbeddedResource.ReadInt32(11004), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11008), EmbeddedResource.ReadInt32(11012), EmbeddedResource.ReadInt32(11016)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11020), EmbeddedResource.ReadInt32(11024), EmbeddedResource.ReadInt32(11028)), EmbeddedResource.ReadSingle(11032));
-					pressedBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
-					pressedBorderBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), this.Width, this.Height), Holder0872.Invoke(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), Holder0872.Invoke(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
+					normalBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11000), EmbeddedResource.ReadInt32(11004), this.Width, this.Height), RgbColorFactory.Create(EmbeddedResource.ReadInt32(11008), EmbeddedResource.ReadInt32(11012), EmbeddedResource.ReadInt32(11016)), RgbColorFactory.Create(EmbeddedResource.ReadInt32(11020), EmbeddedResource.ReadInt32(11024), EmbeddedResource.ReadInt32(11028)), EmbeddedResource.ReadSingle(11032));
+					pressedBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11036), EmbeddedResource.ReadInt32(11040), this.Width, this.Height), RgbColorFactory.Create(EmbeddedResource.ReadInt32(11044), EmbeddedResource.ReadInt32(11048), EmbeddedResource.ReadInt32(11052)), RgbColorFactory.Create(EmbeddedResource.ReadInt32(11056), EmbeddedResource.ReadInt32(11060), EmbeddedResource.ReadInt32(11064)), EmbeddedResource.ReadSingle(11068));
+					pressedBorderBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(11072), EmbeddedResource.ReadInt32(11076), this.Width, this.Height), RgbColorFactory.Create(EmbeddedResource.ReadInt32(11080), EmbeddedResource.ReadInt32(11084), EmbeddedResource.ReadInt32(11088)), RgbColorFactory.Create(EmbeddedResource.ReadInt32(11092), EmbeddedResource.ReadInt32(11096), EmbeddedResource.ReadInt32(11100)), EmbeddedResource.ReadSingle(11104));
 					pressedPen = new Pen(pressedBorderBrush);
 					GraphicsPath path = borderPath;
 					path.AddArc(EmbeddedResource.ReadInt32(11108), EmbeddedResource.ReadInt32(11112), EmbeddedResource.ReadInt32(11116), EmbeddedResource.ReadInt32(11120), EmbeddedResource.ReadSingle(11124), EmbeddedResource.ReadSingle(11128));
@@ -200,25 +200,25 @@ namespace App.Controls {
 					path.CloseFigure();
 				}
 			}
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 		}
 		protected override void OnPaint(PaintEventArgs e) {
-			Graphics graphics = Holder0112.Call(e);
-			Holder095.Call(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(11204));
-			PointF location = GetContentLocation(CreateAlignedFormat(ImageAlign), InstanceHolder119.Invoke(this.Size), InstanceHolder119.Invoke(ImageSize));
+			Graphics graphics = PaintGraphicsGetter.Get(e);
+			SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(11204));
+			PointF location = GetContentLocation(CreateAlignedFormat(ImageAlign), SizeFConverter.Convert(this.Size), SizeFConverter.Convert(ImageSize));
 			int currentState = state;
 			if (currentState == 0) {
 				graphics.FillPath(normalBrush, borderPath);
 				graphics.DrawPath(normalPen, borderPath);
 				if (Image == null) {
-					string text = InstanceHolder1232.Call(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
-					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(bounds);
 					StringFormat format = new StringFormat();
-					HorizontalAlignmentSetter.Call(format, textAlign);
-					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11212));
-					Holder0312.Call(graphics, text, font, brush, layout, format);
+					HorizontalAlignmentSetter.Set(format, textAlign);
+					LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(11212));
+					StringDrawer.Draw(graphics, text, font, brush, layout, format);
 				}
 				else {
 					Image picture = image;
@@ -228,28 +228,28 @@ namespace App.Controls {
 					float width = size.Width;
 					size = ImageSize;
 					graphics.DrawImage(picture, x, y, width, size.Height);
-					string text = InstanceHolder1232.Call(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
-					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(bounds);
 					StringFormat format = new StringFormat();
-					HorizontalAlignmentSetter.Call(format, textAlign);
-					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11216));
-					Holder0312.Call(graphics, text, font, brush, layout, format);
+					HorizontalAlignmentSetter.Set(format, textAlign);
+					LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(11216));
+					StringDrawer.Draw(graphics, text, font, brush, layout, format);
 				}
 			}
 			else if (currentState == EmbeddedResource.ReadInt32(11208)) {
 				graphics.FillPath(pressedBrush, borderPath);
 				graphics.DrawPath(pressedPen, borderPath);
 				if (Image == null) {
-					string text = InstanceHolder1232.Call(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
-					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(bounds);
 					StringFormat format = new StringFormat();
-					HorizontalAlignmentSetter.Call(format, textAlign);
-					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11220));
-					Holder0312.Call(graphics, text, font, brush, layout, format);
+					HorizontalAlignmentSetter.Set(format, textAlign);
+					LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(11220));
+					StringDrawer.Draw(graphics, text, font, brush, layout, format);
 				}
 				else {
 					Image picture = image;
@@ -259,14 +259,14 @@ namespace App.Controls {
 					float width = size.Width;
 					size = ImageSize;
 					graphics.DrawImage(picture, x, y, width, size.Height);
-					string text = InstanceHolder1232.Call(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.Invoke(SingletonSlot01.Call(this));
-					RectangleF layout = InstanceHolder003.Invoke(bounds);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(bounds);
 					StringFormat format = new StringFormat();
-					HorizontalAlignmentSetter.Call(format, textAlign);
-					SingletonHolder134.Call(format, (StringAlignment)EmbeddedResource.ReadInt32(11224));
-					Holder0312.Call(graphics, text, font, brush, layout, format);
+					HorizontalAlignmentSetter.Set(format, textAlign);
+					LineAlignmentSetter.Set(format, (StringAlignment)EmbeddedResource.ReadInt32(11224));
+					StringDrawer.Draw(graphics, text, font, brush, layout, format);
 				}
 			}
 			base.OnPaint(e);

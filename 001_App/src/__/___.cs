@@ -28,7 +28,7 @@ namespace App.Controls
             {
                 if (components != null)
                 {
-                    Holder1132.Apply(components);
+                    Disposer.Dispose(components);
                 }
             }
             base.Dispose(disposing);
@@ -42,11 +42,11 @@ namespace App.Controls
             // 
             // button1
             // 
-            LocationSetter.Apply(this.button1, new System.Drawing.Point(EmbeddedResource.ReadInt32(26160), EmbeddedResource.ReadInt32(26164)));
-            PairHolder139.Apply(this.button1, StringResources.ReadString(9324));
-            SingletonHolder100.Apply(this.button1, new System.Drawing.Size(EmbeddedResource.ReadInt32(26168), EmbeddedResource.ReadInt32(26172)));
-            InstanceHolder077.Apply(this.button1, EmbeddedResource.ReadInt32(26176));
-            PairHolder010.Write(this.button1, StringResources.ReadString(9324));
+            LocationSetter.Set(this.button1, new System.Drawing.Point(EmbeddedResource.ReadInt32(26160), EmbeddedResource.ReadInt32(26164)));
+            NameSetter.Set(this.button1, StringResources.ReadString(9324));
+            SizeSetter.Set(this.button1, new System.Drawing.Size(EmbeddedResource.ReadInt32(26168), EmbeddedResource.ReadInt32(26172)));
+            TabIndexSetter.Set(this.button1, EmbeddedResource.ReadInt32(26176));
+            TextSetter.Set(this.button1, StringResources.ReadString(9324));
             this.button1.Enabled = EmbeddedResource.ReadInt32(26180) != 0;
             // 
             // actionButton1
@@ -54,17 +54,17 @@ namespace App.Controls
             this.actionButton1.Cursor = Cursors.Hand;
             this.actionButton1.AutoCheck = EmbeddedResource.ReadInt32(26184) != 0;
             this.actionButton1.AutoSize = EmbeddedResource.ReadInt32(26188) != 0;
-            SingletonHolder005.Apply(this.actionButton1, SingletonHolder058.Invoke(StringResources.ReadString(400), EmbeddedResource.ReadSingle(26192)));
-            this.actionButton1.HoverColor = SingletonHolder001.Invoke();
+            FontSetter.Set(this.actionButton1, FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(26192)));
+            this.actionButton1.HoverColor = BlackColor.Get();
             this.actionButton1.GroupName = StringResources.ReadString(351);
-            LocationSetter.Apply(this.actionButton1, new System.Drawing.Point(EmbeddedResource.ReadInt32(26196), EmbeddedResource.ReadInt32(26200)));
+            LocationSetter.Set(this.actionButton1, new System.Drawing.Point(EmbeddedResource.ReadInt32(26196), EmbeddedResource.ReadInt32(26200)));
             this.actionButton1.BorderWidth = EmbeddedResource.ReadInt32(26204);
             this.actionButton1.ShowFocus = EmbeddedResource.ReadInt32(26208) != 0;
-            PairHolder139.Apply(this.actionButton1, StringResources.ReadString(9339));
+            NameSetter.Set(this.actionButton1, StringResources.ReadString(9339));
             this.actionButton1.Multiline = EmbeddedResource.ReadInt32(26212) != 0;
-            SingletonHolder100.Apply(this.actionButton1, new System.Drawing.Size(EmbeddedResource.ReadInt32(26216), EmbeddedResource.ReadInt32(26220)));
-            InstanceHolder077.Apply(this.actionButton1, EmbeddedResource.ReadInt32(26224));
-            PairHolder010.Write(this.actionButton1, StringResources.ReadString(9339));
+            SizeSetter.Set(this.actionButton1, new System.Drawing.Size(EmbeddedResource.ReadInt32(26216), EmbeddedResource.ReadInt32(26220)));
+            TabIndexSetter.Set(this.actionButton1, EmbeddedResource.ReadInt32(26224));
+            TextSetter.Set(this.actionButton1, StringResources.ReadString(9339));
             this.actionButton1.TextAlignment = (System.Windows.Forms.HorizontalAlignment)EmbeddedResource.ReadInt32(26228);
             this.actionButton1.UnderlineColor = System.Drawing.Color.Empty;
             this.actionButton1.WordWrap = EmbeddedResource.ReadInt32(26232) != 0;
@@ -77,9 +77,9 @@ namespace App.Controls
             this.ClientSize = new System.Drawing.Size(EmbeddedResource.ReadInt32(26248), EmbeddedResource.ReadInt32(26252));
             this.Controls.Add(this.actionButton1);
             this.Controls.Add(this.button1);
-            PairHolder139.Invoke(this, StringResources.ReadString(9360));
-            PairHolder010.Write(this, StringResources.ReadString(9360));
-            Holder043.Invoke(this, EmbeddedResource.ReadInt32(26256) != 0);
+            NameSetter.Set(this, StringResources.ReadString(9360));
+            TextSetter.Set(this, StringResources.ReadString(9360));
+            LayoutResumer.Resume(this, EmbeddedResource.ReadInt32(26256) != 0);
         }
     }
 }

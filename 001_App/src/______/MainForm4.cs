@@ -9,12 +9,12 @@ namespace App.Controls
 	{
 		private void OnPortSelectionChanged(object sender, EventArgs e)
 		{
-			PairHolder010.Write(pollIntervalLabel, InstanceHolder1232.GetText(deviceSelector));
+			TextSetter.Set(pollIntervalLabel, TextGetter.Get(deviceSelector));
 		}
 
 		private void OnBaudRateSelectionChanged(object sender, EventArgs e)
 		{
-			PairHolder010.Write(baudRateLabel, InstanceHolder1232.GetText(baudRateComboBox));
+			TextSetter.Set(baudRateLabel, TextGetter.Get(baudRateComboBox));
 		}
 
 		private void OnPortListLoaded(object sender, EventArgs e)
@@ -23,7 +23,7 @@ namespace App.Controls
 
 		private void OnDataBitsSelectionChanged(object sender, EventArgs e)
 		{
-			PairHolder010.Write(dataBitsLabel, InstanceHolder1232.GetText(dataBitsComboBox));
+			TextSetter.Set(dataBitsLabel, TextGetter.Get(dataBitsComboBox));
 		}
 
 		private void OnFormResized(object sender, EventArgs e)
@@ -36,10 +36,10 @@ namespace App.Controls
 
 		private void SaveSettings(object sender, EventArgs e)
 		{
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40772), Convert.ToString((object)InstanceHolder1232.GetText(deviceSelector)), EmbeddedResource.ReadInt32(40136) != 0);
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40781), Convert.ToString((object)InstanceHolder1232.GetText(baudRateComboBox)), EmbeddedResource.ReadInt32(40140) != 0);
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40752), Convert.ToString((object)InstanceHolder1232.GetText(dataBitsComboBox)), EmbeddedResource.ReadInt32(40144) != 0);
-			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40821), Convert.ToString((object)InstanceHolder1232.GetText(baudRateSelector)), EmbeddedResource.ReadInt32(40148) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40772), Convert.ToString((object)TextGetter.Get(deviceSelector)), EmbeddedResource.ReadInt32(40136) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40781), Convert.ToString((object)TextGetter.Get(baudRateComboBox)), EmbeddedResource.ReadInt32(40140) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40752), Convert.ToString((object)TextGetter.Get(dataBitsComboBox)), EmbeddedResource.ReadInt32(40144) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(36953), StringResources.ReadString(40821), Convert.ToString((object)TextGetter.Get(baudRateSelector)), EmbeddedResource.ReadInt32(40148) != 0);
 			ItemState.Instance.ClearItems();
 			string text = "";
 			int i = EmbeddedResource.ReadInt32(40152);
@@ -65,8 +65,8 @@ namespace App.Controls
 		private void OnFormLoad(object sender, EventArgs e)
 		{
 			pollTimer.Enabled = EmbeddedResource.ReadInt32(40164) != 0;
-			Holder100.SetVisible(connectionPanel, EmbeddedResource.ReadInt32(40168) != 0);
-			SingletonHolder144.Apply(this);
+			VisibleSetter.Set(connectionPanel, EmbeddedResource.ReadInt32(40168) != 0);
+			ControlInvalidator.Invalidate(this);
 			Console.WriteLine(StringResources.ReadString(4));
 		}
 
@@ -78,9 +78,9 @@ namespace App.Controls
 		{
 			try
 			{
-				PairHolder010.Write(channelReadout, Convert.ToString((object)InstanceHolder1232.GetText(channelReadout)).Replace(StringResources.ReadString(480), "").Trim());
-				string text = InstanceHolder1232.GetText(channelReadout).Replace(StringResources.ReadString(486), "");
-				if (SingletonHolder095.Length(text) < EmbeddedResource.ReadInt32(40172) || Holder042.Contains(text, StringResources.ReadString(46252)))
+				TextSetter.Set(channelReadout, Convert.ToString((object)TextGetter.Get(channelReadout)).Replace(StringResources.ReadString(480), "").Trim());
+				string text = TextGetter.Get(channelReadout).Replace(StringResources.ReadString(486), "");
+				if (StringLengthGetter.Get(text) < EmbeddedResource.ReadInt32(40172) || StringEquality.AreEqual(text, StringResources.ReadString(46252)))
 				{
 					DialogResult dialogResult = new CountdownDialog(StringResources.ReadString(46265), StringResources.ReadString(46278), "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(40176)).ShowDialog();
 				}
@@ -92,17 +92,17 @@ namespace App.Controls
 				{
 					StringBuilder text2 = new StringBuilder();
 					text2 = text2.Append(text);
-					if (SingletonHolder095.Length(text) == EmbeddedResource.ReadInt32(40208))
+					if (StringLengthGetter.Get(text) == EmbeddedResource.ReadInt32(40208))
 					{
 						text2 = text2.Insert(EmbeddedResource.ReadInt32(40212), StringResources.ReadString(486));
 						text2 = text2.Insert(EmbeddedResource.ReadInt32(40216), StringResources.ReadString(486));
 					}
-					else if (SingletonHolder095.Length(text) == EmbeddedResource.ReadInt32(40220))
+					else if (StringLengthGetter.Get(text) == EmbeddedResource.ReadInt32(40220))
 					{
 						text2 = text2.Insert(EmbeddedResource.ReadInt32(40224), StringResources.ReadString(486));
 						text2 = text2.Insert(EmbeddedResource.ReadInt32(40228), StringResources.ReadString(486));
 					}
-					else if (SingletonHolder095.Length(text) == EmbeddedResource.ReadInt32(40232))
+					else if (StringLengthGetter.Get(text) == EmbeddedResource.ReadInt32(40232))
 					{
 						text2 = text2.Insert(EmbeddedResource.ReadInt32(40236), StringResources.ReadString(486));
 						text2 = text2.Insert(EmbeddedResource.ReadInt32(40240), StringResources.ReadString(486));
@@ -113,25 +113,25 @@ namespace App.Controls
 						return;
 					}
 					serialPort.Close();
-					serialPort.PortName = InstanceHolder1232.GetText(pollIntervalLabel);
-					serialPort.BaudRate = int.Parse(InstanceHolder1232.GetText(baudRateLabel));
+					serialPort.PortName = TextGetter.Get(pollIntervalLabel);
+					serialPort.BaudRate = int.Parse(TextGetter.Get(baudRateLabel));
 					serialPort.DataBits = EmbeddedResource.ReadInt32(40248);
 					serialPort.Parity = (Parity)EmbeddedResource.ReadInt32(40252);
 					serialPort.Handshake = (Handshake)EmbeddedResource.ReadInt32(40256);
 					serialPort.StopBits = (StopBits)EmbeddedResource.ReadInt32(40260);
 					serialPort.Encoding = Encoding.GetEncoding(StringResources.ReadString(40857));
 					serialPort.Open();
-					InstanceHolder0473.WriteLine(serialPort, StringResources.ReadString(46320));
-					InstanceHolder0473.WriteLine(serialPort, "");
-					InstanceHolder0473.WriteLine(serialPort, string.Concat(StringResources.ReadString(46327), Config.TitleText) ?? "");
-					InstanceHolder0473.WriteLine(serialPort, "");
-					InstanceHolder0473.WriteLine(serialPort, StringResources.ReadString(46334));
-					InstanceHolder0473.WriteLine(serialPort, StringResources.ReadString(46395));
-					InstanceHolder0473.WriteLine(serialPort, string.Concat(StringResources.ReadString(46410), Convert.ToString(text2)));
+					SerialLineWriter.WriteLine(serialPort, StringResources.ReadString(46320));
+					SerialLineWriter.WriteLine(serialPort, "");
+					SerialLineWriter.WriteLine(serialPort, string.Concat(StringResources.ReadString(46327), Config.TitleText) ?? "");
+					SerialLineWriter.WriteLine(serialPort, "");
+					SerialLineWriter.WriteLine(serialPort, StringResources.ReadString(46334));
+					SerialLineWriter.WriteLine(serialPort, StringResources.ReadString(46395));
+					SerialLineWriter.WriteLine(serialPort, string.Concat(StringResources.ReadString(46410), Convert.ToString(text2)));
 					int num = EmbeddedResource.ReadInt32(40264);
-					while (num < int.Parse(InstanceHolder1232.GetText(dataBitsLabel).Replace(StringResources.ReadString(40810), StringResources.ReadString(1)).Replace(StringResources.ReadString(40807), "")))
+					while (num < int.Parse(TextGetter.Get(dataBitsLabel).Replace(StringResources.ReadString(40810), StringResources.ReadString(1)).Replace(StringResources.ReadString(40807), "")))
 					{
-						InstanceHolder0473.WriteLine(serialPort, "");
+						SerialLineWriter.WriteLine(serialPort, "");
 						num += EmbeddedResource.ReadInt32(40268);
 					}
 					serialPort.Write(StringResources.ReadString(40886));

@@ -33,9 +33,9 @@ namespace App.Controls
 
         protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
         {
-            _graphics = Holder0112.Invoke(e);
+            _graphics = PaintGraphicsGetter.Get(e);
 
-            Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25476));
+            SmoothingModeSetter.Set(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25476));
 
             _graphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(25480);
 
@@ -66,22 +66,22 @@ namespace App.Controls
                     break;
             }
 
-            using (System.Drawing.Font font = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(25484)))
+            using (System.Drawing.Font font = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(25484)))
             {
-                using (System.Drawing.SolidBrush fillBrush = DefaultHolder043.Call(_fillColor))
+                using (System.Drawing.SolidBrush fillBrush = SolidBrushFactory.Create(_fillColor))
                 {
-                    using (System.Drawing.SolidBrush textBrush = DefaultHolder043.Call(_textColor))
+                    using (System.Drawing.SolidBrush textBrush = SolidBrushFactory.Create(_textColor))
                     {
-                        using (System.Drawing.SolidBrush bandBrush = DefaultHolder043.Call(_bandColor))
+                        using (System.Drawing.SolidBrush bandBrush = SolidBrushFactory.Create(_bandColor))
                         {
                             _graphics.FillRectangle(fillBrush, GdiFactory.AdjustRectangle(this.Size, EmbeddedResource.ReadInt32(25488) != 0));
 
-                            Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25492));
+                            SmoothingModeSetter.Set(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25492));
                             _graphics.FillRectangle(bandBrush, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25496), EmbeddedResource.ReadInt32(25500), EmbeddedResource.ReadInt32(25504), this.Height - EmbeddedResource.ReadInt32(25508)));
 
                             //Draw Text
-                            Holder095.Invoke(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25512));
-                            InstanceHolder019.Invoke(_graphics, InstanceHolder1232.Invoke(this), font, textBrush, InstanceHolder002.Call(new System.Drawing.Point(EmbeddedResource.ReadInt32(25516), EmbeddedResource.ReadInt32(25520))));
+                            SmoothingModeSetter.Set(_graphics, (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(25512));
+                            StringDrawer.Draw(_graphics, TextGetter.Get(this), font, textBrush, PointFConverter.Convert(new System.Drawing.Point(EmbeddedResource.ReadInt32(25516), EmbeddedResource.ReadInt32(25520))));
                         }
                     }
                 }
@@ -93,7 +93,7 @@ namespace App.Controls
         protected override void OnResize(System.EventArgs e)
         {
             base.OnResize(e);
-            SingletonHolder100.Call(this, new System.Drawing.Size(this.Width, EmbeddedResource.ReadInt32(25524)));
+            SizeSetter.Set(this, new System.Drawing.Size(this.Width, EmbeddedResource.ReadInt32(25524)));
         }
     }
 }

@@ -21,10 +21,10 @@ namespace App.Controls
 
 		public SelectionPanel()
 		{
-			DoubleBufferSetter.Invoke(this,
+			DoubleBufferSetter.Set(this,
 				EmbeddedResource.ReadInt32(32684) != 0);
 			InitializeComponent();
-			SingletonHolder008.Apply(this, (
+			ControlStyleSetter.Set(this, (
 					System.Windows.Forms.ControlStyles)EmbeddedResource.ReadInt32(32688)
 				, EmbeddedResource.ReadInt32(32692) != 0);
 		}
@@ -60,13 +60,13 @@ namespace App.Controls
 		{
 			get
 			{
-				return InstanceHolder1232.Invoke(
+				return TextGetter.Get(
 					titleLabel);
 			}
 
 			set
 			{
-				PairHolder010.Write(
+				TextSetter.Set(
 					titleLabel, value);
 			}
 		}
@@ -75,13 +75,13 @@ namespace App.Controls
 		{
 			get
 			{
-				return InstanceHolder1232.Invoke(
+				return TextGetter.Get(
 					styledLabel);
 			}
 
 			set
 			{
-				PairHolder010.Write(
+				TextSetter.Set(
 					styledLabel, value);
 			}
 		}
@@ -165,7 +165,7 @@ namespace App.Controls
 			{
 				if (components != null)
 				{
-					Holder1132.Invoke(
+					Disposer.Dispose(
 						components);
 				}
 			}
@@ -185,77 +185,77 @@ namespace App.Controls
 			titleLabel = new TitleLabel();
 			styledLabel = new StyledLabel();
 			this.SuspendLayout();
-			Holder072.Invoke(itemList, (
+			AnchorSetter.Set(itemList, (
 					System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(
 					32544));
-			LocationSetter.Invoke(itemList, new System.Drawing.Point(
+			LocationSetter.Set(itemList, new System.Drawing.Point(
 					EmbeddedResource.ReadInt32(32548),
 					EmbeddedResource.ReadInt32(32552)));
-			PairHolder139.Invoke(itemList,
+			NameSetter.Set(itemList,
 				StringResources.ReadString(36022));
-			SingletonHolder100.Invoke(itemList, new System.Drawing.Size(
+			SizeSetter.Set(itemList, new System.Drawing.Size(
 					EmbeddedResource.ReadInt32(32556),
 					EmbeddedResource.ReadInt32(32560)));
-			InstanceHolder077.Invoke(itemList,
+			TabIndexSetter.Set(itemList,
 				EmbeddedResource.ReadInt32(32564));
-			PairHolder010.Write(itemList, StringResources.ReadString(36047));
+			TextSetter.Set(itemList, StringResources.ReadString(36047));
 			itemList.Highlighted = EmbeddedResource.ReadInt32(32568) != 0;
 			itemList.Style = (ItemList.ItemListStyle)
 				EmbeddedResource.ReadInt32(32572);
-			Holder072.Invoke(titleLabel, (
+			AnchorSetter.Set(titleLabel, (
 					System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(
 					32576));
 			titleLabel.AutoSize = EmbeddedResource.ReadInt32(32580) != 0;
-			Holder073.Invoke(titleLabel, DefaultColorProvider.Apply());
-            SingletonHolder005.Invoke(titleLabel, SingletonHolder016.Apply(
+			BackColorSetter.Set(titleLabel, TransparentColor.Get());
+            FontSetter.Set(titleLabel, FontFactory.Create(
 					StringResources.ReadString(400), EmbeddedResource.ReadSingle(32584),
 					(System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32588)));
-			InstanceHolder101.Invoke(titleLabel, Holder0872.Apply(
+			ForeColorSetter.Set(titleLabel, RgbColorFactory.Create(
 					EmbeddedResource.ReadInt32(32592),
 					EmbeddedResource.ReadInt32(32596),
 					EmbeddedResource.ReadInt32(32600)));
-			LocationSetter.Invoke(titleLabel, new System.Drawing.Point(
+			LocationSetter.Set(titleLabel, new System.Drawing.Point(
 					EmbeddedResource.ReadInt32(32604),
 					EmbeddedResource.ReadInt32(32608)));
-			PairHolder139.Invoke(titleLabel, StringResources.ReadString(36349));
-			SingletonHolder100.Invoke(titleLabel, new System.Drawing.Size(
+			NameSetter.Set(titleLabel, StringResources.ReadString(36349));
+			SizeSetter.Set(titleLabel, new System.Drawing.Size(
 					EmbeddedResource.ReadInt32(32612),
 					EmbeddedResource.ReadInt32(32616)));
-			InstanceHolder077.Invoke(titleLabel,
+			TabIndexSetter.Set(titleLabel,
 				EmbeddedResource.ReadInt32(32620));
-			PairHolder010.Write(titleLabel, StringResources.ReadString(36013));
-			Holder072.Invoke(styledLabel, (
+			TextSetter.Set(titleLabel, StringResources.ReadString(36013));
+			AnchorSetter.Set(styledLabel, (
 					System.Windows.Forms.AnchorStyles)EmbeddedResource.ReadInt32(
 					32624));
 			styledLabel.AutoSize = EmbeddedResource.ReadInt32(32628) != 0;
-			Holder073.Invoke(styledLabel, DefaultColorProvider.Apply());
-            SingletonHolder005.Invoke(styledLabel, SingletonHolder058.Apply(
+			BackColorSetter.Set(styledLabel, TransparentColor.Get());
+            FontSetter.Set(styledLabel, FontFactory.Create(
 					StringResources.ReadString(400), EmbeddedResource.ReadSingle(32632)));
-			InstanceHolder101.Invoke(styledLabel, Holder0872.Apply(
+			ForeColorSetter.Set(styledLabel, RgbColorFactory.Create(
 					EmbeddedResource.ReadInt32(32636),
 					EmbeddedResource.ReadInt32(32640),
 					EmbeddedResource.ReadInt32(32644)));
-			LocationSetter.Invoke(styledLabel, new System.Drawing.Point(
+			LocationSetter.Set(styledLabel, new System.Drawing.Point(
 					EmbeddedResource.ReadInt32(32648),
 					EmbeddedResource.ReadInt32(32652)));
-			PairHolder139.Invoke(styledLabel, StringResources.ReadString(36370));
-			SingletonHolder100.Invoke(styledLabel, new System.Drawing.Size(
+			NameSetter.Set(styledLabel, StringResources.ReadString(36370));
+			SizeSetter.Set(styledLabel, new System.Drawing.Size(
 					EmbeddedResource.ReadInt32(32656),
 					EmbeddedResource.ReadInt32(32660)));
-			InstanceHolder077.Invoke(styledLabel,
+			TabIndexSetter.Set(styledLabel,
 				EmbeddedResource.ReadInt32(32664));
-			PairHolder010.Write(styledLabel, StringResources.ReadString(36002));
+			TextSetter.Set(styledLabel, StringResources.ReadString(36002));
 			this.AutoScaleMode = (
 					System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(32668);
 			this.Controls.Add(styledLabel);
 			this.Controls.Add(titleLabel);
 			this.Controls.Add(itemList);
-			PairHolder139.Apply(this, StringResources.ReadString(36399));
-			SingletonHolder100.Apply(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(
+			NameSetter.Set(this, StringResources.ReadString(36399));
+			SizeSetter.Set(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(
 					32672), EmbeddedResource.ReadInt32(32676)));
 			this.Load += new System.EventHandler(
 					HandleLoad);
-			Holder043.Apply(this, EmbeddedResource.ReadInt32(
+			LayoutResumer.Resume(this, EmbeddedResource.ReadInt32(
 					32680) != 0);
 			this.PerformLayout();
 		}

@@ -55,9 +55,9 @@ namespace App.Controls
 		private void OnSubmitMouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			
-			PairHolder010.Write(formatComboBox,"선원번호 검색");
+			TextSetter.Set(formatComboBox,"선원번호 검색");
 			detailBox.Enabled = true;
-			PairHolder010.Write(lineValue,InstanceHolder1232.Invoke(columnList));
+			TextSetter.Set(lineValue,TextGetter.Get(columnList));
 			
 		}
 		
@@ -70,9 +70,9 @@ namespace App.Controls
 		
 		private void ResetFields(object sender, System.EventArgs e)
 		{
-			PairHolder010.Write(formatComboBox,"선원찾기");
+			TextSetter.Set(formatComboBox,"선원찾기");
 			detailBox.Enabled = true;
-			PairHolder010.Write(lineValue,"");
+			TextSetter.Set(lineValue,"");
 			bool focused = lineValue.Focus();
 			
 		}
@@ -105,11 +105,11 @@ namespace App.Controls
 		{
 			Console.WriteLine("onSelect");
 			ToggleControl control = (ToggleControl)item;
-			PairHolder010.Write(inputBox, control.Caption);
-			InstanceHolder0962.Invoke(inputBox, control.Value);
-			PairHolder010.Write(descriptionBox, control.Detail);
+			TextSetter.Set(inputBox, control.Caption);
+			TagSetter.Set(inputBox, control.Value);
+			TextSetter.Set(descriptionBox, control.Detail);
 			messageBox.Enabled = true;
-			PairHolder010.Write(pathItem,"선원번호 검색");
+			TextSetter.Set(pathItem,"선원번호 검색");
 			
 		}
 		
@@ -122,27 +122,27 @@ namespace App.Controls
 		{
 			Console.WriteLine("도선사 이력번호 검색 : onSelect");
 			ToggleControl control = (ToggleControl)item;
-			PairHolder010.Write(inputBox, control.Caption);
-			InstanceHolder0962.Invoke(inputBox, control.Value);
-			PairHolder010.Write(descriptionBox, control.Detail);
+			TextSetter.Set(inputBox, control.Caption);
+			TagSetter.Set(inputBox, control.Value);
+			TextSetter.Set(descriptionBox, control.Detail);
 			messageBox.Enabled = true;
-			PairHolder010.Write(pathItem,"선원번호 검색");
+			TextSetter.Set(pathItem,"선원번호 검색");
 			
 		}
 		
 		private void OnOptionsChanged(object sender, System.EventArgs e)
 		{
-			NativeHelpers.WriteIniValue(StringResources.ReadString(10278), StringResources.ReadString(10289), InstanceHolder1232.Invoke(pathBox), EmbeddedResource.ReadInt32(28128) != 0);
-			NativeHelpers.WriteIniValue(StringResources.ReadString(10278), StringResources.ReadString(10304), InstanceHolder1232.Invoke(authorBox), EmbeddedResource.ReadInt32(28132) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(10278), StringResources.ReadString(10289), TextGetter.Get(pathBox), EmbeddedResource.ReadInt32(28128) != 0);
+			NativeHelpers.WriteIniValue(StringResources.ReadString(10278), StringResources.ReadString(10304), TextGetter.Get(authorBox), EmbeddedResource.ReadInt32(28132) != 0);
 			
 		}
 		
 		private void OnImportClicked(object sender, System.EventArgs e)
 		{
-			PairHolder010.Write(pathBox, InstanceHolder1232.Invoke(pathBox).Trim());
-			PairHolder010.Write(authorBox, InstanceHolder1232.Invoke(authorBox).Trim());
+			TextSetter.Set(pathBox, TextGetter.Get(pathBox).Trim());
+			TextSetter.Set(authorBox, TextGetter.Get(authorBox).Trim());
 			
-			if(Holder042.Invoke(InstanceHolder1232.Invoke(pathBox), ""))
+			if(StringEquality.AreEqual(TextGetter.Get(pathBox), ""))
 			{
 				
 				bool focused = pathBox.Focus();
@@ -150,7 +150,7 @@ namespace App.Controls
 				
 			}
 			
-			if(Holder042.Invoke(InstanceHolder1232.Invoke(authorBox), ""))
+			if(StringEquality.AreEqual(TextGetter.Get(authorBox), ""))
 			{
 				
 				bool focused = authorBox.Focus();
@@ -160,8 +160,8 @@ namespace App.Controls
 			
 			var request = new System.Text.StringBuilder();
 			request.Append(StringResources.ReadString(10920));
-			request.Append(StringResources.ReadString(10941) + Convert.ToString((object)InstanceHolder1232.Invoke(pathBox)));
-			request.Append(StringResources.ReadString(10962) + Convert.ToString((object)InstanceHolder1232.Invoke(authorBox)));
+			request.Append(StringResources.ReadString(10941) + Convert.ToString((object)TextGetter.Get(pathBox)));
+			request.Append(StringResources.ReadString(10962) + Convert.ToString((object)TextGetter.Get(authorBox)));
 			request.Append(StringResources.ReadString(10979));
 			request.Append(StringResources.ReadString(11008));
 			
@@ -174,18 +174,18 @@ namespace App.Controls
 				string resultCode = (string)fields["result"].GetValue();
 				string message = (string)fields[StringResources.ReadString(11058)].GetValue();
 				
-				if (Holder042.Invoke(resultCode, "f"))
+				if (StringEquality.AreEqual(resultCode, "f"))
 				{
 					System.Net.Json.JsonObjectCollection data = JsonObjectCollectionCaster.Cast(fields["data"]);
 					
-					PairHolder010.Write(nameLabel2, (string)data["DES"].GetValue());
-					PairHolder010.Write(dateLabel, (string)data["OPR_NM"].GetValue());
-					PairHolder010.Write(lengthLabel, (string)data["OPR_HP"].GetValue());
+					TextSetter.Set(nameLabel2, (string)data["DES"].GetValue());
+					TextSetter.Set(dateLabel, (string)data["OPR_NM"].GetValue());
+					TextSetter.Set(lengthLabel, (string)data["OPR_HP"].GetValue());
 				}
 				else {
-					PairHolder010.Write(nameLabel2, "");
-					PairHolder010.Write(dateLabel,"");
-					PairHolder010.Write(lengthLabel,"");
+					TextSetter.Set(nameLabel2, "");
+					TextSetter.Set(dateLabel,"");
+					TextSetter.Set(lengthLabel,"");
 					System.Windows.Forms.DialogResult result = new CountdownDialog("결과조회:", message, "", StringResources.ReadString(10221), NativeHelpers.GetMonitorIndex(this.Location), EmbeddedResource.ReadInt32(28140)).ShowDialog();
 				}
 				
@@ -202,7 +202,7 @@ namespace App.Controls
 			if (disposing) {
 				if (components != null) {
 					
-					Holder1132.Invoke(components);
+					Disposer.Dispose(components);
 				}
 			}
 			

@@ -182,7 +182,7 @@ namespace App.Controls
             _scaling = (ValueScale)EmbeddedResource.ReadInt32(15720);
             SetStyle((ControlStyles)EmbeddedResource.ReadInt32(15724), EmbeddedResource.ReadInt32(15728) != 0);
             _showHatch = EmbeddedResource.ReadInt32(15732) != 0;
-            SingletonHolder100.c04e16e0f50954e4fe1f53b413f4fd7b7(this, new Size(EmbeddedResource.ReadInt32(15736), EmbeddedResource.ReadInt32(15740)));
+            SizeSetter.Set(this, new Size(EmbeddedResource.ReadInt32(15736), EmbeddedResource.ReadInt32(15740)));
             this.MinimumSize = new Size(EmbeddedResource.ReadInt32(15744), EmbeddedResource.ReadInt32(15748));
         }
 
@@ -233,8 +233,8 @@ namespace App.Controls
             base.OnPaint(e);
             var graphics = e.Graphics;
 
-            var hatchBrush = new HatchBrush((HatchStyle)EmbeddedResource.ReadInt32(15588), Color.FromArgb(EmbeddedResource.ReadInt32(15592), Holder135.c04e16e0f50954e4fe1f53b413f4fd7b7()),
-                DefaultColorProvider.c04e16e0f50954e4fe1f53b413f4fd7b7());
+            var hatchBrush = new HatchBrush((HatchStyle)EmbeddedResource.ReadInt32(15588), Color.FromArgb(EmbeddedResource.ReadInt32(15592), BlackColor.Get()),
+                TransparentColor.Get());
 
             graphics.Clear(Parent.BackColor);
             graphics.SmoothingMode = (SmoothingMode)EmbeddedResource.ReadInt32(15596);

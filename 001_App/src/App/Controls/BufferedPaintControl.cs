@@ -25,7 +25,7 @@ namespace App.Controls
         public void SetFrameDisabled(bool value)
         {
             this.frameDisabled = value;
-            SingletonHolder144.Invoke(this);
+            ControlInvalidator.Invalidate(this);
         }
         // PROPERTY AKHIR
 
@@ -34,15 +34,15 @@ namespace App.Controls
 
         public BufferedPaintControl()
         {
-            SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(780), EmbeddedResource.ReadInt32(784) != 0);
+            ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(780), EmbeddedResource.ReadInt32(784) != 0);
             this.buffer = new Bitmap(EmbeddedResource.ReadInt32(788), EmbeddedResource.ReadInt32(792));
             this.BufferGraphics = Graphics.FromImage(this.buffer);
         }
 
         public void SetDrawingStyles()
         {
-            SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(716), EmbeddedResource.ReadInt32(720) != 0);
-            SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(724), EmbeddedResource.ReadInt32(728) != 0);
+            ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(716), EmbeddedResource.ReadInt32(720) != 0);
+            ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(724), EmbeddedResource.ReadInt32(728) != 0);
         }
 
         protected sealed override void OnPaint(PaintEventArgs e)
@@ -52,7 +52,7 @@ namespace App.Controls
                 return;
             }
             this.DrawContent();
-            Holder0112.Call(e).DrawImage(this.buffer, EmbeddedResource.ReadInt32(732), EmbeddedResource.ReadInt32(736));
+            PaintGraphicsGetter.Get(e).DrawImage(this.buffer, EmbeddedResource.ReadInt32(732), EmbeddedResource.ReadInt32(736));
         }
 
         protected override void OnSizeChanged(EventArgs e)
@@ -65,7 +65,7 @@ namespace App.Controls
                     this.buffer?.Dispose();
                     this.buffer = new Bitmap(this.Width, this.Height);
                     this.BufferGraphics = Graphics.FromImage(this.buffer);
-                    SingletonHolder144.Invoke(this);
+                    ControlInvalidator.Invalidate(this);
                 }
             }
             base.OnSizeChanged(e);

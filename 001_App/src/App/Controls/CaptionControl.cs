@@ -7,14 +7,14 @@ public sealed class CaptionControl : Control
 {
 	public CaptionControl()
 	{
-		SingletonHolder008.Invoke(this, ControlStyles.UserPaint, true);
-		SingletonHolder100.Invoke(this, new Size(120, 40));
+		ControlStyleSetter.Set(this, ControlStyles.UserPaint, true);
+		SizeSetter.Set(this, new Size(120, 40));
 	}
 
 	protected override void OnPaint(PaintEventArgs e)
 	{
 		base.OnPaint(e);
-		using Pen line = new Pen(Holder0872.Invoke(250, 250, 250));
-		Holder0112.Execute(e).DrawLine(line, 0, 0, this.Width, 1);
+		using Pen line = new Pen(RgbColorFactory.Create(250, 250, 250));
+		PaintGraphicsGetter.Get(e).DrawLine(line, 0, 0, this.Width, 1);
 	}
 }

@@ -24,16 +24,16 @@ namespace App.Controls
 		public GradientButton2()
 		{
 			textAlignment = (StringAlignment)EmbeddedResource.ReadInt32(10768);
-			foreColor = Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10772), EmbeddedResource.ReadInt32(10776), EmbeddedResource.ReadInt32(10780));
+			foreColor = RgbColorFactory.Create(EmbeddedResource.ReadInt32(10772), EmbeddedResource.ReadInt32(10776), EmbeddedResource.ReadInt32(10780));
 			imageAlignment = (ContentAlignment)EmbeddedResource.ReadInt32(10784);
-			SingletonHolder008.c04e16e0f50954e4fe1f53b413f4fd7b7(this, (ControlStyles)EmbeddedResource.ReadInt32(10788), EmbeddedResource.ReadInt32(10792) != 0);
-			Holder073.c4f653922da54f81d81994f96bfc6935b(this, DefaultColorProvider.c04e16e0f50954e4fe1f53b413f4fd7b7());
-			DoubleBufferSetter.c4f653922da54f81d81994f96bfc6935b(this, EmbeddedResource.ReadInt32(10796) != 0);
-			SingletonHolder005.c4f653922da54f81d81994f96bfc6935b(this, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(10800)));
-			InstanceHolder101.c4f653922da54f81d81994f96bfc6935b(this, Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10804), EmbeddedResource.ReadInt32(10808), EmbeddedResource.ReadInt32(10812)));
-			SingletonHolder100.c04e16e0f50954e4fe1f53b413f4fd7b7(this, new Size(EmbeddedResource.ReadInt32(10816), EmbeddedResource.ReadInt32(10820)));
+			ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(10788), EmbeddedResource.ReadInt32(10792) != 0);
+			BackColorSetter.Set(this, TransparentColor.Get());
+			DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(10796) != 0);
+			FontSetter.Set(this, new Font(StringResources.ReadString(400), EmbeddedResource.ReadSingle(10800)));
+			ForeColorSetter.Set(this, RgbColorFactory.Create(EmbeddedResource.ReadInt32(10804), EmbeddedResource.ReadInt32(10808), EmbeddedResource.ReadInt32(10812)));
+			SizeSetter.Set(this, new Size(EmbeddedResource.ReadInt32(10816), EmbeddedResource.ReadInt32(10820)));
 			textAlignment = (StringAlignment)EmbeddedResource.ReadInt32(10824);
-			normalPen = new Pen(Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10828), EmbeddedResource.ReadInt32(10832), EmbeddedResource.ReadInt32(10836)));
+			normalPen = new Pen(RgbColorFactory.Create(EmbeddedResource.ReadInt32(10828), EmbeddedResource.ReadInt32(10832), EmbeddedResource.ReadInt32(10836)));
 		}
 
 		private static PointF GetImageLocation(StringFormat format, SizeF areaSize, SizeF contentSize)
@@ -69,60 +69,60 @@ namespace App.Controls
 
 		private StringFormat GetStringFormat(ContentAlignment alignment)
 		{
-			StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
+			StringFormat stringFormat = StringFormatFactory.Create();
 			int value = (int)alignment;
 			if (value <= EmbeddedResource.ReadInt32(10404))
 			{
 				switch (value - EmbeddedResource.ReadInt32(10408))
 				{
 				case 0:
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10472));
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10476));
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10472));
+					HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10476));
 					return stringFormat;
 				case 1:
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10464));
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10468));
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10464));
+					HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10468));
 					return stringFormat;
 				case 2:
 					return stringFormat;
 				case 3:
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10480));
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10484));
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10480));
+					HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10484));
 					return stringFormat;
 				}
 				if (value == EmbeddedResource.ReadInt32(10412))
 				{
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10448));
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10452));
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10448));
+					HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10452));
 				}
 				else if (value == EmbeddedResource.ReadInt32(10416))
 				{
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10440));
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10444));
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10440));
+					HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10444));
 				}
 			}
 			else if (value <= EmbeddedResource.ReadInt32(10420))
 			{
 				if (value == EmbeddedResource.ReadInt32(10424))
 				{
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10456));
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10460));
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10456));
+					HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10460));
 				}
 				else if (value == EmbeddedResource.ReadInt32(10428))
 				{
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10496));
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10500));
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10496));
+					HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10500));
 				}
 			}
 			else if (value == EmbeddedResource.ReadInt32(10432))
 			{
-				SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10488));
-				HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10492));
+				LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10488));
+				HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10492));
 			}
 			else if (value == EmbeddedResource.ReadInt32(10436))
 			{
-				SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10504));
-				HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10508));
+				LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10504));
+				HorizontalAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10508));
 			}
 			return stringFormat;
 		}
@@ -144,7 +144,7 @@ namespace App.Controls
 					imageSize = value.Size;
 				}
 				image = value;
-				SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace App.Controls
 			set
 			{
 				imageAlignment = value;
-				SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace App.Controls
 			set
 			{
 				textAlignment = value;
-				SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
@@ -191,34 +191,34 @@ namespace App.Controls
 			set
 			{
 				foreColor = value;
-				SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
 		protected override void OnMouseUp(MouseEventArgs e)
 		{
 			mouseState = EmbeddedResource.ReadInt32(10512);
-			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnMouseUp(e);
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			mouseState = EmbeddedResource.ReadInt32(10516);
-			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnMouseDown(e);
 		}
 
 		protected override void OnMouseLeave(EventArgs e)
 		{
 			mouseState = EmbeddedResource.ReadInt32(10520);
-			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnMouseLeave(e);
 		}
 
 		protected override void OnTextChanged(EventArgs e)
 		{
-			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnTextChanged(e);
 		}
 
@@ -235,9 +235,9 @@ namespace App.Controls
 					pressedPen?.Dispose();
 					shapePath = new GraphicsPath();
 					textRectangle = new Rectangle(EmbeddedResource.ReadInt32(10532), EmbeddedResource.ReadInt32(10536), this.Width, this.Height);
-					normalBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10540), EmbeddedResource.ReadInt32(10544), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10548), EmbeddedResource.ReadInt32(10552), EmbeddedResource.ReadInt32(10556)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10560), EmbeddedResource.ReadInt32(10564), EmbeddedResource.ReadInt32(10568)), EmbeddedResource.ReadSingle(10572));
-					pressedBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10576), EmbeddedResource.ReadInt32(10580), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10584), EmbeddedResource.ReadInt32(10588), EmbeddedResource.ReadInt32(10592)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10596), EmbeddedResource.ReadInt32(10600), EmbeddedResource.ReadInt32(10604)), EmbeddedResource.ReadSingle(10608));
-					pressedBorderBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10612), EmbeddedResource.ReadInt32(10616), this.Width, this.Height), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10620), EmbeddedResource.ReadInt32(10624), EmbeddedResource.ReadInt32(10628)), Holder0872.c04e16e0f50954e4fe1f53b413f4fd7b7(EmbeddedResource.ReadInt32(10632), EmbeddedResource.ReadInt32(10636), EmbeddedResource.ReadInt32(10640)), EmbeddedResource.ReadSingle(10644));
+					normalBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10540), EmbeddedResource.ReadInt32(10544), this.Width, this.Height), RgbColorFactory.Create(EmbeddedResource.ReadInt32(10548), EmbeddedResource.ReadInt32(10552), EmbeddedResource.ReadInt32(10556)), RgbColorFactory.Create(EmbeddedResource.ReadInt32(10560), EmbeddedResource.ReadInt32(10564), EmbeddedResource.ReadInt32(10568)), EmbeddedResource.ReadSingle(10572));
+					pressedBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10576), EmbeddedResource.ReadInt32(10580), this.Width, this.Height), RgbColorFactory.Create(EmbeddedResource.ReadInt32(10584), EmbeddedResource.ReadInt32(10588), EmbeddedResource.ReadInt32(10592)), RgbColorFactory.Create(EmbeddedResource.ReadInt32(10596), EmbeddedResource.ReadInt32(10600), EmbeddedResource.ReadInt32(10604)), EmbeddedResource.ReadSingle(10608));
+					pressedBorderBrush = new LinearGradientBrush(new Rectangle(EmbeddedResource.ReadInt32(10612), EmbeddedResource.ReadInt32(10616), this.Width, this.Height), RgbColorFactory.Create(EmbeddedResource.ReadInt32(10620), EmbeddedResource.ReadInt32(10624), EmbeddedResource.ReadInt32(10628)), RgbColorFactory.Create(EmbeddedResource.ReadInt32(10632), EmbeddedResource.ReadInt32(10636), EmbeddedResource.ReadInt32(10640)), EmbeddedResource.ReadSingle(10644));
 					pressedPen = new Pen(pressedBorderBrush);
 					GraphicsPath path = shapePath;
 					path.AddArc(EmbeddedResource.ReadInt32(10648), EmbeddedResource.ReadInt32(10652), EmbeddedResource.ReadInt32(10656), EmbeddedResource.ReadInt32(10660), EmbeddedResource.ReadSingle(10664), EmbeddedResource.ReadSingle(10668));
@@ -247,15 +247,15 @@ namespace App.Controls
 					path.CloseFigure();
 				}
 			}
-			SingletonHolder144.c04e16e0f50954e4fe1f53b413f4fd7b7(this);
+			ControlInvalidator.Invalidate(this);
 			base.OnResize(e);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			Graphics graphics = Holder0112.c4f653922da54f81d81994f96bfc6935b(e);
-			Holder095.c4f653922da54f81d81994f96bfc6935b(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(10744));
-			PointF pointF = GetImageLocation(GetStringFormat(ImageAlign), SingletonHolder119.c04e16e0f50954e4fe1f53b413f4fd7b7(this.Size), SingletonHolder119.c04e16e0f50954e4fe1f53b413f4fd7b7(ImageSize));
+			Graphics graphics = PaintGraphicsGetter.Get(e);
+			SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(10744));
+			PointF pointF = GetImageLocation(GetStringFormat(ImageAlign), SizeFConverter.Convert(this.Size), SizeFConverter.Convert(ImageSize));
 			int state = mouseState;
 			if (state == 0)
 			{
@@ -263,14 +263,14 @@ namespace App.Controls
 				graphics.DrawPath(normalPen, shapePath);
 				if (Image == null)
 				{
-					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
-					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
-					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, textAlignment);
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10752));
-					Holder0312.c4f653922da54f81d81994f96bfc6935b(graphics, text, font, brush, layout, stringFormat);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(textRectangle);
+					StringFormat stringFormat = StringFormatFactory.Create();
+					HorizontalAlignmentSetter.Set(stringFormat, textAlignment);
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10752));
+					StringDrawer.Draw(graphics, text, font, brush, layout, stringFormat);
 				}
 				else
 				{
@@ -281,14 +281,14 @@ namespace App.Controls
 					float width = size.Width;
 					size = ImageSize;
 					graphics.DrawImage(drawnImage, x, y, width, size.Height);
-					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
-					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
-					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, textAlignment);
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10756));
-					Holder0312.c4f653922da54f81d81994f96bfc6935b(graphics, text, font, brush, layout, stringFormat);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(textRectangle);
+					StringFormat stringFormat = StringFormatFactory.Create();
+					HorizontalAlignmentSetter.Set(stringFormat, textAlignment);
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10756));
+					StringDrawer.Draw(graphics, text, font, brush, layout, stringFormat);
 				}
 			}
 			else if (state == EmbeddedResource.ReadInt32(10748))
@@ -297,14 +297,14 @@ namespace App.Controls
 				graphics.DrawPath(pressedPen, shapePath);
 				if (Image == null)
 				{
-					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
-					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
-					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, textAlignment);
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10760));
-					Holder0312.c4f653922da54f81d81994f96bfc6935b(graphics, text, font, brush, layout, stringFormat);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(textRectangle);
+					StringFormat stringFormat = StringFormatFactory.Create();
+					HorizontalAlignmentSetter.Set(stringFormat, textAlignment);
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10760));
+					StringDrawer.Draw(graphics, text, font, brush, layout, stringFormat);
 				}
 				else
 				{
@@ -315,14 +315,14 @@ namespace App.Controls
 					float width = size.Width;
 					size = ImageSize;
 					graphics.DrawImage(drawnImage, x, y, width, size.Height);
-					string text = InstanceHolder1232.c4f653922da54f81d81994f96bfc6935b(this);
+					string text = TextGetter.Get(this);
 					Font font = this.Font;
-					SolidBrush brush = DefaultHolder043.c04e16e0f50954e4fe1f53b413f4fd7b7(SingletonSlot01.c4f653922da54f81d81994f96bfc6935b(this));
-					RectangleF layout = InstanceHolder003.c04e16e0f50954e4fe1f53b413f4fd7b7(textRectangle);
-					StringFormat stringFormat = SingletonSlot03.c04e16e0f50954e4fe1f53b413f4fd7b7();
-					HorizontalAlignmentSetter.c4f653922da54f81d81994f96bfc6935b(stringFormat, textAlignment);
-					SingletonHolder134.c4f653922da54f81d81994f96bfc6935b(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10764));
-					Holder0312.c4f653922da54f81d81994f96bfc6935b(graphics, text, font, brush, layout, stringFormat);
+					SolidBrush brush = SolidBrushFactory.Create(ForeColorGetter.Get(this));
+					RectangleF layout = RectangleFConverter.Convert(textRectangle);
+					StringFormat stringFormat = StringFormatFactory.Create();
+					HorizontalAlignmentSetter.Set(stringFormat, textAlignment);
+					LineAlignmentSetter.Set(stringFormat, (StringAlignment)EmbeddedResource.ReadInt32(10764));
+					StringDrawer.Draw(graphics, text, font, brush, layout, stringFormat);
 				}
 			}
 			base.OnPaint(e);

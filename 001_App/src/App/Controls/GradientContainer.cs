@@ -11,12 +11,12 @@ internal sealed class GradientContainer : ContainerControl
 
 	public GradientContainer()
 	{
-		SingletonHolder008.Invoke(this, ControlStyles.ResizeRedraw, true);
-		SingletonHolder008.Invoke(this, ControlStyles.SupportsTransparentBackColor, true);
-		Holder073.Execute(this, DefaultColorProvider.Invoke());
-		SingletonHolder100.Invoke(this, new Size(0, 0));
+		ControlStyleSetter.Set(this, ControlStyles.ResizeRedraw, true);
+		ControlStyleSetter.Set(this, ControlStyles.SupportsTransparentBackColor, true);
+		BackColorSetter.Set(this, TransparentColor.Get());
+		SizeSetter.Set(this, new Size(0, 0));
 		this.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 0);
-		DoubleBufferSetter.Execute(this, false);
+		DoubleBufferSetter.Set(this, false);
 	}
 
 	protected override void OnResize(EventArgs e)
@@ -37,12 +37,12 @@ internal sealed class GradientContainer : ContainerControl
 		base.OnPaint(e);
 		Bitmap buffer = new Bitmap(this.Width, this.Height);
 		Graphics graphics = Graphics.FromImage(buffer);
-		Holder095.Execute(graphics, SmoothingMode.AntiAlias);
-		graphics.Clear(DefaultColorProvider.Invoke());
+		SmoothingModeSetter.Set(graphics, SmoothingMode.AntiAlias);
+		graphics.Clear(TransparentColor.Get());
 		graphics.FillPath(Brushes.White, outlinePath);
-		graphics.DrawPath(new Pen(Holder0872.Invoke(24, 163, 157)), outlinePath);
+		graphics.DrawPath(new Pen(RgbColorFactory.Create(24, 163, 157)), outlinePath);
 		graphics.Dispose();
-		Holder0112.Execute(e).DrawImage((Image)buffer.Clone(), 0, 0);
+		PaintGraphicsGetter.Get(e).DrawImage((Image)buffer.Clone(), 0, 0);
 		buffer.Dispose();
 	}
 }

@@ -17,16 +17,16 @@ public sealed class RoundedArrowPanel : Control
 
 	public RoundedArrowPanel()
 	{
-		foreColor = Holder0872.Invoke(83, 120, 212);
-		fillColor = Holder0872.Invoke(92, 92, 92);
+		foreColor = RgbColorFactory.Create(83, 120, 212);
+		fillColor = RgbColorFactory.Create(92, 92, 92);
 		showArrow = true;
-		SingletonHolder008.Invoke(this, ControlStyles.UserPaint, true);
-		SingletonHolder008.Invoke(this, ControlStyles.SupportsTransparentBackColor, true);
-		DoubleBufferSetter.Execute(this, true);
-		SingletonHolder100.Invoke(this, new Size(120, 40));
-		Holder073.Execute(this, DefaultColorProvider.Invoke());
-		InstanceHolder101.Execute(this, Holder0872.Invoke(24, 163, 157));
-		SingletonHolder005.Execute(this, new Font(StringResources.ReadString(400), 12f));
+		ControlStyleSetter.Set(this, ControlStyles.UserPaint, true);
+		ControlStyleSetter.Set(this, ControlStyles.SupportsTransparentBackColor, true);
+		DoubleBufferSetter.Set(this, true);
+		SizeSetter.Set(this, new Size(120, 40));
+		BackColorSetter.Set(this, TransparentColor.Get());
+		ForeColorSetter.Set(this, RgbColorFactory.Create(24, 163, 157));
+		FontSetter.Set(this, new Font(StringResources.ReadString(400), 12f));
 	}
 
 	public override Color ForeColor
@@ -38,7 +38,7 @@ public sealed class RoundedArrowPanel : Control
 		set
 		{
 			foreColor = value;
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 		}
 	}
 
@@ -51,7 +51,7 @@ public sealed class RoundedArrowPanel : Control
 		set
 		{
 			fillColor = value;
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 		}
 	}
 
@@ -64,7 +64,7 @@ public sealed class RoundedArrowPanel : Control
 		set
 		{
 			showArrow = value;
-			SingletonHolder144.Invoke(this);
+			ControlInvalidator.Invalidate(this);
 		}
 	}
 
@@ -78,7 +78,7 @@ public sealed class RoundedArrowPanel : Control
 		path.AddArc(this.Width - 17, this.Height - 17, EmbeddedResource.ReadInt32(13300), EmbeddedResource.ReadInt32(13304), EmbeddedResource.ReadSingle(13308), EmbeddedResource.ReadSingle(13312));
 		path.AddArc(0, this.Height - 17, EmbeddedResource.ReadInt32(13324), EmbeddedResource.ReadInt32(13328), EmbeddedResource.ReadSingle(13332), EmbeddedResource.ReadSingle(13336));
 		path.CloseFigure();
-		SingletonHolder144.Invoke(this);
+		ControlInvalidator.Invalidate(this);
 	}
 
 	protected override void OnPaint(PaintEventArgs e)
@@ -87,11 +87,11 @@ public sealed class RoundedArrowPanel : Control
 		Bitmap buffer = new Bitmap(this.Width, this.Height);
 		Graphics graphics = Graphics.FromImage(buffer);
 		Graphics canvas = graphics;
-		Holder095.Execute(canvas, SmoothingMode.AntiAlias);
+		SmoothingModeSetter.Set(canvas, SmoothingMode.AntiAlias);
 		canvas.PixelOffsetMode = PixelOffsetMode.HighQuality;
 		canvas.Clear(this.BackColor);
-		canvas.FillPath(DefaultHolder043.Invoke(fillColor), outlinePath);
-		canvas.DrawString(InstanceHolder1232.Execute(this), this.Font, DefaultHolder043.Invoke(SingletonSlot01.Execute(this)), InstanceHolder003.Invoke(new Rectangle(0, 0, this.Width - 1, this.Height)));
+		canvas.FillPath(SolidBrushFactory.Create(fillColor), outlinePath);
+		canvas.DrawString(TextGetter.Get(this), this.Font, SolidBrushFactory.Create(ForeColorGetter.Get(this)), RectangleFConverter.Convert(new Rectangle(0, 0, this.Width - 1, this.Height)));
 		if (showArrow)
 		{
 			Point[] points = new Point[EmbeddedResource.ReadInt32(13360)];
@@ -99,12 +99,12 @@ public sealed class RoundedArrowPanel : Control
 			points[1] = new Point(this.Width, this.Height - 17);
 			points[2] = new Point(this.Width - 7, this.Height - 17);
 			Point[] arrow = points;
-			canvas.FillPolygon(DefaultHolder043.Invoke(fillColor), arrow);
-			canvas.DrawPolygon(new Pen(DefaultHolder043.Invoke(fillColor)), arrow);
+			canvas.FillPolygon(SolidBrushFactory.Create(fillColor), arrow);
+			canvas.DrawPolygon(new Pen(SolidBrushFactory.Create(fillColor)), arrow);
 		}
 		graphics.Dispose();
-		Holder0112.Execute(e).InterpolationMode = InterpolationMode.High;
-		Holder0112.Execute(e).DrawImage(buffer, 0, 0);
+		PaintGraphicsGetter.Get(e).InterpolationMode = InterpolationMode.High;
+		PaintGraphicsGetter.Get(e).DrawImage(buffer, 0, 0);
 		buffer.Dispose();
 	}
 }

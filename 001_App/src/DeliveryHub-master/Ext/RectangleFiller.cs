@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
-// Rounded rectangle paths for OwnerDrawTabControl2 (global::RectangleFiller.CreatePath*): RoundedPathBuilder
+// Rounded rectangle paths for OwnerDrawTabControl2 (global::RectangleFiller.Fill*): RoundedPathBuilder
 // builds them. Not App.Controls.RectangleFiller, which fills rectangles.
 internal static class RectangleFiller
 {

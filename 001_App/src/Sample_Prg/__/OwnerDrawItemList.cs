@@ -13,8 +13,8 @@ namespace App.Controls
         }
         protected override void OnPaint(PaintEventArgs e)
         {
-            graphics = Holder0112.Invoke(e);
-            Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24408)
+            graphics = PaintGraphicsGetter.Get(e);
+            SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24408)
                );
             graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(24412);
             graphics.Clear(this.Parent.BackColor);
@@ -24,13 +24,13 @@ namespace App.Controls
                 itemBounds = this.GetTabRect(index);
                 if (this.SelectedIndex == index)
                 {
-                    Brush selectedBackBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1839)));
+                    Brush selectedBackBrush = SolidBrushFactory.Create(GdiFactory.ColorFromName(StringResources.ReadString(1839)));
                     try
                     {
-                        Brush selectedTextBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1749)));
+                        Brush selectedTextBrush = SolidBrushFactory.Create(GdiFactory.ColorFromName(StringResources.ReadString(1749)));
                         try
                         {
-                            Font selectedFont = SingletonHolder058.Get(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24420)
+                            Font selectedFont = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24420)
                                );
                             try
                             {
@@ -42,7 +42,7 @@ namespace App.Controls
                                    , itemBounds.Height
                                    + EmbeddedResource.ReadInt32(24432)
                                    ));
-                                GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(this.TabPages[index]), selectedFont, ((SolidBrush)selectedTextBrush).Color, new Rectangle(
+                                GdiFactory.DrawText(graphics, TextGetter.Get(this.TabPages[index]), selectedFont, ((SolidBrush)selectedTextBrush).Color, new Rectangle(
                                    itemBounds.X
                                    + EmbeddedResource.ReadInt32(24436)
                                    , itemBounds.Y
@@ -53,7 +53,7 @@ namespace App.Controls
                             {
                                 if (selectedFont != null)
                                 {
-                                    Holder1132.Invoke(selectedFont);
+                                    Disposer.Dispose(selectedFont);
                                 }
                             }
                         }
@@ -61,7 +61,7 @@ namespace App.Controls
                         {
                             if (selectedTextBrush != null)
                             {
-                                Holder1132.Invoke(selectedTextBrush);
+                                Disposer.Dispose(selectedTextBrush);
                             }
                         }
                     }
@@ -69,12 +69,12 @@ namespace App.Controls
                     {
                         if (selectedBackBrush != null)
                         {
-                            Holder1132.Invoke(selectedBackBrush);
+                            Disposer.Dispose(selectedBackBrush);
                         }
                     }
-                    Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24440)
+                    SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24440)
                        );
-                    Brush accentBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1794)));
+                    Brush accentBrush = SolidBrushFactory.Create(GdiFactory.ColorFromName(StringResources.ReadString(1794)));
                     try
                     {
                         graphics.FillRectangle(accentBrush, new Rectangle(itemBounds.X
@@ -90,20 +90,20 @@ namespace App.Controls
                     {
                         if (accentBrush != null)
                         {
-                            Holder1132.Invoke(accentBrush);
+                            Disposer.Dispose(accentBrush);
                         }
                     }
                 }
                 else
                 {
-                    Brush textBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1749)));
+                    Brush textBrush = SolidBrushFactory.Create(GdiFactory.ColorFromName(StringResources.ReadString(1749)));
                     try
                     {
-                        Font font = SingletonHolder058.Get(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24460)
+                        Font font = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24460)
                            );
                         try
                         {
-                            GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(this.TabPages[index]), font, ((SolidBrush)textBrush).Color, new Rectangle(itemBounds.X
+                            GdiFactory.DrawText(graphics, TextGetter.Get(this.TabPages[index]), font, ((SolidBrush)textBrush).Color, new Rectangle(itemBounds.X
                                + EmbeddedResource.ReadInt32(24464)
                                , itemBounds.Y
                                , itemBounds.Width
@@ -113,7 +113,7 @@ namespace App.Controls
                         {
                             if (font != null)
                             {
-                                Holder1132.Invoke(font);
+                                Disposer.Dispose(font);
                             }
                         }
                     }
@@ -121,19 +121,19 @@ namespace App.Controls
                     {
                         if (textBrush != null)
                         {
-                            Holder1132.Invoke(textBrush);
+                            Disposer.Dispose(textBrush);
                         }
                     }
                 }
                 if (HotTrackEnabled)
                 {
-                    Brush hotBackBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1839)));
+                    Brush hotBackBrush = SolidBrushFactory.Create(GdiFactory.ColorFromName(StringResources.ReadString(1839)));
                     try
                     {
-                        Brush hotTextBrush = DefaultHolder043.Get(GdiFactory.ColorFromName(StringResources.ReadString(1809)));
+                        Brush hotTextBrush = SolidBrushFactory.Create(GdiFactory.ColorFromName(StringResources.ReadString(1809)));
                         try
                         {
-                            Font hotFont = SingletonHolder058.Get(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24468)
+                            Font hotFont = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24468)
                                );
                             try
                             {
@@ -145,7 +145,7 @@ namespace App.Controls
                                    , hotItemBounds.Height
                                    + EmbeddedResource.ReadInt32(24480)
                                    ));
-                                GdiFactory.DrawText(graphics, InstanceHolder1232.Invoke(this.TabPages[HotItemIndex]), hotFont, ((SolidBrush)hotTextBrush).Color, new Rectangle(
+                                GdiFactory.DrawText(graphics, TextGetter.Get(this.TabPages[HotItemIndex]), hotFont, ((SolidBrush)hotTextBrush).Color, new Rectangle(
                                    hotItemBounds.X
                                    + EmbeddedResource.ReadInt32(24484)
                                    , hotItemBounds.Y
@@ -156,7 +156,7 @@ namespace App.Controls
                             {
                                 if (hotFont != null)
                                 {
-                                    Holder1132.Invoke(hotFont);
+                                    Disposer.Dispose(hotFont);
                                 }
                             }
                         }
@@ -164,7 +164,7 @@ namespace App.Controls
                         {
                             if (hotTextBrush != null)
                             {
-                                Holder1132.Invoke(hotTextBrush);
+                                Disposer.Dispose(hotTextBrush);
                             }
                         }
                     }
@@ -172,7 +172,7 @@ namespace App.Controls
                     {
                         if (hotBackBrush != null)
                         {
-                            Holder1132.Invoke(hotBackBrush);
+                            Disposer.Dispose(hotBackBrush);
                         }
                     }
                 }
@@ -187,7 +187,7 @@ namespace App.Controls
             {
                 if (borderPen != null)
                 {
-                    Holder1132.Invoke(borderPen);
+                    Disposer.Dispose(borderPen);
                 }
             }
             base.OnPaint(e);

@@ -35,18 +35,18 @@ namespace App.Controls
 		{
 			InnerTextBox = new TextBox();
 			_maxLength = 5;
-			SingletonHolder008.Invoke(this, ControlStyles.AllPaintingInWmPaint | ControlStyles.SupportsTransparentBackColor, true);
-			SingletonHolder008.Invoke(this, ControlStyles.ResizeRedraw, true);
+			ControlStyleSetter.Set(this, ControlStyles.AllPaintingInWmPaint | ControlStyles.SupportsTransparentBackColor, true);
+			ControlStyleSetter.Set(this, ControlStyles.ResizeRedraw, true);
 			InitializeInnerTextBox();
 			this.Controls.Add(InnerTextBox);
-			_borderPen = new Pen(Holder0872.Invoke(EmbeddedResource.ReadInt32(12056), EmbeddedResource.ReadInt32(12060), EmbeddedResource.ReadInt32(12064)));
-			_backBrush = new SolidBrush(SingletonHolder045.Invoke());
-			Holder073.Write(this, DefaultColorProvider.Invoke());
-			InstanceHolder101.Write(this, Holder037.Invoke());
-			PairHolder010.Write(this, string.Empty);
-			SingletonHolder005.Write(this, new Font(StringResources.ReadString(227), 10f));
-			SingletonHolder100.Invoke(this, new Size(100, 26));
-			DoubleBufferSetter.Write(this, EmbeddedResource.ReadInt32(12080) != 0);
+			_borderPen = new Pen(RgbColorFactory.Create(EmbeddedResource.ReadInt32(12056), EmbeddedResource.ReadInt32(12060), EmbeddedResource.ReadInt32(12064)));
+			_backBrush = new SolidBrush(WhiteColor.Get());
+			BackColorSetter.Set(this, TransparentColor.Get());
+			ForeColorSetter.Set(this, WhiteColor.Get());
+			TextSetter.Set(this, string.Empty);
+			FontSetter.Set(this, new Font(StringResources.ReadString(227), 10f));
+			SizeSetter.Set(this, new Size(100, 26));
+			DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(12080) != 0);
 		}
 
 		public HorizontalAlignment TextAlign
@@ -58,7 +58,7 @@ namespace App.Controls
 			set
 			{
 				_textAlign = value;
-				SingletonHolder144.Invoke(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace App.Controls
 			{
 				_maxLength = value;
 				InnerTextBox.MaxLength = MaxLength;
-				SingletonHolder144.Invoke(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace App.Controls
 			{
 				InnerTextBox.ReadOnly = value;
 				_readOnly = value;
-				SingletonHolder144.Invoke(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
@@ -149,13 +149,13 @@ namespace App.Controls
 				_image = value;
 				if (Image == null)
 				{
-					LocationSetter.Write(InnerTextBox, new Point(EmbeddedResource.ReadInt32(11840), EmbeddedResource.ReadInt32(11844)));
+					LocationSetter.Set(InnerTextBox, new Point(EmbeddedResource.ReadInt32(11840), EmbeddedResource.ReadInt32(11844)));
 				}
 				else
 				{
-					LocationSetter.Write(InnerTextBox, new Point(EmbeddedResource.ReadInt32(11848), EmbeddedResource.ReadInt32(11852)));
+					LocationSetter.Set(InnerTextBox, new Point(EmbeddedResource.ReadInt32(11848), EmbeddedResource.ReadInt32(11852)));
 				}
-				SingletonHolder144.Invoke(this);
+				ControlInvalidator.Invalidate(this);
 			}
 		}
 
@@ -170,26 +170,26 @@ namespace App.Controls
 		protected override void OnTextChanged(EventArgs e)
 		{
 			base.OnTextChanged(e);
-			PairHolder010.Write(InnerTextBox, InstanceHolder1232.Write(this));
-			SingletonHolder144.Invoke(this);
+			TextSetter.Set(InnerTextBox, TextGetter.Get(this));
+			ControlInvalidator.Invalidate(this);
 		}
 
 		private void InnerTextBox_TextChanged(object sender, EventArgs e)
 		{
-			PairHolder010.Write(this, InstanceHolder1232.Write(InnerTextBox));
+			TextSetter.Set(this, TextGetter.Get(InnerTextBox));
 		}
 
 		protected override void OnForeColorChanged(EventArgs e)
 		{
 			base.OnForeColorChanged(e);
-			InstanceHolder101.Write(InnerTextBox, SingletonSlot01.Write(this));
-			SingletonHolder144.Invoke(this);
+			ForeColorSetter.Set(InnerTextBox, ForeColorGetter.Get(this));
+			ControlInvalidator.Invalidate(this);
 		}
 
 		protected override void OnFontChanged(EventArgs e)
 		{
 			base.OnFontChanged(e);
-			SingletonHolder005.Write(InnerTextBox, this.Font);
+			FontSetter.Set(InnerTextBox, this.Font);
 		}
 
 		protected override void OnPaintBackground(PaintEventArgs e)
@@ -243,11 +243,11 @@ namespace App.Controls
 		public void InitializeInnerTextBox()
 		{
 			TextBox textBox = InnerTextBox;
-			LocationSetter.Write(textBox, new Point(6, 5));
-			PairHolder010.Write(textBox, string.Empty);
+			LocationSetter.Set(textBox, new Point(6, 5));
+			TextSetter.Set(textBox, string.Empty);
 			textBox.BorderStyle = BorderStyle.None;
 			textBox.TextAlign = HorizontalAlignment.Left;
-			SingletonHolder005.Write(textBox, SingletonHolder058.Invoke(StringResources.ReadString(227), EmbeddedResource.ReadSingle(11992)));
+			FontSetter.Set(textBox, FontFactory.Create(StringResources.ReadString(227), EmbeddedResource.ReadSingle(11992)));
 			textBox.ReadOnly = ReadOnly;
 			textBox.Multiline = true;
 			InnerTextBox.KeyDown += InnerTextBox_KeyDown;
@@ -259,7 +259,7 @@ namespace App.Controls
 			base.OnPaint(e);
 			Bitmap bitmap = new Bitmap(this.Width, this.Height);
 			Graphics graphics = Graphics.FromImage(bitmap);
-			Holder095.Write(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(12000));
+			SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(12000));
 			if (Image == null)
 			{
 				InnerTextBox.Width = this.Width - EmbeddedResource.ReadInt32(12004);
@@ -270,14 +270,14 @@ namespace App.Controls
 			}
 			InnerTextBox.TextAlign = TextAlign;
 			InnerTextBox.ReadOnly = ReadOnly;
-			graphics.Clear(DefaultColorProvider.Invoke());
+			graphics.Clear(TransparentColor.Get());
 			graphics.FillPath(_backBrush, _shape);
 			graphics.DrawPath(_borderPen, _shape);
 			if (Image != null)
 			{
 				graphics.DrawImage(_image, EmbeddedResource.ReadInt32(12012), EmbeddedResource.ReadInt32(12016), EmbeddedResource.ReadInt32(12020), EmbeddedResource.ReadInt32(12024));
 			}
-			Holder0112.Write(e).DrawImage(bitmap, EmbeddedResource.ReadInt32(12028), EmbeddedResource.ReadInt32(12032));
+			PaintGraphicsGetter.Get(e).DrawImage(bitmap, EmbeddedResource.ReadInt32(12028), EmbeddedResource.ReadInt32(12032));
 			graphics.Dispose();
 			bitmap.Dispose();
 		}

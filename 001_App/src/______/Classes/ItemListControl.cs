@@ -9,8 +9,8 @@ namespace App.Controls
         private Graphics graphics;
         protected override void OnPaint(PaintEventArgs e)
         {
-            graphics = Holder0112.Invoke(e);
-            Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24252));
+            graphics = PaintGraphicsGetter.Get(e);
+            SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24252));
             graphics.TextRenderingHint = (TextRenderingHint)EmbeddedResource.ReadInt32(24256);
             graphics.Clear(GdiFactory.ParseColor(StringResources.ReadString(1749)));
             int a = EmbeddedResource.ReadInt32(24260);
@@ -19,23 +19,23 @@ namespace App.Controls
                 itemBounds = this.GetTabRect(a);
                 if (this.SelectedIndex == a)
                 {
-                    SolidBrush b = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1764)));
+                    SolidBrush b = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1764)));
                     try
                     {
-                        SolidBrush c = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1779)));
+                        SolidBrush c = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1779)));
                         try
                         {
-                            Font d = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24264));
+                            Font d = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24264));
                             try
                             {
                                 graphics.FillRectangle(b, new Rectangle(itemBounds.X - EmbeddedResource.ReadInt32(24268), itemBounds.Y + EmbeddedResource.ReadInt32(24272), itemBounds.Width + EmbeddedResource.ReadInt32(24276), itemBounds.Height - EmbeddedResource.ReadInt32(24280)));
-                                InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(this.TabPages[a]), d, c, InstanceHolder002.Call(new Point(itemBounds.X + EmbeddedResource.ReadInt32(24284), itemBounds.Y + EmbeddedResource.ReadInt32(24288))));
+                                StringDrawer.Draw(graphics, TextGetter.Get(this.TabPages[a]), d, c, PointFConverter.Convert(new Point(itemBounds.X + EmbeddedResource.ReadInt32(24284), itemBounds.Y + EmbeddedResource.ReadInt32(24288))));
                             }
                             finally
                             {
                                 if (d != null)
                                 {
-                                    Holder1132.Invoke(d);
+                                    Disposer.Dispose(d);
                                 }
                             }
                         }
@@ -43,7 +43,7 @@ namespace App.Controls
                         {
                             if (c != null)
                             {
-                                Holder1132.Invoke(c);
+                                Disposer.Dispose(c);
                             }
                         }
                     }
@@ -51,11 +51,11 @@ namespace App.Controls
                     {
                         if (b != null)
                         {
-                            Holder1132.Invoke(b);
+                            Disposer.Dispose(b);
                         }
                     }
-                    Holder095.Invoke(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24292));
-                    SolidBrush f = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1794)));
+                    SmoothingModeSetter.Set(graphics, (SmoothingMode)EmbeddedResource.ReadInt32(24292));
+                    SolidBrush f = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1794)));
                     try
                     {
                         graphics.FillRectangle(f, new Rectangle(itemBounds.X - EmbeddedResource.ReadInt32(24296), itemBounds.Y + EmbeddedResource.ReadInt32(24300), EmbeddedResource.ReadInt32(24304), itemBounds.Height - EmbeddedResource.ReadInt32(24308)));
@@ -64,25 +64,25 @@ namespace App.Controls
                     {
                         if (f != null)
                         {
-                            Holder1132.Invoke(f);
+                            Disposer.Dispose(f);
                         }
                     }
                 }
                 else
                 {
-                    SolidBrush g = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1809)));
+                    SolidBrush g = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1809)));
                     try
                     {
-                        Font h = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24312));
+                        Font h = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24312));
                         try
                         {
-                            InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(this.TabPages[a]), h, g, InstanceHolder002.Call(new Point(itemBounds.X + EmbeddedResource.ReadInt32(24316), itemBounds.Y + EmbeddedResource.ReadInt32(24320))));
+                            StringDrawer.Draw(graphics, TextGetter.Get(this.TabPages[a]), h, g, PointFConverter.Convert(new Point(itemBounds.X + EmbeddedResource.ReadInt32(24316), itemBounds.Y + EmbeddedResource.ReadInt32(24320))));
                         }
                         finally
                         {
                             if (h != null)
                             {
-                                Holder1132.Invoke(h);
+                                Disposer.Dispose(h);
                             }
                         }
                     }
@@ -90,7 +90,7 @@ namespace App.Controls
                     {
                         if (g != null)
                         {
-                            Holder1132.Invoke(g);
+                            Disposer.Dispose(g);
                         }
                     }
                 }
@@ -103,23 +103,23 @@ namespace App.Controls
                 }
                 if (IsHovering)
                 {
-                    SolidBrush i = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1824)));
+                    SolidBrush i = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1824)));
                     try
                     {
-                        SolidBrush j = DefaultHolder043.Call(GdiFactory.ParseColor(StringResources.ReadString(1809)));
+                        SolidBrush j = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1809)));
                         try
                         {
-                            Font k = SingletonHolder058.Call(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24348));
+                            Font k = FontFactory.Create(StringResources.ReadString(400), EmbeddedResource.ReadSingle(24348));
                             try
                             {
                                 graphics.FillRectangle(i, new Rectangle(hoverBounds.X - EmbeddedResource.ReadInt32(24352), hoverBounds.Y + EmbeddedResource.ReadInt32(24356), hoverBounds.Width + EmbeddedResource.ReadInt32(24360), hoverBounds.Height - EmbeddedResource.ReadInt32(24364)));
-                                InstanceHolder019.Invoke(graphics, InstanceHolder1232.Invoke(this.TabPages[HoverIndex]), k, j, InstanceHolder002.Call(new Point(hoverBounds.X + EmbeddedResource.ReadInt32(24368), hoverBounds.Y + EmbeddedResource.ReadInt32(24372))));
+                                StringDrawer.Draw(graphics, TextGetter.Get(this.TabPages[HoverIndex]), k, j, PointFConverter.Convert(new Point(hoverBounds.X + EmbeddedResource.ReadInt32(24368), hoverBounds.Y + EmbeddedResource.ReadInt32(24372))));
                             }
                             finally
                             {
                                 if (k != null)
                                 {
-                                    Holder1132.Invoke(k);
+                                    Disposer.Dispose(k);
                                 }
                             }
                         }
@@ -127,7 +127,7 @@ namespace App.Controls
                         {
                             if (j != null)
                             {
-                                Holder1132.Invoke(j);
+                                Disposer.Dispose(j);
                             }
                         }
                     }
@@ -135,7 +135,7 @@ namespace App.Controls
                     {
                         if (i != null)
                         {
-                            Holder1132.Invoke(i);
+                            Disposer.Dispose(i);
                         }
                     }
                     if (this.ImageList != null)

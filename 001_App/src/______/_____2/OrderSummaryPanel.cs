@@ -100,9 +100,9 @@ namespace App.Controls
         {
             this.memo = "";
             this.buttonMode = "";
-            DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(44200) != 0);
+            DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(44200) != 0);
             this.InitializeComponent();
-            SingletonHolder008.Invoke(this, (ControlStyles)EmbeddedResource.ReadInt32(44204), EmbeddedResource.ReadInt32(44208) != 0);
+            ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(44204), EmbeddedResource.ReadInt32(44208) != 0);
         }
 
         public event PickedHandler Picked
@@ -170,11 +170,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.totalLabel);
+                return TextGetter.Get(this.totalLabel);
             }
             set
             {
-                PairHolder010.Write(this.totalLabel, value);
+                TextSetter.Set(this.totalLabel, value);
                 this.Refresh();
             }
         }
@@ -183,11 +183,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.paymentLabel);
+                return TextGetter.Get(this.paymentLabel);
             }
             set
             {
-                PairHolder010.Write(this.paymentLabel, value);
+                TextSetter.Set(this.paymentLabel, value);
                 this.Refresh();
             }
         }
@@ -222,11 +222,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.dateLabel);
+                return TextGetter.Get(this.dateLabel);
             }
             set
             {
-                PairHolder010.Write(this.dateLabel, value);
+                TextSetter.Set(this.dateLabel, value);
                 this.Refresh();
             }
         }
@@ -235,11 +235,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.shopNameLabel);
+                return TextGetter.Get(this.shopNameLabel);
             }
             set
             {
-                PairHolder010.Write(this.shopNameLabel, value);
+                TextSetter.Set(this.shopNameLabel, value);
                 this.Refresh();
             }
         }
@@ -253,30 +253,30 @@ namespace App.Controls
             set
             {
                 this.status = value;
-                Holder100.Call(this.actionButton, EmbeddedResource.ReadInt32(42996) != 0);
+                VisibleSetter.Set(this.actionButton, EmbeddedResource.ReadInt32(42996) != 0);
 
-                if (Holder042.Invoke(value, StringResources.ReadString(16)))
+                if (StringEquality.AreEqual(value, StringResources.ReadString(16)))
                 {
-                    Holder100.Call(this.actionButton, EmbeddedResource.ReadInt32(43000) != 0);
+                    VisibleSetter.Set(this.actionButton, EmbeddedResource.ReadInt32(43000) != 0);
                     this.actionButton.Enabled = EmbeddedResource.ReadInt32(43004) != 0;
                     this.statusPicture.Image = ImageResources.icon_alarm;
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(25)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(25)))
                 {
                     this.statusPicture.Image = ImageResources.icon_deliver;
                     this.actionButton.Enabled = EmbeddedResource.ReadInt32(43008) != 0;
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(34)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(34)))
                 {
                     this.actionButton.Enabled = EmbeddedResource.ReadInt32(43012) != 0;
                     this.statusPicture.Image = ImageResources.icon_deliver;
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(41)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(41)))
                 {
                     this.actionButton.Enabled = EmbeddedResource.ReadInt32(43016) != 0;
                     this.statusPicture.Image = ImageResources.icon_deliver;
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(50)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(50)))
                 {
                     this.actionButton.Enabled = EmbeddedResource.ReadInt32(43020) != 0;
                     this.statusPicture.Image = ImageResources.icon_order_cencel;
@@ -302,11 +302,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.addressLabel);
+                return TextGetter.Get(this.addressLabel);
             }
             set
             {
-                PairHolder010.Write(this.addressLabel, value);
+                TextSetter.Set(this.addressLabel, value);
                 this.Refresh();
             }
         }
@@ -315,11 +315,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.itemCountLabel);
+                return TextGetter.Get(this.itemCountLabel);
             }
             set
             {
-                PairHolder010.Write(this.itemCountLabel, value);
+                TextSetter.Set(this.itemCountLabel, value);
                 this.Refresh();
             }
         }
@@ -328,11 +328,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.customerLabel);
+                return TextGetter.Get(this.customerLabel);
             }
             set
             {
-                PairHolder010.Write(this.customerLabel, value);
+                TextSetter.Set(this.customerLabel, value);
             }
         }
 
@@ -340,11 +340,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.headerLabel);
+                return TextGetter.Get(this.headerLabel);
             }
             set
             {
-                PairHolder010.Write(this.headerLabel, value);
+                TextSetter.Set(this.headerLabel, value);
             }
         }
 
@@ -352,11 +352,11 @@ namespace App.Controls
         {
             get
             {
-                return InstanceHolder1232.Call(this.deliveryLabel);
+                return TextGetter.Get(this.deliveryLabel);
             }
             set
             {
-                PairHolder010.Write(this.deliveryLabel, value);
+                TextSetter.Set(this.deliveryLabel, value);
             }
         }
 
@@ -382,41 +382,41 @@ namespace App.Controls
             {
                 this.buttonMode = value;
 
-                if (Holder042.Invoke(value, StringResources.ReadString(1)))
+                if (StringEquality.AreEqual(value, StringResources.ReadString(1)))
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(39797));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(39797));
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(4)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(4)))
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(47836));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(47836));
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(7)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(7)))
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(47845));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(47845));
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(10)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(10)))
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(47854));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(47854));
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(12375)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(12375)))
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(47863));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(47863));
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(47831)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(47831)))
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(47872));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(47872));
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(41430)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(41430)))
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(10027));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(10027));
                 }
-                else if (Holder042.Invoke(value, StringResources.ReadString(41466)))
+                else if (StringEquality.AreEqual(value, StringResources.ReadString(41466)))
                 {
-                    Holder100.Call(this.actionButton, EmbeddedResource.ReadInt32(43068) != 0);
+                    VisibleSetter.Set(this.actionButton, EmbeddedResource.ReadInt32(43068) != 0);
                 }
                 else
                 {
-                    PairHolder010.Write(this.actionButton, StringResources.ReadString(10027));
+                    TextSetter.Set(this.actionButton, StringResources.ReadString(10027));
                 }
             }
         }
@@ -937,7 +937,7 @@ namespace App.Controls
             Color color = default(Color);
 
             recF = default(RectangleF);
-            SingletonSlot03.Invoke().Trimming = (StringTrimming)EmbeddedResource.ReadInt32(43360);
+            StringFormatFactory.Create().Trimming = (StringTrimming)EmbeddedResource.ReadInt32(43360);
             int inset = EmbeddedResource.ReadInt32(43364);
 
             recF = new RectangleF(EmbeddedResource.ReadSingle(43368), EmbeddedResource.ReadSingle(43372), EmbeddedResource.ReadSingle(43376), EmbeddedResource.ReadSingle(43380));
@@ -947,7 +947,7 @@ namespace App.Controls
                     recF.Y + inset,
                     recF.Width - inset * EmbeddedResource.ReadInt32(43384),
                     recF.Height - inset * EmbeddedResource.ReadInt32(43388)));
-            Font font1 = InstanceHolder1082.Invoke(
+            Font font1 = FontFactory.Create(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43392),
                 (FontStyle)EmbeddedResource.ReadInt32(43396),
@@ -960,7 +960,7 @@ namespace App.Controls
                     string.Concat(StringResources.ReadString(40694), this.titleText, StringResources.ReadString(486), this.subTitleText),
                     graphics,
                     (HorizontalAlignment)EmbeddedResource.ReadInt32(43408),
-                    Holder135.Invoke(),
+                    BlackColor.Get(),
                     recF,
                     EmbeddedResource.ReadInt32(43412),
                     font1);
@@ -971,7 +971,7 @@ namespace App.Controls
                     string.Concat(StringResources.ReadString(40694), this.titleText),
                     graphics,
                     (HorizontalAlignment)EmbeddedResource.ReadInt32(43416),
-                    Holder135.Invoke(),
+                    BlackColor.Get(),
                     recF,
                     EmbeddedResource.ReadInt32(43420),
                     font1);
@@ -979,28 +979,28 @@ namespace App.Controls
 
             color = default(Color);
             string currentStatus = this.Status;
-            if (Holder042.Invoke(currentStatus, StringResources.ReadString(16)))
+            if (StringEquality.AreEqual(currentStatus, StringResources.ReadString(16)))
             {
-                color = DefaultHolder033.Invoke();
+                color = OrangeRedColor.Get();
             }
-            else if (Holder042.Invoke(currentStatus, StringResources.ReadString(25)))
+            else if (StringEquality.AreEqual(currentStatus, StringResources.ReadString(25)))
             {
                 color = Color.DodgerBlue;
             }
-            else if (Holder042.Invoke(currentStatus, StringResources.ReadString(34)))
+            else if (StringEquality.AreEqual(currentStatus, StringResources.ReadString(34)))
             {
                 color = Color.Gray;
             }
-            else if (Holder042.Invoke(currentStatus, StringResources.ReadString(41)))
+            else if (StringEquality.AreEqual(currentStatus, StringResources.ReadString(41)))
             {
-                color = DefaultHolder033.Invoke();
+                color = OrangeRedColor.Get();
             }
-            else if (Holder042.Invoke(currentStatus, StringResources.ReadString(50)))
+            else if (StringEquality.AreEqual(currentStatus, StringResources.ReadString(50)))
             {
                 color = Color.Gray;
             }
 
-            SolidBrush solidBrush = DefaultHolder043.Invoke(color);
+            SolidBrush solidBrush = SolidBrushFactory.Create(color);
 
             recF = new RectangleF(EmbeddedResource.ReadSingle(43424), EmbeddedResource.ReadSingle(43428), EmbeddedResource.ReadSingle(43432), EmbeddedResource.ReadSingle(43436));
             graphics.FillRectangle(Brushes.Black, recF);
@@ -1009,7 +1009,7 @@ namespace App.Controls
                     recF.Y + inset,
                     recF.Width - inset * EmbeddedResource.ReadInt32(43440),
                     recF.Height - inset * EmbeddedResource.ReadInt32(43444)));
-            font1 = InstanceHolder1082.Invoke(
+            font1 = FontFactory.Create(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43448),
                 (FontStyle)EmbeddedResource.ReadInt32(43452),
@@ -1019,19 +1019,19 @@ namespace App.Controls
                 this.status,
                 graphics,
                 (HorizontalAlignment)EmbeddedResource.ReadInt32(43464),
-                SingletonHolder045.Invoke(),
+                WhiteColor.Get(),
                 recF,
                 EmbeddedResource.ReadInt32(43468),
                 font1);
 
             recF = new RectangleF(EmbeddedResource.ReadSingle(43472), EmbeddedResource.ReadSingle(43476), EmbeddedResource.ReadSingle(43480), EmbeddedResource.ReadSingle(43484));
             graphics.FillRectangle(Brushes.Black, recF);
-            graphics.FillRectangle(DefaultHolder043.Invoke(DefaultHolder033.Invoke()), new RectangleF(
+            graphics.FillRectangle(SolidBrushFactory.Create(OrangeRedColor.Get()), new RectangleF(
                     recF.X + inset,
                     recF.Y + inset,
                     recF.Width - inset * EmbeddedResource.ReadInt32(43488),
                     recF.Height - inset * EmbeddedResource.ReadInt32(43492)));
-            font1 = InstanceHolder1082.Invoke(
+            font1 = FontFactory.Create(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43496),
                 (FontStyle)EmbeddedResource.ReadInt32(43500),
@@ -1041,19 +1041,19 @@ namespace App.Controls
                 this.detailText,
                 graphics,
                 (HorizontalAlignment)EmbeddedResource.ReadInt32(43512),
-                SingletonHolder045.Invoke(),
+                WhiteColor.Get(),
                 recF,
                 EmbeddedResource.ReadInt32(43516),
                 font1);
 
             recF = new RectangleF(EmbeddedResource.ReadSingle(43520), EmbeddedResource.ReadSingle(43524), EmbeddedResource.ReadSingle(43528), EmbeddedResource.ReadSingle(43532));
             graphics.FillRectangle(Brushes.Black, recF);
-            graphics.FillRectangle(DefaultHolder043.Invoke(SingletonHolder045.Invoke()), new RectangleF(
+            graphics.FillRectangle(SolidBrushFactory.Create(WhiteColor.Get()), new RectangleF(
                     recF.X + inset,
                     recF.Y + inset,
                     recF.Width - inset * EmbeddedResource.ReadInt32(43536),
                     recF.Height - inset * EmbeddedResource.ReadInt32(43540)));
-            font1 = InstanceHolder1082.Invoke(
+            font1 = FontFactory.Create(
                 StringResources.ReadString(36476),
                 EmbeddedResource.ReadSingle(43544),
                 (FontStyle)EmbeddedResource.ReadInt32(43548),
@@ -1099,13 +1099,13 @@ namespace App.Controls
                         int offsetY,
                         Font font)
         {
-            StringFormat stringFormat = SingletonSlot03.Invoke();
+            StringFormat stringFormat = StringFormatFactory.Create();
             stringFormat.Trimming = (StringTrimming)EmbeddedResource.ReadInt32(43572);
             StringFormat stringFormat2 = stringFormat;
             Size size;
             SizeF preferredSize = graphics.MeasureString(text, font);
             size = preferredSize.ToSize();
-            SolidBrush solidBrush = DefaultHolder043.Invoke(color);
+            SolidBrush solidBrush = SolidBrushFactory.Create(color);
 
             switch (alignment)
             {
@@ -1129,7 +1129,7 @@ namespace App.Controls
 
         public void HandlePaint(object sender, PaintEventArgs e)
         {
-            Graphics graphics = Holder0112.Call(e);
+            Graphics graphics = PaintGraphicsGetter.Get(e);
             this.DrawBackground(graphics);
             this.DrawContent(graphics);
         }
@@ -1139,9 +1139,9 @@ namespace App.Controls
             Point location = Control.MousePosition;
             Point value = this.PointToClient(location);
 
-            if (InstanceHolder0752.Invoke(ref value) < EmbeddedResource.ReadInt32(43608)
+            if (PointXGetter.Get(ref value) < EmbeddedResource.ReadInt32(43608)
                 | value.Y < EmbeddedResource.ReadInt32(43612)
-                | InstanceHolder0752.Invoke(ref value) > this.Width
+                | PointXGetter.Get(ref value) > this.Width
                 | value.Y > this.Height)
             {
                 this.hoverTimer.Stop();
@@ -1175,7 +1175,7 @@ namespace App.Controls
         private void HandleActionButtonClick(object sender, EventArgs e)
         {
             this.Selected = EmbeddedResource.ReadInt32(43632) != 0;
-            if (InstanceHolder1232.Call(this.actionButton) == StringResources.ReadString(10027))
+            if (TextGetter.Get(this.actionButton) == StringResources.ReadString(10027))
             {
                 if (this.actionHandler != null)
                 {
@@ -1197,7 +1197,7 @@ namespace App.Controls
                 {
                     if (this.components != null)
                     {
-                        Holder1132.Call(this.components);
+                        Disposer.Dispose(this.components);
                     }
                 }
             }
@@ -1214,16 +1214,16 @@ namespace App.Controls
             ComponentResourceManager resources = new ComponentResourceManager(Type.GetTypeFromHandle(DeviceItemTypeHandleProvider.GetTypeHandle()));
             this.imageList = new ImageList(this.components);
             this.hoverTimer = new Timer(this.components);
-            this.headerLabel = Holder110.Invoke();
-            this.dateLabel = Holder110.Invoke();
-            this.shopNameLabel = Holder110.Invoke();
-            this.customerLabel = Holder110.Invoke();
-            this.addressLabel = Holder110.Invoke();
-            this.totalLabel = Holder110.Invoke();
-            this.itemCountLabel = Holder110.Invoke();
-            this.deliveryLabel = Holder110.Invoke();
-            this.paymentLabel = Holder110.Invoke();
-            this.footerLabel = Holder110.Invoke();
+            this.headerLabel = LabelFactory.Create();
+            this.dateLabel = LabelFactory.Create();
+            this.shopNameLabel = LabelFactory.Create();
+            this.customerLabel = LabelFactory.Create();
+            this.addressLabel = LabelFactory.Create();
+            this.totalLabel = LabelFactory.Create();
+            this.itemCountLabel = LabelFactory.Create();
+            this.deliveryLabel = LabelFactory.Create();
+            this.paymentLabel = LabelFactory.Create();
+            this.footerLabel = LabelFactory.Create();
             this.statusPicture = new PictureBox();
             this.actionButton = new Button();
             ((ISupportInitialize)this.statusPicture).BeginInit();
@@ -1231,7 +1231,7 @@ namespace App.Controls
 
             // imageList
             this.imageList.ImageStream = ImageListStreamerCaster.Cast(resources.GetObject(StringResources.ReadString(47881)));
-            this.imageList.TransparentColor = DefaultColorProvider.Invoke();
+            this.imageList.TransparentColor = TransparentColor.Get();
             this.imageList.Images.SetKeyName(EmbeddedResource.ReadInt32(43636), StringResources.ReadString(47926));
 
             // hoverTimer
@@ -1239,212 +1239,212 @@ namespace App.Controls
             this.hoverTimer.Tick += new EventHandler(this.HandleTimerTick);
 
             // headerLabel
-            Holder072.Call(this.headerLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43644));
-            Holder073.Call(this.headerLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.headerLabel, InstanceHolder1082.Invoke(
+            AnchorSetter.Set(this.headerLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43644));
+            BackColorSetter.Set(this.headerLabel, TransparentColor.Get());
+            FontSetter.Set(this.headerLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43648),
                 (FontStyle)EmbeddedResource.ReadInt32(43652), (GraphicsUnit)EmbeddedResource.ReadInt32(43656),
                 (byte)EmbeddedResource.ReadInt32(43660)));
-            InstanceHolder101.Call(this.headerLabel, Holder135.Invoke());
-            LocationSetter.Call(this.headerLabel,
+            ForeColorSetter.Set(this.headerLabel, BlackColor.Get());
+            LocationSetter.Set(this.headerLabel,
                 new Point(EmbeddedResource.ReadInt32(43664), EmbeddedResource.ReadInt32(43668)));
-            PairHolder139.Call(this.headerLabel, StringResources.ReadString(47941));
-            SingletonHolder100.Call(this.headerLabel,
+            NameSetter.Set(this.headerLabel, StringResources.ReadString(47941));
+            SizeSetter.Set(this.headerLabel,
                 new Size(EmbeddedResource.ReadInt32(43672), EmbeddedResource.ReadInt32(43676)));
-            InstanceHolder077.Call(this.headerLabel, EmbeddedResource.ReadInt32(43680));
-            PairHolder010.Write(this.headerLabel, StringResources.ReadString(47970));
-            InstanceHolder0922.Call(this.headerLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43684));
-            SingletonSlot63.Call(this.headerLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.headerLabel, EmbeddedResource.ReadInt32(43680));
+            TextSetter.Set(this.headerLabel, StringResources.ReadString(47970));
+            TextAlignSetter.Set(this.headerLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43684));
+            ClickHandlerAdder.Add(this.headerLabel, new EventHandler(this.HandleLabelClick));
 
             // dateLabel
-            Holder073.Call(this.dateLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.dateLabel, InstanceHolder1082.Invoke(
+            BackColorSetter.Set(this.dateLabel, TransparentColor.Get());
+            FontSetter.Set(this.dateLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43688),
                 (FontStyle)EmbeddedResource.ReadInt32(43692), (GraphicsUnit)EmbeddedResource.ReadInt32(43696),
                 (byte)EmbeddedResource.ReadInt32(43700)));
-            InstanceHolder101.Call(this.dateLabel, Holder135.Invoke());
-            LocationSetter.Call(this.dateLabel,
+            ForeColorSetter.Set(this.dateLabel, BlackColor.Get());
+            LocationSetter.Set(this.dateLabel,
                 new Point(EmbeddedResource.ReadInt32(43704), EmbeddedResource.ReadInt32(43708)));
-            PairHolder139.Call(this.dateLabel, StringResources.ReadString(47997));
-            SingletonHolder100.Call(this.dateLabel,
+            NameSetter.Set(this.dateLabel, StringResources.ReadString(47997));
+            SizeSetter.Set(this.dateLabel,
                 new Size(EmbeddedResource.ReadInt32(43712), EmbeddedResource.ReadInt32(43716)));
-            InstanceHolder077.Call(this.dateLabel, EmbeddedResource.ReadInt32(43720));
-            PairHolder010.Write(this.dateLabel, StringResources.ReadString(48028));
-            InstanceHolder0922.Call(this.dateLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43724));
-            SingletonSlot63.Call(this.dateLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.dateLabel, EmbeddedResource.ReadInt32(43720));
+            TextSetter.Set(this.dateLabel, StringResources.ReadString(48028));
+            TextAlignSetter.Set(this.dateLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43724));
+            ClickHandlerAdder.Add(this.dateLabel, new EventHandler(this.HandleLabelClick));
 
             // shopNameLabel
-            Holder073.Call(this.shopNameLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.shopNameLabel, InstanceHolder1082.Invoke(
+            BackColorSetter.Set(this.shopNameLabel, TransparentColor.Get());
+            FontSetter.Set(this.shopNameLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43728),
                 (FontStyle)EmbeddedResource.ReadInt32(43732), (GraphicsUnit)EmbeddedResource.ReadInt32(43736),
                 (byte)EmbeddedResource.ReadInt32(43740)));
-            InstanceHolder101.Call(this.shopNameLabel, Holder135.Invoke());
-            LocationSetter.Call(this.shopNameLabel,
+            ForeColorSetter.Set(this.shopNameLabel, BlackColor.Get());
+            LocationSetter.Set(this.shopNameLabel,
                 new Point(EmbeddedResource.ReadInt32(43744), EmbeddedResource.ReadInt32(43748)));
-            PairHolder139.Call(this.shopNameLabel, StringResources.ReadString(48051));
-            SingletonHolder100.Call(this.shopNameLabel,
+            NameSetter.Set(this.shopNameLabel, StringResources.ReadString(48051));
+            SizeSetter.Set(this.shopNameLabel,
                 new Size(EmbeddedResource.ReadInt32(43752), EmbeddedResource.ReadInt32(43756)));
-            InstanceHolder077.Call(this.shopNameLabel, EmbeddedResource.ReadInt32(43760));
-            PairHolder010.Write(this.shopNameLabel, StringResources.ReadString(48082));
-            InstanceHolder0922.Call(this.shopNameLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43764));
-            SingletonSlot63.Call(this.shopNameLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.shopNameLabel, EmbeddedResource.ReadInt32(43760));
+            TextSetter.Set(this.shopNameLabel, StringResources.ReadString(48082));
+            TextAlignSetter.Set(this.shopNameLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43764));
+            ClickHandlerAdder.Add(this.shopNameLabel, new EventHandler(this.HandleLabelClick));
 
             // customerLabel
-            Holder072.Call(this.customerLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43768));
-            Holder073.Call(this.customerLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.customerLabel, InstanceHolder1082.Invoke(
+            AnchorSetter.Set(this.customerLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43768));
+            BackColorSetter.Set(this.customerLabel, TransparentColor.Get());
+            FontSetter.Set(this.customerLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43772),
                 (FontStyle)EmbeddedResource.ReadInt32(43776), (GraphicsUnit)EmbeddedResource.ReadInt32(43780),
                 (byte)EmbeddedResource.ReadInt32(43784)));
-            InstanceHolder101.Call(this.customerLabel, Holder135.Invoke());
-            LocationSetter.Call(this.customerLabel,
+            ForeColorSetter.Set(this.customerLabel, BlackColor.Get());
+            LocationSetter.Set(this.customerLabel,
                 new Point(EmbeddedResource.ReadInt32(43788), EmbeddedResource.ReadInt32(43792)));
-            PairHolder139.Call(this.customerLabel, StringResources.ReadString(48093));
-            SingletonHolder100.Call(this.customerLabel,
+            NameSetter.Set(this.customerLabel, StringResources.ReadString(48093));
+            SizeSetter.Set(this.customerLabel,
                 new Size(EmbeddedResource.ReadInt32(43796), EmbeddedResource.ReadInt32(43800)));
-            InstanceHolder077.Call(this.customerLabel, EmbeddedResource.ReadInt32(43804));
-            PairHolder010.Write(this.customerLabel, StringResources.ReadString(48130));
-            InstanceHolder0922.Call(this.customerLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43808));
-            SingletonSlot63.Call(this.customerLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.customerLabel, EmbeddedResource.ReadInt32(43804));
+            TextSetter.Set(this.customerLabel, StringResources.ReadString(48130));
+            TextAlignSetter.Set(this.customerLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43808));
+            ClickHandlerAdder.Add(this.customerLabel, new EventHandler(this.HandleLabelClick));
 
             // addressLabel
-            Holder072.Call(this.addressLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43812));
-            Holder073.Call(this.addressLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.addressLabel, InstanceHolder1082.Invoke(
+            AnchorSetter.Set(this.addressLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43812));
+            BackColorSetter.Set(this.addressLabel, TransparentColor.Get());
+            FontSetter.Set(this.addressLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43816),
                 (FontStyle)EmbeddedResource.ReadInt32(43820), (GraphicsUnit)EmbeddedResource.ReadInt32(43824),
                 (byte)EmbeddedResource.ReadInt32(43828)));
-            InstanceHolder101.Call(this.addressLabel, Holder135.Invoke());
-            LocationSetter.Call(this.addressLabel,
+            ForeColorSetter.Set(this.addressLabel, BlackColor.Get());
+            LocationSetter.Set(this.addressLabel,
                 new Point(EmbeddedResource.ReadInt32(43832), EmbeddedResource.ReadInt32(43836)));
-            PairHolder139.Call(this.addressLabel, StringResources.ReadString(48189));
-            SingletonHolder100.Call(this.addressLabel,
+            NameSetter.Set(this.addressLabel, StringResources.ReadString(48189));
+            SizeSetter.Set(this.addressLabel,
                 new Size(EmbeddedResource.ReadInt32(43840), EmbeddedResource.ReadInt32(43844)));
-            InstanceHolder077.Call(this.addressLabel, EmbeddedResource.ReadInt32(43848));
-            PairHolder010.Write(this.addressLabel, StringResources.ReadString(48210));
-            InstanceHolder0922.Call(this.addressLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43852));
-            SingletonSlot63.Call(this.addressLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.addressLabel, EmbeddedResource.ReadInt32(43848));
+            TextSetter.Set(this.addressLabel, StringResources.ReadString(48210));
+            TextAlignSetter.Set(this.addressLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43852));
+            ClickHandlerAdder.Add(this.addressLabel, new EventHandler(this.HandleLabelClick));
 
             // totalLabel
-            Holder072.Call(this.totalLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43856));
-            Holder073.Call(this.totalLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.totalLabel, InstanceHolder1082.Invoke(
+            AnchorSetter.Set(this.totalLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43856));
+            BackColorSetter.Set(this.totalLabel, TransparentColor.Get());
+            FontSetter.Set(this.totalLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43860),
                 (FontStyle)EmbeddedResource.ReadInt32(43864), (GraphicsUnit)EmbeddedResource.ReadInt32(43868),
                 (byte)EmbeddedResource.ReadInt32(43872)));
-            InstanceHolder101.Call(this.totalLabel, Holder135.Invoke());
-            LocationSetter.Call(this.totalLabel,
+            ForeColorSetter.Set(this.totalLabel, BlackColor.Get());
+            LocationSetter.Set(this.totalLabel,
                 new Point(EmbeddedResource.ReadInt32(43876), EmbeddedResource.ReadInt32(43880)));
-            PairHolder139.Call(this.totalLabel, StringResources.ReadString(48241));
-            SingletonHolder100.Call(this.totalLabel,
+            NameSetter.Set(this.totalLabel, StringResources.ReadString(48241));
+            SizeSetter.Set(this.totalLabel,
                 new Size(EmbeddedResource.ReadInt32(43884), EmbeddedResource.ReadInt32(43888)));
-            InstanceHolder077.Call(this.totalLabel, EmbeddedResource.ReadInt32(43892));
-            PairHolder010.Write(this.totalLabel, StringResources.ReadString(12556));
-            InstanceHolder0922.Call(this.totalLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43896));
-            SingletonSlot63.Call(this.totalLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.totalLabel, EmbeddedResource.ReadInt32(43892));
+            TextSetter.Set(this.totalLabel, StringResources.ReadString(12556));
+            TextAlignSetter.Set(this.totalLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43896));
+            ClickHandlerAdder.Add(this.totalLabel, new EventHandler(this.HandleLabelClick));
 
             // itemCountLabel
-            Holder072.Call(this.itemCountLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43900));
-            Holder073.Call(this.itemCountLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.itemCountLabel, InstanceHolder1082.Invoke(
+            AnchorSetter.Set(this.itemCountLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43900));
+            BackColorSetter.Set(this.itemCountLabel, TransparentColor.Get());
+            FontSetter.Set(this.itemCountLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43904),
                 (FontStyle)EmbeddedResource.ReadInt32(43908), (GraphicsUnit)EmbeddedResource.ReadInt32(43912),
                 (byte)EmbeddedResource.ReadInt32(43916)));
-            InstanceHolder101.Call(this.itemCountLabel, Holder135.Invoke());
-            LocationSetter.Call(this.itemCountLabel,
+            ForeColorSetter.Set(this.itemCountLabel, BlackColor.Get());
+            LocationSetter.Set(this.itemCountLabel,
                 new Point(EmbeddedResource.ReadInt32(43920), EmbeddedResource.ReadInt32(43924)));
-            PairHolder139.Call(this.itemCountLabel, StringResources.ReadString(48274));
-            SingletonHolder100.Call(this.itemCountLabel,
+            NameSetter.Set(this.itemCountLabel, StringResources.ReadString(48274));
+            SizeSetter.Set(this.itemCountLabel,
                 new Size(EmbeddedResource.ReadInt32(43928), EmbeddedResource.ReadInt32(43932)));
-            InstanceHolder077.Call(this.itemCountLabel, EmbeddedResource.ReadInt32(43936));
-            PairHolder010.Write(this.itemCountLabel, StringResources.ReadString(48309));
-            InstanceHolder0922.Call(this.itemCountLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43940));
-            SingletonSlot63.Call(this.itemCountLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.itemCountLabel, EmbeddedResource.ReadInt32(43936));
+            TextSetter.Set(this.itemCountLabel, StringResources.ReadString(48309));
+            TextAlignSetter.Set(this.itemCountLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43940));
+            ClickHandlerAdder.Add(this.itemCountLabel, new EventHandler(this.HandleLabelClick));
 
             // deliveryLabel
-            Holder072.Call(this.deliveryLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43944));
-            Holder073.Call(this.deliveryLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.deliveryLabel, InstanceHolder1082.Invoke(
+            AnchorSetter.Set(this.deliveryLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43944));
+            BackColorSetter.Set(this.deliveryLabel, TransparentColor.Get());
+            FontSetter.Set(this.deliveryLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(43948),
                 (FontStyle)EmbeddedResource.ReadInt32(43952), (GraphicsUnit)EmbeddedResource.ReadInt32(43956),
                 (byte)EmbeddedResource.ReadInt32(43960)));
-            InstanceHolder101.Call(this.deliveryLabel, Holder135.Invoke());
-            LocationSetter.Call(this.deliveryLabel,
+            ForeColorSetter.Set(this.deliveryLabel, BlackColor.Get());
+            LocationSetter.Set(this.deliveryLabel,
                 new Point(EmbeddedResource.ReadInt32(43964), EmbeddedResource.ReadInt32(43968)));
-            PairHolder139.Call(this.deliveryLabel, StringResources.ReadString(48324));
-            SingletonHolder100.Call(this.deliveryLabel,
+            NameSetter.Set(this.deliveryLabel, StringResources.ReadString(48324));
+            SizeSetter.Set(this.deliveryLabel,
                 new Size(EmbeddedResource.ReadInt32(43972), EmbeddedResource.ReadInt32(43976)));
-            InstanceHolder077.Call(this.deliveryLabel, EmbeddedResource.ReadInt32(43980));
-            PairHolder010.Write(this.deliveryLabel, StringResources.ReadString(12556));
-            InstanceHolder0922.Call(this.deliveryLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43984));
-            SingletonSlot63.Call(this.deliveryLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.deliveryLabel, EmbeddedResource.ReadInt32(43980));
+            TextSetter.Set(this.deliveryLabel, StringResources.ReadString(12556));
+            TextAlignSetter.Set(this.deliveryLabel, (ContentAlignment)EmbeddedResource.ReadInt32(43984));
+            ClickHandlerAdder.Add(this.deliveryLabel, new EventHandler(this.HandleLabelClick));
 
             // paymentLabel
-            Holder072.Call(this.paymentLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43988));
-            Holder073.Call(this.paymentLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.paymentLabel, SingletonHolder016.Invoke(
+            AnchorSetter.Set(this.paymentLabel, (AnchorStyles)EmbeddedResource.ReadInt32(43988));
+            BackColorSetter.Set(this.paymentLabel, TransparentColor.Get());
+            FontSetter.Set(this.paymentLabel, FontFactory.Create(
                 StringResources.ReadString(9548), EmbeddedResource.ReadSingle(43992),
                 (FontStyle)EmbeddedResource.ReadInt32(43996)));
-            InstanceHolder101.Call(this.paymentLabel, Holder135.Invoke());
-            LocationSetter.Call(this.paymentLabel,
+            ForeColorSetter.Set(this.paymentLabel, BlackColor.Get());
+            LocationSetter.Set(this.paymentLabel,
                 new Point(EmbeddedResource.ReadInt32(44000), EmbeddedResource.ReadInt32(44004)));
-            PairHolder139.Call(this.paymentLabel, StringResources.ReadString(43155));
-            SingletonHolder100.Call(this.paymentLabel,
+            NameSetter.Set(this.paymentLabel, StringResources.ReadString(43155));
+            SizeSetter.Set(this.paymentLabel,
                 new Size(EmbeddedResource.ReadInt32(44008), EmbeddedResource.ReadInt32(44012)));
-            InstanceHolder077.Call(this.paymentLabel, EmbeddedResource.ReadInt32(44016));
-            PairHolder010.Write(this.paymentLabel, StringResources.ReadString(12556));
-            InstanceHolder0922.Call(this.paymentLabel, (ContentAlignment)EmbeddedResource.ReadInt32(44020));
-            SingletonSlot63.Call(this.paymentLabel, new EventHandler(this.HandleLabelClick));
+            TabIndexSetter.Set(this.paymentLabel, EmbeddedResource.ReadInt32(44016));
+            TextSetter.Set(this.paymentLabel, StringResources.ReadString(12556));
+            TextAlignSetter.Set(this.paymentLabel, (ContentAlignment)EmbeddedResource.ReadInt32(44020));
+            ClickHandlerAdder.Add(this.paymentLabel, new EventHandler(this.HandleLabelClick));
 
             // footerLabel
-            Holder072.Call(this.footerLabel, (AnchorStyles)EmbeddedResource.ReadInt32(44024));
-            Holder073.Call(this.footerLabel, DefaultColorProvider.Invoke());
-            SingletonHolder005.Call(this.footerLabel, InstanceHolder1082.Invoke(
+            AnchorSetter.Set(this.footerLabel, (AnchorStyles)EmbeddedResource.ReadInt32(44024));
+            BackColorSetter.Set(this.footerLabel, TransparentColor.Get());
+            FontSetter.Set(this.footerLabel, FontFactory.Create(
                 StringResources.ReadString(44294), EmbeddedResource.ReadSingle(44028),
                 (FontStyle)EmbeddedResource.ReadInt32(44032), (GraphicsUnit)EmbeddedResource.ReadInt32(44036),
                 (byte)EmbeddedResource.ReadInt32(44040)));
-            InstanceHolder101.Call(this.footerLabel, Holder135.Invoke());
-            LocationSetter.Call(this.footerLabel,
+            ForeColorSetter.Set(this.footerLabel, BlackColor.Get());
+            LocationSetter.Set(this.footerLabel,
                 new Point(EmbeddedResource.ReadInt32(44044), EmbeddedResource.ReadInt32(44048)));
-            PairHolder139.Call(this.footerLabel, StringResources.ReadString(48355));
-            SingletonHolder100.Call(this.footerLabel,
+            NameSetter.Set(this.footerLabel, StringResources.ReadString(48355));
+            SizeSetter.Set(this.footerLabel,
                 new Size(EmbeddedResource.ReadInt32(44052), EmbeddedResource.ReadInt32(44056)));
-            InstanceHolder077.Call(this.footerLabel, EmbeddedResource.ReadInt32(44060));
-            PairHolder010.Write(this.footerLabel, StringResources.ReadString(9868));
-            InstanceHolder0922.Call(this.footerLabel, (ContentAlignment)EmbeddedResource.ReadInt32(44064));
+            TabIndexSetter.Set(this.footerLabel, EmbeddedResource.ReadInt32(44060));
+            TextSetter.Set(this.footerLabel, StringResources.ReadString(9868));
+            TextAlignSetter.Set(this.footerLabel, (ContentAlignment)EmbeddedResource.ReadInt32(44064));
 
             // statusPicture
-            Holder072.Call(this.statusPicture, (AnchorStyles)EmbeddedResource.ReadInt32(44068));
+            AnchorSetter.Set(this.statusPicture, (AnchorStyles)EmbeddedResource.ReadInt32(44068));
             this.statusPicture.Cursor = Cursors.Hand;
             this.statusPicture.Image = ImageResources.icon_order_cencel;
-            LocationSetter.Call(this.statusPicture,
+            LocationSetter.Set(this.statusPicture,
                 new Point(EmbeddedResource.ReadInt32(44072), EmbeddedResource.ReadInt32(44076)));
-            PairHolder139.Call(this.statusPicture, StringResources.ReadString(48390));
-            SingletonHolder100.Call(this.statusPicture,
+            NameSetter.Set(this.statusPicture, StringResources.ReadString(48390));
+            SizeSetter.Set(this.statusPicture,
                 new Size(EmbeddedResource.ReadInt32(44080), EmbeddedResource.ReadInt32(44084)));
             this.statusPicture.SizeMode = (PictureBoxSizeMode)EmbeddedResource.ReadInt32(44088);
             this.statusPicture.TabIndex = EmbeddedResource.ReadInt32(44092);
             this.statusPicture.TabStop = EmbeddedResource.ReadInt32(44096) != 0;
-            SingletonSlot63.Call(this.statusPicture, new EventHandler(this.HandlePictureClick));
+            ClickHandlerAdder.Add(this.statusPicture, new EventHandler(this.HandlePictureClick));
 
             // actionButton
-            Holder073.Call(this.actionButton, Color.WhiteSmoke);
+            BackColorSetter.Set(this.actionButton, Color.WhiteSmoke);
             this.actionButton.Cursor = Cursors.Hand;
             this.actionButton.FlatStyle = (FlatStyle)EmbeddedResource.ReadInt32(44100);
-            SingletonHolder005.Call(this.actionButton, SingletonHolder016.Invoke(
+            FontSetter.Set(this.actionButton, FontFactory.Create(
                 StringResources.ReadString(9548), EmbeddedResource.ReadSingle(44104),
                 (FontStyle)EmbeddedResource.ReadInt32(44108)));
-            LocationSetter.Call(this.actionButton,
+            LocationSetter.Set(this.actionButton,
                 new Point(EmbeddedResource.ReadInt32(44112), EmbeddedResource.ReadInt32(44116)));
-            PairHolder139.Call(this.actionButton, StringResources.ReadString(48409));
-            SingletonHolder100.Call(this.actionButton,
+            NameSetter.Set(this.actionButton, StringResources.ReadString(48409));
+            SizeSetter.Set(this.actionButton,
                 new Size(EmbeddedResource.ReadInt32(44120), EmbeddedResource.ReadInt32(44124)));
-            InstanceHolder077.Call(this.actionButton, EmbeddedResource.ReadInt32(44128));
-            PairHolder010.Write(this.actionButton, StringResources.ReadString(10027));
+            TabIndexSetter.Set(this.actionButton, EmbeddedResource.ReadInt32(44128));
+            TextSetter.Set(this.actionButton, StringResources.ReadString(10027));
             this.actionButton.Enabled = EmbeddedResource.ReadInt32(44132) != 0;
-            Holder100.Call(this.actionButton, EmbeddedResource.ReadInt32(44136) != 0);
-            SingletonSlot63.Call(this.actionButton, new EventHandler(this.HandleActionButtonClick));
+            VisibleSetter.Set(this.actionButton, EmbeddedResource.ReadInt32(44136) != 0);
+            ClickHandlerAdder.Add(this.actionButton, new EventHandler(this.HandleActionButtonClick));
 
             // OrderSummaryPanel
             this.AutoScaleDimensions = new SizeF(EmbeddedResource.ReadSingle(44140), EmbeddedResource.ReadSingle(44144));
@@ -1461,16 +1461,16 @@ namespace App.Controls
             this.Controls.Add(this.dateLabel);
             this.Controls.Add(this.headerLabel);
             this.Controls.Add(this.statusPicture);
-            DoubleBufferSetter.Call(this, EmbeddedResource.ReadInt32(44152) != 0);
-            SingletonHolder005.Call(this, InstanceHolder1082.Invoke(
+            DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(44152) != 0);
+            FontSetter.Set(this, FontFactory.Create(
                 StringResources.ReadString(48440), EmbeddedResource.ReadSingle(44156),
                 (FontStyle)EmbeddedResource.ReadInt32(44160), (GraphicsUnit)EmbeddedResource.ReadInt32(44164),
                 (byte)EmbeddedResource.ReadInt32(44168)));
             this.Margin = new Padding(
                 EmbeddedResource.ReadInt32(44172), EmbeddedResource.ReadInt32(44176),
                 EmbeddedResource.ReadInt32(44180), EmbeddedResource.ReadInt32(44184));
-            PairHolder139.Invoke(this, StringResources.ReadString(48469));
-            SingletonHolder100.Invoke(this,
+            NameSetter.Set(this, StringResources.ReadString(48469));
+            SizeSetter.Set(this,
                 new Size(EmbeddedResource.ReadInt32(44188), EmbeddedResource.ReadInt32(44192)));
             this.Load += new EventHandler(this.HandleLoad);
             this.Paint += new PaintEventHandler(this.HandlePaint);
@@ -1479,7 +1479,7 @@ namespace App.Controls
             this.MouseEnter += new EventHandler(this.HandleMouseEnter);
             this.MouseUp += new MouseEventHandler(this.HandleMouseUp);
             ((ISupportInitialize)this.statusPicture).EndInit();
-            Holder043.Invoke(this, EmbeddedResource.ReadInt32(44196) != 0);
+            LayoutResumer.Resume(this, EmbeddedResource.ReadInt32(44196) != 0);
         }
     }
 }

@@ -34,7 +34,7 @@ namespace App.Controls
             DoubleBuffered = EmbeddedResource.ReadInt32(7404) != 0;
 
             BackColor = backgroundColor;
-            ForeColor = SingletonHolder045.c04e16e0f50954e4fe1f53b413f4fd7b7();
+            ForeColor = WhiteColor.Get();
 
             //
             // Rendering properties

@@ -11,7 +11,7 @@ namespace App.Controls
             {
                 text = "";
             }
-            for (int length = SingletonHolder095.Length(text), position = EmbeddedResource.ReadInt32(34952); position <= length; position += EmbeddedResource.ReadInt32(34984))
+            for (int length = StringLengthGetter.Get(text), position = EmbeddedResource.ReadInt32(34952); position <= length; position += EmbeddedResource.ReadInt32(34984))
             {
                 if (text[position - EmbeddedResource.ReadInt32(34956)] > (EmbeddedResource.ReadInt32(34960)))
                 {
@@ -32,9 +32,9 @@ namespace App.Controls
         public static string SkipLeadingChars(string text, int count)
         {
             text = text.PadLeft(EmbeddedResource.ReadInt32(34992), (char)EmbeddedResource.ReadInt32(34996));
-            if (count <= (SingletonHolder095.Length(text)))
+            if (count <= (StringLengthGetter.Get(text)))
             {
-                return text.Substring(SingletonHolder095.Length(text) - count);
+                return text.Substring(StringLengthGetter.Get(text) - count);
             }
             return text;
         }

@@ -1,9 +1,9 @@
 namespace App.Controls
 {
-    using global::System;
-    using global::System.Reflection;
     using global::System.Reflection.Emit;
+    using global::System.Reflection;
     using global::System.Windows.Forms;
+    using global::System;
 
     internal sealed class BaseForeColorChangedInvoker
     {

@@ -20,9 +20,9 @@ namespace App.Controls
 
 		public PagerControl()
 		{
-			DoubleBufferSetter.Invoke(this, EmbeddedResource.ReadInt32(32532) != 0);
+			DoubleBufferSetter.Set(this, EmbeddedResource.ReadInt32(32532) != 0);
 			InitializeComponent();
-			SingletonHolder008.Call(this, (ControlStyles)EmbeddedResource.ReadInt32(32536), EmbeddedResource.ReadInt32(32540) != 0);
+			ControlStyleSetter.Set(this, (ControlStyles)EmbeddedResource.ReadInt32(32536), EmbeddedResource.ReadInt32(32540) != 0);
 		}
 
 		public event PageIndexHandler PageClicked
@@ -40,13 +40,13 @@ namespace App.Controls
 		public void AddPage(string Item1, string Item2, bool Item3)
 		{
 			SelectionPanel page = new SelectionPanel();
-			PairHolder139.Invoke(page, string.Concat(StringResources.ReadString(36285), Convert.ToString(FlowPanel.Controls.Count + EmbeddedResource.ReadInt32(32424))));
+			NameSetter.Set(page, string.Concat(StringResources.ReadString(36285), Convert.ToString(FlowPanel.Controls.Count + EmbeddedResource.ReadInt32(32424))));
 			page.Margin = new Padding(EmbeddedResource.ReadInt32(32428));
 			page.SelectionChanged = ActionCaster.Cast(Delegate.Combine(page.SelectionChanged, new Action<object>(OnPageSelected)));
 			page.Caption = Item1;
 			page.Detail = Item2;
 			page.Marked = Item3;
-			SingletonSlot63.Invoke(page, new EventHandler(Page_Click));
+			ClickHandlerAdder.Add(page, new EventHandler(Page_Click));
 			FlowPanel.Controls.Add(page);
 			ArrangePages();
 		}
@@ -111,12 +111,12 @@ namespace App.Controls
 					Control control = FlowPanel.Controls[num];
 					if (num == 0)
 					{
-						Holder072.Invoke(control, (AnchorStyles)EmbeddedResource.ReadInt32(32444));
+						AnchorSetter.Set(control, (AnchorStyles)EmbeddedResource.ReadInt32(32444));
 						control.Width = FlowPanel.Width - SystemInformation.VerticalScrollBarWidth;
 					}
 					else
 					{
-						Holder072.Invoke(control, (AnchorStyles)EmbeddedResource.ReadInt32(32448));
+						AnchorSetter.Set(control, (AnchorStyles)EmbeddedResource.ReadInt32(32448));
 					}
 					num += EmbeddedResource.ReadInt32(32452);
 				}
@@ -176,22 +176,22 @@ namespace App.Controls
 			FlowPanel.AutoScroll = EmbeddedResource.ReadInt32(32468) != 0;
 			FlowPanel.Dock = (DockStyle)EmbeddedResource.ReadInt32(32472);
 			FlowPanel.FlowDirection = (FlowDirection)EmbeddedResource.ReadInt32(32476);
-			LocationSetter.Invoke(FlowPanel, new System.Drawing.Point(EmbeddedResource.ReadInt32(32480), EmbeddedResource.ReadInt32(32484)));
+			LocationSetter.Set(FlowPanel, new System.Drawing.Point(EmbeddedResource.ReadInt32(32480), EmbeddedResource.ReadInt32(32484)));
 			FlowPanel.Margin = new Padding(EmbeddedResource.ReadInt32(32488));
-			PairHolder139.Invoke(FlowPanel, StringResources.ReadString(35864));
-			SingletonHolder100.Invoke(FlowPanel, new System.Drawing.Size(EmbeddedResource.ReadInt32(32492), EmbeddedResource.ReadInt32(32496)));
-			InstanceHolder077.Invoke(FlowPanel, EmbeddedResource.ReadInt32(32500));
+			NameSetter.Set(FlowPanel, StringResources.ReadString(35864));
+			SizeSetter.Set(FlowPanel, new System.Drawing.Size(EmbeddedResource.ReadInt32(32492), EmbeddedResource.ReadInt32(32496)));
+			TabIndexSetter.Set(FlowPanel, EmbeddedResource.ReadInt32(32500));
 			FlowPanel.WrapContents = EmbeddedResource.ReadInt32(32504) != 0;
 			FlowPanel.Paint += new PaintEventHandler(FlowPanel_Paint);
 			FlowPanel.Resize += new EventHandler(HandleResize);
 			this.AutoScaleMode = (AutoScaleMode)EmbeddedResource.ReadInt32(32508);
-			Holder073.Invoke(this, Color.White);
+			BackColorSetter.Set(this, Color.White);
 			this.BorderStyle = (BorderStyle)EmbeddedResource.ReadInt32(32512);
 			this.Controls.Add(FlowPanel);
 			this.Margin = new Padding(EmbeddedResource.ReadInt32(32516));
-			PairHolder139.Call(this, StringResources.ReadString(36306));
-			SingletonHolder100.Call(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(32520), EmbeddedResource.ReadInt32(32524)));
-			Holder043.Call(this, EmbeddedResource.ReadInt32(32528) != 0);
+			NameSetter.Set(this, StringResources.ReadString(36306));
+			SizeSetter.Set(this, new System.Drawing.Size(EmbeddedResource.ReadInt32(32520), EmbeddedResource.ReadInt32(32524)));
+			LayoutResumer.Resume(this, EmbeddedResource.ReadInt32(32528) != 0);
 		}
 	}
 }

@@ -37,9 +37,9 @@ namespace App.Controls
 			ConfigureInnerTextBox();
 			Controls.Add(InnerTextBox);
 			borderPen = new Pen(Color.FromArgb(EmbeddedResource.ReadInt32(12280), EmbeddedResource.ReadInt32(12284), EmbeddedResource.ReadInt32(12288)));
-			fillBrush = new SolidBrush(SingletonHolder045.GetColor());
-			BackColor = DefaultColorProvider.GetColor();
-			ForeColor = Holder037.GetColor();
+			fillBrush = new SolidBrush(WhiteColor.Get());
+			BackColor = TransparentColor.Get();
+			ForeColor = WhiteColor.Get();
 			Text = string.Empty;
 			Font = new Font("Verdana", EmbeddedResource.ReadSingle(12292));
 			Size = new Size(EmbeddedResource.ReadInt32(12296), EmbeddedResource.ReadInt32(12300));
@@ -230,7 +230,7 @@ namespace App.Controls
 			t.Width = base.Width - EmbeddedResource.ReadInt32(12248);
 			t.TextAlign = TextAlign;
 			t.ReadOnly = ReadOnly;
-			g.Clear(DefaultColorProvider.GetColor());
+			g.Clear(TransparentColor.Get());
 			g.FillPath(fillBrush, outlinePath);
 			g.DrawPath(borderPen, outlinePath);
 			e.Graphics.DrawImage(image, EmbeddedResource.ReadInt32(12252), EmbeddedResource.ReadInt32(12256));

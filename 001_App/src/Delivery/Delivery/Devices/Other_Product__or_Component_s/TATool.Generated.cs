@@ -60,7 +60,7 @@ namespace App.Controls
             {
                 if (this.components != null)
                 {
-                    Holder1132.Apply(this.components);
+                    Disposer.Dispose(this.components);
                 }
             }
             base.Dispose(disposing);
@@ -74,33 +74,33 @@ namespace App.Controls
             this.SuspendLayout();
             this.alertTimer.Interval = EmbeddedResource.ReadInt32(32312);
             this.alertTimer.Tick += new global::System.EventHandler(this.alertTimer_Tick);
-            Holder073.Apply(this.okButton, Holder0872.Invoke(EmbeddedResource.ReadInt32(32316), EmbeddedResource.ReadInt32(32320), EmbeddedResource.ReadInt32(32324)));
+            BackColorSetter.Set(this.okButton, RgbColorFactory.Create(EmbeddedResource.ReadInt32(32316), EmbeddedResource.ReadInt32(32320), EmbeddedResource.ReadInt32(32324)));
             this.okButton.Cursor = Cursors.Hand;
             this.okButton.Dock = (global::System.Windows.Forms.DockStyle)EmbeddedResource.ReadInt32(32328);
-            SingletonHolder005.Apply(this.okButton, InstanceHolder1082.Invoke(StringResources.ReadString(272), EmbeddedResource.ReadSingle(32332), (global::System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32336), (global::System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(32340), (global::System.Byte)EmbeddedResource.ReadInt32(32344)));
-            InstanceHolder101.Apply(this.okButton, Holder037.Invoke());
+            FontSetter.Set(this.okButton, FontFactory.Create(StringResources.ReadString(272), EmbeddedResource.ReadSingle(32332), (global::System.Drawing.FontStyle)EmbeddedResource.ReadInt32(32336), (global::System.Drawing.GraphicsUnit)EmbeddedResource.ReadInt32(32340), (global::System.Byte)EmbeddedResource.ReadInt32(32344)));
+            ForeColorSetter.Set(this.okButton, WhiteColor.Get());
             this.okButton.ButtonImage = null;
-            LocationSetter.Apply(this.okButton, new global::System.Drawing.Point(EmbeddedResource.ReadInt32(32348), EmbeddedResource.ReadInt32(32352)));
-            PairHolder139.Apply(this.okButton, StringResources.ReadString(36183));
+            LocationSetter.Set(this.okButton, new global::System.Drawing.Point(EmbeddedResource.ReadInt32(32348), EmbeddedResource.ReadInt32(32352)));
+            NameSetter.Set(this.okButton, StringResources.ReadString(36183));
             this.okButton.Flat = EmbeddedResource.ReadInt32(32356) != 0;
-            SingletonHolder100.Apply(this.okButton, new global::System.Drawing.Size(EmbeddedResource.ReadInt32(32360), EmbeddedResource.ReadInt32(32364)));
-            InstanceHolder077.Apply(this.okButton, EmbeddedResource.ReadInt32(32368));
-            InstanceHolder0962.Apply(this.okButton, StringResources.ReadString(9863));
-            PairHolder010.Write(this.okButton, StringResources.ReadString(36214));
-            SingletonSlot63.Apply(this.okButton, new global::System.EventHandler(this.okButton_Click));
+            SizeSetter.Set(this.okButton, new global::System.Drawing.Size(EmbeddedResource.ReadInt32(32360), EmbeddedResource.ReadInt32(32364)));
+            TabIndexSetter.Set(this.okButton, EmbeddedResource.ReadInt32(32368));
+            TagSetter.Set(this.okButton, StringResources.ReadString(9863));
+            TextSetter.Set(this.okButton, StringResources.ReadString(36214));
+            ClickHandlerAdder.Add(this.okButton, new global::System.EventHandler(this.okButton_Click));
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(EmbeddedResource.ReadSingle(32372), EmbeddedResource.ReadSingle(32376));
             this.AutoScaleMode = (global::System.Windows.Forms.AutoScaleMode)EmbeddedResource.ReadInt32(32380);
             this.ClientSize = new global::System.Drawing.Size(EmbeddedResource.ReadInt32(32384), EmbeddedResource.ReadInt32(32388));
             this.Controls.Add(this.okButton);
             this.FormBorderStyle = (global::System.Windows.Forms.FormBorderStyle)EmbeddedResource.ReadInt32(32392);
-            PairHolder139.Invoke(this, StringResources.ReadString(36247));
+            NameSetter.Set(this, StringResources.ReadString(36247));
             this.MaximizeBox = EmbeddedResource.ReadInt32(32396) != 0;
             this.MinimizeBox = EmbeddedResource.ReadInt32(32400) != 0;
-            PairHolder010.Write(this, StringResources.ReadString(36272));
+            TextSetter.Set(this, StringResources.ReadString(36272));
             this.TopMost = EmbeddedResource.ReadInt32(32404) != 0;
             this.FormClosed += new global::System.Windows.Forms.FormClosedEventHandler(this.StatusDialog_FormClosed);
             this.Load += new global::System.EventHandler(this.StatusDialog_Load);
-            Holder043.Invoke(this, EmbeddedResource.ReadInt32(32408) != 0);
+            LayoutResumer.Resume(this, EmbeddedResource.ReadInt32(32408) != 0);
         }
     }
 }

@@ -1,0 +1,14 @@
+namespace App.Controls
+{
+    using global::System.Drawing;
+
+    internal sealed class DodgerBlueColor
+    {
+        internal static Color Get()
+        {
+            Color c;
+            c = Color.DodgerBlue;
+            return c;
+        }
+    }
+}
