@@ -21,12 +21,10 @@ namespace App.Controls
         public Color BorderColor { get { return this.borderColor; } set { this.borderColor = value; this.Invalidate(); } }
         public Color BaseColor { get { return this.BorderColor; } set { this.BorderColor = value; } }
         public Color FillColor { get { return this.BorderColor; } set { this.BorderColor = value; } }
-        public Color cd5155297fb603c06bfd90e98a65f1199 { get { return this.BorderColor; } set { this.BorderColor = value; } }
 
         public Color TextColor { get { return this.textColor; } set { this.textColor = value; this.Invalidate(); } }
         public Color HoverColor { get { return this.TextColor; } set { this.TextColor = value; } }
         public Color PressedColor { get { return this.TextColor; } set { this.TextColor = value; } }
-        public Color c5da6a3adf08d70c4a3ca9ff4b619acd6 { get { return this.TextColor; } set { this.TextColor = value; } }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -42,7 +42,6 @@ namespace App.Controls
         public Image IconImage { get { return this.Image; } set { this.Image = value; } }
         public Image HoverImage { get { return this.Image; } set { this.Image = value; } }
         public Image ButtonImage { get { return this.Image; } set { this.Image = value; } }
-        public Image c6f07d15dc98529fb600b7129e2eb3798 { get { return this.Image; } set { this.Image = value; } }
 
         // the button's one style flag; the designers set it under these names
         public bool Rounded { get { return this.option; } set { this.option = value; this.Invalidate(); } }
@@ -51,7 +50,6 @@ namespace App.Controls
         public bool UseVisualStyle { get { return this.Rounded; } set { this.Rounded = value; } }
         public bool Flat { get { return this.Rounded; } set { this.Rounded = value; } }
         public bool ShowImage { get { return this.Rounded; } set { this.Rounded = value; } }
-        public bool c53f4f377a193c361e520982fe74e6399 { get { return this.Rounded; } set { this.Rounded = value; } }
 
         public new virtual void Paint()
         {
