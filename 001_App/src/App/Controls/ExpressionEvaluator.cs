@@ -17,36 +17,36 @@ namespace App.Controls
 			this.operators.Add("/");
 		}
 
-		public decimal Evaluate(string a)
+		public decimal Evaluate(string expression)
 		{
 			decimal result;
 			try
 			{
-				while (a.IndexOf("POW(", StringComparison.OrdinalIgnoreCase) > -1)
+				while (expression.IndexOf("POW(", StringComparison.OrdinalIgnoreCase) > -1)
 				{
-					int num = a.IndexOf("POW(", StringComparison.OrdinalIgnoreCase);
-					int num2 = a.IndexOf(",", num, StringComparison.OrdinalIgnoreCase);
-					int num3 = a.IndexOf(")", num2, StringComparison.OrdinalIgnoreCase);
-					decimal d = (decimal)Math.Pow((double)this.EvaluateTerms(a.Substring(num + "POW(".Length, num2 - num - "POW(".Length)), (double)this.EvaluateTerms(a.Substring(num2 + 1, num3 - num2 - 1)));
-					bool flag = true;
-					if (num > 0)
+					int powIndex = expression.IndexOf("POW(", StringComparison.OrdinalIgnoreCase);
+					int commaIndex = expression.IndexOf(",", powIndex, StringComparison.OrdinalIgnoreCase);
+					int closeIndex = expression.IndexOf(")", commaIndex, StringComparison.OrdinalIgnoreCase);
+					decimal power = (decimal)Math.Pow((double)this.EvaluateTerms(expression.Substring(powIndex + "POW(".Length, commaIndex - powIndex - "POW(".Length)), (double)this.EvaluateTerms(expression.Substring(commaIndex + 1, closeIndex - commaIndex - 1)));
+					bool followsOperator = true;
+					if (powIndex > 0)
 					{
-						if (a.Substring(num - 1, "POW(".Length) != "POW(")
+						if (expression.Substring(powIndex - 1, "POW(".Length) != "POW(")
 						{
-							if (!this.operators.Contains(a.Substring(num - 1, 1)))
+							if (!this.operators.Contains(expression.Substring(powIndex - 1, 1)))
 							{
-								flag = false;
+								followsOperator = false;
 							}
 						}
 					}
 					object[] parts = new object[5];
-					parts[0] = a.Substring(0, num);
-					parts[1] = (flag ? "" : "*");
-					parts[2] = d;
-					parts[3] = a.Substring(num3 + 1);
-					a = string.Concat(parts);
+					parts[0] = expression.Substring(0, powIndex);
+					parts[1] = (followsOperator ? "" : "*");
+					parts[2] = power;
+					parts[3] = expression.Substring(closeIndex + 1);
+					expression = string.Concat(parts);
 				}
-				result = this.EvaluateTerms(a);
+				result = this.EvaluateTerms(expression);
 			}
 			catch (Exception inner)
 			{
@@ -55,51 +55,51 @@ namespace App.Controls
 			return result;
 		}
 
-		private decimal EvaluateTerms(string a)
+		private decimal EvaluateTerms(string expression)
 		{
-			ArrayList arrayList = new ArrayList();
-			string text = "";
-			for (int i = 0; i < a.Length; i++)
+			ArrayList tokens = new ArrayList();
+			string number = "";
+			for (int i = 0; i < expression.Length; i++)
 			{
-				string text2 = a.Substring(i, 1);
-				if (this.operators.IndexOf(text2) > -1 && !(text2 == "-" && text == ""))
+				string character = expression.Substring(i, 1);
+				if (this.operators.IndexOf(character) > -1 && !(character == "-" && number == ""))
 				{
-					if (text != "")
+					if (number != "")
 					{
-						arrayList.Add(text);
+						tokens.Add(number);
 					}
-					arrayList.Add(text2);
-					text = "";
+					tokens.Add(character);
+					number = "";
 				}
 				else
 				{
-					text += text2;
+					number += character;
 				}
 			}
-			arrayList.Add(text);
+			tokens.Add(number);
 			IEnumerator<string> enumerator = Enumerable.Reverse(this.operators).GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					string i = enumerator.Current;
-					while (arrayList.IndexOf(i) > 0)
+					string op = enumerator.Current;
+					while (tokens.IndexOf(op) > 0)
 					{
-						int num = arrayList.IndexOf(i);
-						decimal num2 = decimal.Parse(arrayList[num - 1].ToString());
-						decimal num3;
-						if (arrayList[num + 1].ToString() == "-")
+						int index = tokens.IndexOf(op);
+						decimal left = decimal.Parse(tokens[index - 1].ToString());
+						decimal right;
+						if (tokens[index + 1].ToString() == "-")
 						{
-							arrayList.RemoveAt(num + 1);
-							num3 = decimal.Parse(arrayList[num + 1].ToString()) * decimal.MinusOne;
+							tokens.RemoveAt(index + 1);
+							right = decimal.Parse(tokens[index + 1].ToString()) * decimal.MinusOne;
 						}
 						else
 						{
-							num3 = decimal.Parse(arrayList[num + 1].ToString());
+							right = decimal.Parse(tokens[index + 1].ToString());
 						}
-						arrayList[num] = this.ApplyOperator(num2, num3, i);
-						arrayList.RemoveAt(num - 1);
-						arrayList.RemoveAt(num);
+						tokens[index] = this.ApplyOperator(left, right, op);
+						tokens.RemoveAt(index - 1);
+						tokens.RemoveAt(index);
 					}
 				}
 			}
@@ -107,7 +107,7 @@ namespace App.Controls
 			{
 				enumerator.Dispose();
 			}
-			return decimal.Parse(arrayList[0].ToString());
+			return decimal.Parse(tokens[0].ToString());
 		}
 
 		private decimal ApplyOperator(decimal a, decimal b, string c)
