@@ -27,7 +27,7 @@ namespace FensaRex
             // 자식 노드 갯수만큼 리턴 배열크기 할당
             for (Int32 i = 0; i < nodes.Count; i++)
             {
-                updateFiles[i] = nodes.Item(i).InnerText.ToString();
+                updateFiles[i] = nodes.Item(i).InnerText;
             }
 
             return updateFiles;
@@ -40,7 +40,7 @@ namespace FensaRex
         /// <returns></returns>
         private XmlNodeList GetChild(string strNode)
         {
-            return (m_doc.SelectNodes(strNode)).Item(0).ChildNodes;
+            return m_doc.SelectNodes(strNode).Item(0).ChildNodes;
         }
         /// <summary>
         /// 해당 여러 EntryPoint에서 값을 가져옴
