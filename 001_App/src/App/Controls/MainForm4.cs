@@ -90,22 +90,22 @@ namespace App.Controls
 				}
 				else
 				{
-					StringBuilder text2 = new StringBuilder();
-					text2 = text2.Append(text);
+					StringBuilder formatted = new StringBuilder();
+					formatted = formatted.Append(text);
 					if (StringLengthGetter.Get(text) == EmbeddedResource.ReadInt32(40208))
 					{
-						text2 = text2.Insert(EmbeddedResource.ReadInt32(40212), StringResources.ReadString(486));
-						text2 = text2.Insert(EmbeddedResource.ReadInt32(40216), StringResources.ReadString(486));
+						formatted = formatted.Insert(EmbeddedResource.ReadInt32(40212), StringResources.ReadString(486));
+						formatted = formatted.Insert(EmbeddedResource.ReadInt32(40216), StringResources.ReadString(486));
 					}
 					else if (StringLengthGetter.Get(text) == EmbeddedResource.ReadInt32(40220))
 					{
-						text2 = text2.Insert(EmbeddedResource.ReadInt32(40224), StringResources.ReadString(486));
-						text2 = text2.Insert(EmbeddedResource.ReadInt32(40228), StringResources.ReadString(486));
+						formatted = formatted.Insert(EmbeddedResource.ReadInt32(40224), StringResources.ReadString(486));
+						formatted = formatted.Insert(EmbeddedResource.ReadInt32(40228), StringResources.ReadString(486));
 					}
 					else if (StringLengthGetter.Get(text) == EmbeddedResource.ReadInt32(40232))
 					{
-						text2 = text2.Insert(EmbeddedResource.ReadInt32(40236), StringResources.ReadString(486));
-						text2 = text2.Insert(EmbeddedResource.ReadInt32(40240), StringResources.ReadString(486));
+						formatted = formatted.Insert(EmbeddedResource.ReadInt32(40236), StringResources.ReadString(486));
+						formatted = formatted.Insert(EmbeddedResource.ReadInt32(40240), StringResources.ReadString(486));
 					}
 					else
 					{
@@ -127,7 +127,7 @@ namespace App.Controls
 					SerialLineWriter.WriteLine(serialPort, "");
 					SerialLineWriter.WriteLine(serialPort, StringResources.ReadString(46334));
 					SerialLineWriter.WriteLine(serialPort, StringResources.ReadString(46395));
-					SerialLineWriter.WriteLine(serialPort, string.Concat(StringResources.ReadString(46410), Convert.ToString(text2)));
+					SerialLineWriter.WriteLine(serialPort, string.Concat(StringResources.ReadString(46410), Convert.ToString(formatted)));
 					int num = EmbeddedResource.ReadInt32(40264);
 					while (num < int.Parse(TextGetter.Get(dataBitsLabel).Replace(StringResources.ReadString(40810), StringResources.ReadString(1)).Replace(StringResources.ReadString(40807), "")))
 					{
