@@ -11,64 +11,64 @@ namespace App.Controls
         public OwnerDrawListControl()
         {
             InnerListBox = new System.Windows.Forms.ListBox();
-            string[] defaultItems = global::App.Controls.StringArrayFactory.CreateArray(global::App.Controls.EmbeddedResource.ReadInt32(4864));
-            defaultItems[global::App.Controls.EmbeddedResource.ReadInt32(4868)] = "";
+            string[] defaultItems = StringArrayFactory.CreateArray(EmbeddedResource.ReadInt32(4864));
+            defaultItems[EmbeddedResource.ReadInt32(4868)] = "";
             items = defaultItems;
-            baseColor = global::App.Controls.RgbColorFactory.Create(global::App.Controls.EmbeddedResource.ReadInt32(4872), global::App.Controls.EmbeddedResource.ReadInt32(4876), global::App.Controls.EmbeddedResource.ReadInt32(4880));
-            highlightColor = global::App.Controls.ShapeStyles.BorderColor;
-            global::App.Controls.ControlStyleSetter.Set
+            baseColor = RgbColorFactory.Create(EmbeddedResource.ReadInt32(4872), EmbeddedResource.ReadInt32(4876), EmbeddedResource.ReadInt32(4880));
+            highlightColor = ShapeStyles.BorderColor;
+            ControlStyleSetter.Set
             (
                 this,
-                (System.Windows.Forms.ControlStyles)global::App.Controls.EmbeddedResource.ReadInt32(4884),
-                global::App.Controls.EmbeddedResource.ReadInt32(4888) != 0
+                (System.Windows.Forms.ControlStyles)EmbeddedResource.ReadInt32(4884),
+                EmbeddedResource.ReadInt32(4888) != 0
             );
-            global::App.Controls.DoubleBufferSetter.Set
+            DoubleBufferSetter.Set
             (
                 this,
-                global::App.Controls.EmbeddedResource.ReadInt32(4892) != 0
+                EmbeddedResource.ReadInt32(4892) != 0
             );
-            InnerListBox.DrawMode = (System.Windows.Forms.DrawMode)global::App.Controls.EmbeddedResource.ReadInt32(4896);
-            InnerListBox.ScrollAlwaysVisible = global::App.Controls.EmbeddedResource.ReadInt32(4900) != 0;
-            InnerListBox.HorizontalScrollbar = global::App.Controls.EmbeddedResource.ReadInt32(4904) != 0;
-            InnerListBox.BorderStyle = (System.Windows.Forms.BorderStyle)global::App.Controls.EmbeddedResource.ReadInt32(4908);
-            global::App.Controls.BackColorSetter.Set
+            InnerListBox.DrawMode = (System.Windows.Forms.DrawMode)EmbeddedResource.ReadInt32(4896);
+            InnerListBox.ScrollAlwaysVisible = EmbeddedResource.ReadInt32(4900) != 0;
+            InnerListBox.HorizontalScrollbar = EmbeddedResource.ReadInt32(4904) != 0;
+            InnerListBox.BorderStyle = (System.Windows.Forms.BorderStyle)EmbeddedResource.ReadInt32(4908);
+            BackColorSetter.Set
             (
                 InnerListBox,
                 baseColor
             );
-            global::App.Controls.ForeColorSetter.Set
+            ForeColorSetter.Set
             (
                 InnerListBox,
-                global::App.Controls.WhiteColor.Get()
+                WhiteColor.Get()
             );
-            global::App.Controls.LocationSetter.Set
+            LocationSetter.Set
             (
                 InnerListBox,
                 new System.Drawing.Point(
-                    global::App.Controls.EmbeddedResource.ReadInt32(4912),
-                    global::App.Controls.EmbeddedResource.ReadInt32(4916)
+                    EmbeddedResource.ReadInt32(4912),
+                    EmbeddedResource.ReadInt32(4916)
                 )
             );
-            global::App.Controls.FontSetter.Set
+            FontSetter.Set
             (
                 InnerListBox,
                 new System.Drawing.Font(
-                    global::App.Controls.StringResources.ReadString(400),
-                    global::App.Controls.EmbeddedResource.ReadSingle(4920)
+                    StringResources.ReadString(400),
+                    EmbeddedResource.ReadSingle(4920)
                 )
             );
-            InnerListBox.ItemHeight = global::App.Controls.EmbeddedResource.ReadInt32(4924);
+            InnerListBox.ItemHeight = EmbeddedResource.ReadInt32(4924);
             InnerListBox.Items.Clear();
-            InnerListBox.IntegralHeight = global::App.Controls.EmbeddedResource.ReadInt32(4928) != 0;
-            global::App.Controls.SizeSetter.Set
+            InnerListBox.IntegralHeight = EmbeddedResource.ReadInt32(4928) != 0;
+            SizeSetter.Set
             (
                 this,
                 new System.Drawing.Size(
-                    global::App.Controls.EmbeddedResource.ReadInt32(4932),
-                    global::App.Controls.EmbeddedResource.ReadInt32(4936)
+                    EmbeddedResource.ReadInt32(4932),
+                    EmbeddedResource.ReadInt32(4936)
                 )
             );
-            global::App.Controls.BackColorSetter.Set
+            BackColorSetter.Set
             (
                 this,
                 baseColor
@@ -103,7 +103,7 @@ namespace App.Controls
                 items = value;
                 InnerListBox.Items.Clear();
                 InnerListBox.Items.AddRange(value);
-                global::App.Controls.ControlInvalidator.Invalidate(this);
+                ControlInvalidator.Invalidate(this);
             }
         }
         [System.ComponentModel.Category(
@@ -142,9 +142,9 @@ namespace App.Controls
         {
             for
             (
-                int index = InnerListBox.SelectedItems.Count - global::App.Controls.EmbeddedResource.ReadInt32(4760);
-                index >= global::App.Controls.EmbeddedResource.ReadInt32(4768);
-                index += global::App.Controls.EmbeddedResource.ReadInt32(4764)
+                int index = InnerListBox.SelectedItems.Count - EmbeddedResource.ReadInt32(4760);
+                index >= EmbeddedResource.ReadInt32(4768);
+                index += EmbeddedResource.ReadInt32(4764)
             )
                 InnerListBox.Items.Remove(InnerListBox.SelectedItems[index]);
         }
@@ -155,30 +155,30 @@ namespace App.Controls
         {
             if
             (
-                e.Index < global::App.Controls.EmbeddedResource.ReadInt32(4772)
+                e.Index < EmbeddedResource.ReadInt32(4772)
             )
                 return;
             e.DrawBackground();
             e.DrawFocusRectangle();
-            global::App.Controls.SmoothingModeSetter.Set
+            SmoothingModeSetter.Set
             (
                 e.Graphics,
-                (System.Drawing.Drawing2D.SmoothingMode)global::App.Controls.EmbeddedResource.ReadInt32(4776)
+                (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(4776)
             );
-            e.Graphics.PixelOffsetMode = (System.Drawing.Drawing2D.PixelOffsetMode)global::App.Controls.EmbeddedResource.ReadInt32
+            e.Graphics.PixelOffsetMode = (System.Drawing.Drawing2D.PixelOffsetMode)EmbeddedResource.ReadInt32
                 (
                     4780
                 );
-            e.Graphics.InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)global::App.Controls.EmbeddedResource.ReadInt32(4784);
-            e.Graphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)global::App.Controls.EmbeddedResource.ReadInt32(4788);
+            e.Graphics.InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)EmbeddedResource.ReadInt32(4784);
+            e.Graphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(4788);
             System.Drawing.Rectangle bounds;
             if
             (
-                e.State.ToString().IndexOf(global::App.Controls.StringResources.ReadString(461)) >= global::App.Controls.EmbeddedResource.ReadInt32(4792)
+                e.State.ToString().IndexOf(StringResources.ReadString(461)) >= EmbeddedResource.ReadInt32(4792)
             )
             {
                 System.Drawing.Graphics fillGraphics = e.Graphics;
-                using System.Drawing.SolidBrush fillBrush = global::App.Controls.SolidBrushFactory.Create
+                using System.Drawing.SolidBrush fillBrush = SolidBrushFactory.Create
                 (
                     highlightColor
                 );
@@ -197,29 +197,29 @@ namespace App.Controls
                         bounds.Height
                     ));
                 System.Drawing.Graphics textGraphics = e.Graphics;
-                string text = string.Concat(global::App.Controls.StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
-                System.Drawing.Font textFont = global::App.Controls.FontFactory.Create
+                string text = string.Concat(StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
+                System.Drawing.Font textFont = FontFactory.Create
                 (
-                    global::App.Controls.StringResources.ReadString(400),
-                    global::App.Controls.EmbeddedResource.ReadSingle(4796)
+                    StringResources.ReadString(400),
+                    EmbeddedResource.ReadSingle(4796)
                 );
                 System.Drawing.Brush textBrush = Brushes.White;
                 bounds = e.Bounds;
                 float textX = bounds.X;
                 bounds = e.Bounds;
-                textGraphics.DrawString(text, textFont, textBrush, textX, bounds.Y + global::App.Controls.EmbeddedResource.ReadInt32(4800));
+                textGraphics.DrawString(text, textFont, textBrush, textX, bounds.Y + EmbeddedResource.ReadInt32(4800));
             }
             else
 
             {
                 System.Drawing.Graphics fillGraphics = e.Graphics;
-                System.Drawing.SolidBrush fillBrush = global::App.Controls.SolidBrushFactory.Create
+                System.Drawing.SolidBrush fillBrush = SolidBrushFactory.Create
                 (
-                    global::App.Controls.RgbColorFactory.Create
+                    RgbColorFactory.Create
                     (
-                        global::App.Controls.EmbeddedResource.ReadInt32(4804),
-                        global::App.Controls.EmbeddedResource.ReadInt32(4808),
-                        global::App.Controls.EmbeddedResource.ReadInt32(4812)
+                        EmbeddedResource.ReadInt32(4804),
+                        EmbeddedResource.ReadInt32(4808),
+                        EmbeddedResource.ReadInt32(4812)
                     )
                 );
                 bounds = e.Bounds;
@@ -237,17 +237,17 @@ namespace App.Controls
                         bounds.Height
                     ));
                 System.Drawing.Graphics textGraphics = e.Graphics;
-                string text = string.Concat(global::App.Controls.StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
-                System.Drawing.Font textFont = global::App.Controls.FontFactory.Create
+                string text = string.Concat(StringResources.ReadString(480), Convert.ToString(InnerListBox.Items[e.Index]));
+                System.Drawing.Font textFont = FontFactory.Create
                 (
-                    global::App.Controls.StringResources.ReadString(400),
-                    global::App.Controls.EmbeddedResource.ReadSingle(4816)
+                    StringResources.ReadString(400),
+                    EmbeddedResource.ReadSingle(4816)
                 );
                 System.Drawing.Brush textBrush = Brushes.White;
                 bounds = e.Bounds;
                 float textX = bounds.X;
                 bounds = e.Bounds;
-                textGraphics.DrawString(text, textFont, textBrush, textX, bounds.Y + global::App.Controls.EmbeddedResource.ReadInt32(4820));
+                textGraphics.DrawString(text, textFont, textBrush, textX, bounds.Y + EmbeddedResource.ReadInt32(4820));
             }
         }
         protected override void OnCreateControl()
@@ -275,46 +275,46 @@ namespace App.Controls
             System.Drawing.Bitmap buffer = new Bitmap(this.Width, this.Height);
             System.Drawing.Graphics bufferGraphics = Graphics.FromImage(buffer);
             System.Drawing.Rectangle frame = default(System.Drawing.Rectangle);
-            frame = new Rectangle(global::App.Controls.EmbeddedResource.ReadInt32(4824), global::App.Controls.EmbeddedResource.ReadInt32(4828), this.Width, this.Height);
-            global::App.Controls.SmoothingModeSetter.Set
+            frame = new Rectangle(EmbeddedResource.ReadInt32(4824), EmbeddedResource.ReadInt32(4828), this.Width, this.Height);
+            SmoothingModeSetter.Set
             (
                 bufferGraphics,
-                (System.Drawing.Drawing2D.SmoothingMode)global::App.Controls.EmbeddedResource.ReadInt32(4832)
+                (System.Drawing.Drawing2D.SmoothingMode)EmbeddedResource.ReadInt32(4832)
             );
-            bufferGraphics.PixelOffsetMode = (System.Drawing.Drawing2D.PixelOffsetMode)global::App.Controls.EmbeddedResource.ReadInt32
+            bufferGraphics.PixelOffsetMode = (System.Drawing.Drawing2D.PixelOffsetMode)EmbeddedResource.ReadInt32
                 (
                     4836
                 );
-            bufferGraphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)global::App.Controls.EmbeddedResource.ReadInt32(4840);
+            bufferGraphics.TextRenderingHint = (System.Drawing.Text.TextRenderingHint)EmbeddedResource.ReadInt32(4840);
             System.Drawing.Graphics graphics = bufferGraphics;
             graphics.Clear(this.BackColor);
-            global::App.Controls.SizeSetter.Set
+            SizeSetter.Set
             (
                 InnerListBox,
                 new System.Drawing.Size(
-                    this.Width - global::App.Controls.EmbeddedResource.ReadInt32(4844),
-                    this.Height - global::App.Controls.EmbeddedResource.ReadInt32(4848)
+                    this.Width - EmbeddedResource.ReadInt32(4844),
+                    this.Height - EmbeddedResource.ReadInt32(4848)
                 )
             );
-            graphics.FillRectangle(global::App.Controls.SolidBrushFactory.Create
+            graphics.FillRectangle(SolidBrushFactory.Create
                 (
                     baseColor
                 ), frame);
             base.OnPaint(e);
             bufferGraphics.Dispose();
-            global::App.Controls.PaintGraphicsGetter.Get
+            PaintGraphicsGetter.Get
                 (
                     e
-                ).InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)global::App.Controls.EmbeddedResource.ReadInt32(4852);
-            global::App.Controls.PaintGraphicsGetter.Get
+                ).InterpolationMode = (System.Drawing.Drawing2D.InterpolationMode)EmbeddedResource.ReadInt32(4852);
+            PaintGraphicsGetter.Get
                 (
                     e
-                ).DrawImage(buffer, global::App.Controls.EmbeddedResource.ReadInt32(4856), global::App.Controls.EmbeddedResource.ReadInt32(4860));
+                ).DrawImage(buffer, EmbeddedResource.ReadInt32(4856), EmbeddedResource.ReadInt32(4860));
             buffer.Dispose();
         }
         void UpdateColors()
         {
-            global::ControlInfo info = global::App.Controls.ShapeStyles.GetControlInfo
+            global::ControlInfo info = ShapeStyles.GetControlInfo
             (
                 this
             );
