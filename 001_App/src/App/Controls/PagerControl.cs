@@ -53,18 +53,18 @@ namespace App.Controls
 
 		public void RemovePage(int Index)
 		{
-			SelectionPanel page = (SelectionPanel)(object)FlowPanel.Controls[Index];
+			SelectionPanel page = (SelectionPanel)FlowPanel.Controls[Index];
 			RemovePage(page.Name);
 		}
 
 		public SelectionPanel GetPage(int Index)
 		{
-			return (SelectionPanel)(object)FlowPanel.Controls[Index];
+			return (SelectionPanel)FlowPanel.Controls[Index];
 		}
 
 		public void RemovePage(string cid)
 		{
-			SelectionPanel page = (SelectionPanel)(object)FlowPanel.Controls[cid];
+			SelectionPanel page = (SelectionPanel)FlowPanel.Controls[cid];
 			FlowPanel.Controls.Remove(page);
 			page.SelectionChanged = ActionCaster.Cast(Delegate.Remove(page.SelectionChanged, new Action<object>(OnPageSelected)));
 			page.Click -= new EventHandler(Page_Click);
@@ -76,7 +76,7 @@ namespace App.Controls
 		{
 			while (FlowPanel.Controls.Count != 0)
 			{
-				SelectionPanel page = (SelectionPanel)(object)FlowPanel.Controls[EmbeddedResource.ReadInt32(32432)];
+				SelectionPanel page = (SelectionPanel)FlowPanel.Controls[EmbeddedResource.ReadInt32(32432)];
 				FlowPanel.Controls.Remove(page);
 				page.SelectionChanged = ActionCaster.Cast(Delegate.Remove(page.SelectionChanged, new Action<object>(OnPageSelected)));
 				page.Click -= new EventHandler(Page_Click);

@@ -84,7 +84,7 @@ namespace App.Controls
                     var textBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1854)));
                     try
                     {
-                        GdiFactory.DrawText(gr, TextGetter.Get(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25200), EmbeddedResource.ReadInt32(25204), this.Width, this.Height));
+                        GdiFactory.DrawText(gr, TextGetter.Get(this), font, ((SolidBrush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25200), EmbeddedResource.ReadInt32(25204), this.Width, this.Height));
                     }
                     finally
                     {
@@ -122,7 +122,7 @@ namespace App.Controls
                     var textBrush = SolidBrushFactory.Create(GdiFactory.ParseColor(StringResources.ReadString(1869)));
                     try
                     {
-                        GdiFactory.DrawText(gr, TextGetter.Get(this), font, ((SolidBrush)(Brush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25224), EmbeddedResource.ReadInt32(25228), this.Width, this.Height));
+                        GdiFactory.DrawText(gr, TextGetter.Get(this), font, ((SolidBrush)textBrush).Color, new System.Drawing.Rectangle(EmbeddedResource.ReadInt32(25224), EmbeddedResource.ReadInt32(25228), this.Width, this.Height));
                     }
                     finally
                     {

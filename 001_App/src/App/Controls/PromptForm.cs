@@ -58,7 +58,7 @@ namespace App.Controls
             DoubleBuffered = EmbeddedResource.ReadInt32(27316) != 0;
             SetStyle((ControlStyles)EmbeddedResource.ReadInt32(27320), EmbeddedResource.ReadInt32(27324) != 0);
             Text = StringResources.ReadString(10027);
-            valueLabel.Text = string.Format(StringResources.ReadString(10036), (object)int.Parse(value));
+            valueLabel.Text = string.Format(StringResources.ReadString(10036), int.Parse(value));
             detailLabel.Text = string.Format(StringResources.ReadString(10087), detail);
 
             char[] separators = new char[EmbeddedResource.ReadInt32(27328)];
