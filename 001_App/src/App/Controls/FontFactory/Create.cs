@@ -18,13 +18,6 @@ namespace App.Controls
             return d;
         }
 
-        internal static Font Create(FontFamily a, float b, FontStyle c)
-        {
-            Font d;
-            d = new Font(a, b, c);
-            return d;
-        }
-
         internal static Font Create(string a, float b)
         {
             Font c;
